@@ -1,0 +1,23 @@
+using DG.Tweening;
+using ET;
+
+public static class DOTweenExt
+{
+	/// <summary>
+	/// Finishes when the tween either completes or is killed.
+	/// </summary>
+	public static async ETTask WaitForCompletionAsync(this Tween tween)
+	{
+		ETTask tsc = ETTask.Create(true);
+		// OnKill and OnComplete replace any callbacks already set on this tween.
+		tween.OnKill(() =>
+		{
+			tsc.SetResult();
+		});
+		tween.OnComplete(() =>
+		{
+			tsc.SetResult();
+		});
+		await tsc;
+	}
+}

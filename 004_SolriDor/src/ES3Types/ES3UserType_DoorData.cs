@@ -1,0 +1,36 @@
+using UnityEngine;
+using Sirenix.OdinInspector;
+using Sirenix.Serialization;
+
+namespace ES3Types
+{
+    public class ES3UserType_DoorData : ES3ObjectType
+    {
+        public static ES3Type Instance = null;
+
+        /// <summary>
+        /// Each construction overwrites the static Instance, so the last one constructed is the one
+        /// shared.
+        /// </summary>
+        public ES3UserType_DoorData() : base(typeof(global::DoorData)) { Instance = this; }
+
+        protected override void WriteObject(object obj, ES3Writer writer)
+        {
+            var instance = (global::DoorData)obj;
+        }
+
+        protected override void ReadObject<T>(ES3Reader reader, object obj)
+        {
+            var instance = (global::DoorData)obj;
+        }
+
+        protected override object ReadObject<T>(ES3Reader reader)
+        {
+            // A new DoorData needs a parameterless constructor, and the overload that takes an
+            // existing object then populates it.
+            var instance = new global::DoorData();
+            ReadObject<T>(reader, instance);
+            return instance;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using Assets.Scripts.UnityEditor;
+using Assets.Scripts.Core.DB;
+using Assets.Scripts.Inventory__Items__Pickups.Items;
+using Assets.Scripts.Inventory__Items__Pickups;
+using Assets.Scripts.Inventory__Items__Pickups.Spells;
+using Assets.Scripts.Inventory__Items__Pickups.Keys;
+using Assets.Scripts.Objects.PushPull;
+using Assets.Scripts.Inventory__Items__Pickups.Stowed;
+using Assets.Scripts.Crafting;
+using UFOReports;
+using Assets.Scripts.Core;
+using AreaData;
+using Assets.Scripts.Objects;
+using Assets.Scripts.UI.Panels.AuctionUI;
+using Assets.Scripts.Actors.Player;
+using UFOFlapTypes;
+using UnityEngine;
+using ES3Internal;
+
+
+namespace ES3Types
+{
+	// Always apply [UnityEngine.Scripting.PreserveAttribute] on populated ES3 types to ensure compatibility with IL2CPP builds.
+	[UnityEngine.Scripting.PreserveAttribute]
+	public class ES3UserType_GameItemInstanceArray : ES3ArrayType
+	{
+		/// <summary>
+		/// Registers the handler for GameItemInstance arrays. The base array type stores the length
+		/// and then each element through the element type's own handler, so this class needs no
+		/// write or read code.
+		/// </summary>
+		public ES3UserType_GameItemInstanceArray() : base(typeof(Assets.Scripts.Inventory__Items__Pickups.GameItemInstance[])){}
+
+		/// <summary>
+		/// Starts as null and is not set anywhere in this class.
+		/// </summary>
+		public static ES3Type Instance = null;
+	}
+}

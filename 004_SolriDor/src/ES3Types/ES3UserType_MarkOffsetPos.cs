@@ -1,0 +1,39 @@
+using System;
+using UnityEngine;
+
+namespace ES3Types
+{
+    public class ES3UserType_MarkOffsetPos : ES3ObjectType
+    {
+        public static ES3Type Instance = null;
+
+        public ES3UserType_MarkOffsetPos() : base(typeof(global::MarkOffsetPos)) { Instance = this; priority = 1; }
+
+        protected override void WriteObject(object obj, ES3Writer writer)
+        {
+            var instance = (global::MarkOffsetPos)obj;
+            
+            writer.WriteProperty("offsetMoveCount", instance.offsetMoveCount, ES3Type_int.Instance);
+            // The array goes through ES3UserType_MapNpcDataArray.Instance, so that array type must
+            // be constructed before a save.
+            writer.WriteProperty("detailDatas", instance.detailDatas, ES3UserType_MapNpcDataArray.Instance);
+        }
+
+        protected override void ReadObject<T>(ES3Reader reader, object obj)
+        {
+            var instance = (global::MarkOffsetPos)obj;
+            
+            // Fields are read in write order: offsetMoveCount first, then detailDatas.
+            instance.offsetMoveCount = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
+            instance.detailDatas = (global::MapNpcData[])reader.Read<global::MapNpcData[]>(ES3UserType_MapNpcDataArray.Instance);
+        }
+        protected override object ReadObject<T>(ES3Reader reader)
+        {
+            // A fresh MarkOffsetPos is filled by the overload above, keeping one read path.
+            var instance = new global::MarkOffsetPos();
+            ReadObject<T>(reader, instance);
+            return instance;
+        }
+    }
+
+}

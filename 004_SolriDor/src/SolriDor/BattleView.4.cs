@@ -1,0 +1,7 @@
+using Sirenix.OdinInspector;
+
+namespace SolriDor;
+
+public partial class BattleView : SerializedMonoBehaviour
+{
+}

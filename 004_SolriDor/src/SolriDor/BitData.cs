@@ -1,0 +1,113 @@
+using System;
+using UnityEngine;
+
+namespace SolriDor
+{
+    /// <summary>
+    /// Packs small integers into a row of int words, DataBitNum bits per word; every read and write
+    /// works on the last word(s) of mBitData.
+    /// </summary>
+    public class BitData
+    {
+        public int DataBitNum;
+        public int[] mBitData;
+        public int mArraySize;
+        const int mintBitNum = 32;
+        public BitData()
+        {
+            // Default layout is 64 bits at 32 bits per word, giving two words.
+            init(64);
+        }
+        public BitData(int len, int bitDataNum)
+        {
+
+            DataBitNum = bitDataNum;
+            // Rounds up so a partial word still gets storage; len 65 with 32-bit words gives 3
+            // words, len 64 gives 2.
+            mArraySize = (int)Math.Ceiling((double)len / this.DataBitNum);
+            mBitData = new int[mArraySize];
+            fixSize(len);
+        }
+        void init(int len)
+        {
+            DataBitNum = mintBitNum;
+            mArraySize = (int)Math.Ceiling((double)len / this.DataBitNum);
+            mBitData = new int[mArraySize];
+            fixSize(len);
+
+        }
+        void fixSize(int len)
+        {
+            // num is the word holding bit len and over its offset there; len 40 gives num 1, over
+            // 8.
+            int num = (int)(len / this.DataBitNum);
+            int over = len - num * this.DataBitNum;
+            // The num bound matters when len is an exact multiple: len 64 gives num 2, past a
+            // 2-word array.
+            if (over < this.DataBitNum && num < mArraySize)
+                mBitData[num] = 0;
+            for (int i = num + 1; i < mArraySize - 1; i++)
+            {
+                mBitData[i] = 0;
+            }
+
+        }
+        public int SetBitData(int index, int data)
+        {
+            int num = (int)(index / this.DataBitNum);
+            // index 40 with 32-bit words gives word 1, offset 8, Remainder 24.
+            int offset = index % this.DataBitNum;
+            int Remainder = this.DataBitNum - offset;
+            // Only offset 0 leaves 32 bits free, so data replaces the whole word.
+            if (Remainder >= 32)
+            {
+                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] & 0;
+                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] | data;
+            }
+            else
+            {
+                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] & 0;
+                int val = (1 << (index + 1)) - 1;
+                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] & (~val);
+                val = val & data;
+                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] | val;
+                mBitData[mArraySize] = mBitData[mArraySize] & 0;
+                val = Remainder << (int)(data / (Remainder + 1));
+                mBitData[mArraySize] = mBitData[mArraySize] | val;
+
+            }
+
+            return mBitData[mArraySize - 1];
+        }
+
+        public int GetBitData(int index, int len)
+        {
+            int num = (int)(index / this.DataBitNum);
+            // For non-negative index this is DataBitNum minus the in-word offset; index 40 gives
+            // 24.
+            int shiftLeak = this.DataBitNum - index + num * this.DataBitNum;
+            int val = mBitData[mArraySize - 1] >> shiftLeak;
+            if (len <= shiftLeak)
+            {
+                return val;
+            }
+            else
+            {
+                int mask = ~0 << shiftLeak;
+                int maskLeak = this.DataBitNum - (len - shiftLeak);
+                int open = mask << maskLeak;
+                int closeoff = int.MaxValue << maskLeak;
+                val = val & open;
+                val = val & closeoff;
+                val = val << shiftLeak;
+                val = val | mBitData[mArraySize];
+
+
+                return val;
+            }
+        }
+
+
+    }
+
+}

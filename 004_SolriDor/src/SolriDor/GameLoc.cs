@@ -1,0 +1,62 @@
+using System;
+using GameData;
+using SolriDor.GameFrameworks;
+using SolriDor.GameFrameworks.DataManager;
+using Pathfinding.Serialization.JsonFx;
+using QFramework;
+using UnityEngine;
+using UnityEngine.Events;
+using XLua;
+
+namespace SolriDor
+{
+	/// <summary>
+	/// Shared through GTSingleton. Init only sets the inited flag; the table is not loaded there.
+	/// </summary>
+	public class GameLoc : GTSingleton<GameLoc>
+	{
+		public LocDataScriptObject LocDataScriptObject
+		{
+			get
+			{
+				LocDataScriptObject result;
+				if ((result = this.mLocDataScriptObject) == null)
+				{
+					// The table is loaded only on the first access and cached afterwards. If
+					// Res.Load returns null, the next access tries again.
+					result = (this.mLocDataScriptObject = (Res.Load<LocDataScriptObject>("Config/LocDataScriptObject")));
+				}
+				return result;
+			}
+		}
+
+		public void Init()
+		{
+			this.inited = true;
+		}
+
+		public bool HasLocString(string key)
+		{
+			// A key counts as present when its entry is non-null.
+			return this.LocDataScriptObject.GetLocData(key) != null;
+		}
+
+		public LocData GetLocData(string key)
+		{
+			return this.LocDataScriptObject.GetLocData(key);
+		}
+
+		public string GetLocString(string key, bool doubleNewLine = false)
+		{
+			// Replaces escaped "\\n" in the result with real line breaks. doubleNewLine is not
+			// used.
+			return "LocString".ToInput<string, string>(key).OnResult((string str) => str.Replace("\\n", "\n"));
+		}
+
+		public UnityAction onLanguageChange;
+
+		private LocDataScriptObject mLocDataScriptObject;
+
+		public bool inited;
+	}
+}

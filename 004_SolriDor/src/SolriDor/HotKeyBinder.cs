@@ -1,0 +1,20 @@
+using TMPro;
+using UnityEngine;
+
+namespace SolriDor;
+
+/// <summary>
+/// Unity component tying a UI element to a HotKeyType shortcut.
+/// </summary>
+public class HotKeyBinder : MonoBehaviour
+{
+    // fields
+    public HotKeyType HotKey;
+    /// <summary>
+    /// Label that displays the bound key.
+    /// </summary>
+    public TextMeshProUGUI KeyText;
+    public bool IsStack;
+    public bool NeedEnterEvent;
+    public bool binded;
+}

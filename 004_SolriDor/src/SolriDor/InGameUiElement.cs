@@ -1,0 +1,12 @@
+namespace SolriDor;
+
+public class InGameUiElement : UnityEngine.MonoBehaviour
+{
+    /// <summary>
+    /// World position this element is placed against when repositioned.
+    /// </summary>
+    public UnityEngine.Vector3 m_cachedPos;
+    public virtual void Awake() { }
+    public virtual void OnDestroy() { }
+    public void AdjustPos(System.Object[] paras) { }
+}

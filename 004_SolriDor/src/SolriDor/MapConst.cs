@@ -1,0 +1,10 @@
+namespace SolriDor
+{
+    public class MapConst
+    {
+        /// <summary>
+        /// Shared by every map through a static field, not per instance.
+        /// </summary>
+        public static int MaxStaticSaveID;
+    }
+}

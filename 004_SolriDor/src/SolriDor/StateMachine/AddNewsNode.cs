@@ -1,0 +1,91 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Sirenix.OdinInspector;
+using UnityEngine;
+using WuLin.Common;
+using XNode;
+
+namespace SolriDor.StateMachine
+{
+	[Serializable]
+	public class AddNewsNode : HappenBaseNode
+	{
+		protected override void Init()
+		{
+			string tip = this.Tip;
+			// Tip is refreshed only when it already holds text, so a node with an empty Tip stays
+			// empty until Key is edited.
+			bool flag = !tip.IsNullOrEmptyAfterTrim();
+			if (flag)
+			{
+				this.OnChangeKey();
+			}
+		}
+
+		private void OnChangeKey()
+		{
+			// The lookup key is the news type's string form followed by Key, so changing either
+			// the type or the key changes which text is shown.
+			string text = this.newsType.GetStrByInt() + this.Key;
+			global::DataMgr.TextMgr textMgr = global::Singleton<global::DataMgr.TextMgr>.Instance;
+			bool flag = textMgr != null;
+			if (flag)
+			{
+				// The key itself is passed as the format argument.
+				this.Tip = textMgr.GetText(text, new object[] { text });
+			}
+		}
+
+		public IEnumerable<ValueDropdownItem> GetNewsType()
+		{
+			Array values = Enum.GetValues(typeof(NewsType));
+			foreach (object obj in values)
+			{
+				NewsType newsType = (NewsType)obj;
+				yield return new ValueDropdownItem(Enum.GetName(newsType.GetType(), newsType), newsType);
+			}
+			yield break;
+		}
+
+		public override Node OnActive()
+		{
+			bool flag = NewsMgr.Instance != null;
+			if (flag)
+			{
+				switch (this.newsType)
+				{
+					case NewsType.Normal:
+						global::Singleton<NewsMgr>.Instance.AddNews(new global::DataMgr.TextNews(this.Key), null);
+						break;
+					case NewsType.Move:
+						global::Singleton<NewsMgr>.Instance.AddNews(new global::DataMgr.DynamicNews(this.Key), null);
+						break;
+					// The Hide type posts a bubble news item.
+					case NewsType.Hide:
+						global::Singleton<NewsMgr>.Instance.AddNews(new global::DataMgr.BubbleNews(this.Key), null);
+						break;
+				}
+			}
+			// The base result is returned whether or not any news was posted.
+			return base.OnActive();
+		}
+
+		[PortWrap(true)]
+		[HideLabel]
+		public DialogNodePort InPort;
+
+		[SerializeField]
+		[PortWrap(false)]
+		[ReadOnly]
+		public DialogNodePort OutPort;
+
+		[ValueDropdown("GetNewsType")]
+		public NewsType newsType;
+
+		[OnValueChanged("OnChangeKey", false)]
+		public string Key;
+
+		public string Tip;
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using WuLin.AnyAction;
+
+
+namespace SolriDor.StateMachine
+{
+    /// <summary>
+    /// Sets an item's name, frame colour, ID and quantity; its result step currently does nothing.
+    /// </summary>
+    [Serializable]
+    public class ChangeItemNode : ResultBaseNode
+    {
+
+        /// <summary>
+        /// 物品名称
+        /// </summary>
+        /// <example>
+        /// - ItemName = "鐵劍"
+        /// </example>
+        public string ItemName = "鐵劍";
+
+        /// <summary>
+        /// 物品框的颜色
+        /// </summary>
+        /// <example>
+        /// - ItemColor = Color.white
+        /// </example>
+        public Color ItemColor = Color.white;
+
+        /// <summary>
+        /// 物品ID
+        /// </summary>
+        public int ItemID;
+
+        /// <summary>
+        /// 物品数量
+        /// </summary>
+        public int ItemNum;
+
+        /// <summary>
+        /// Base setup comes first, then the name and ID port links are signalled.
+        /// </summary>
+        public override void Init()
+        {
+            base.Init();
+            OnItemNameChanged();
+            OnItemIDChanged();
+
+        }
+
+        public override void OnResult()
+        {
+        }
+
+
+
+        public void OnItemNameChanged()
+        {
+            // Only the first link from "ItemName-in" is signalled; with no link nothing happens.
+            links.FirstOrDefault(m => m.fromPortId == "ItemName-in")?.Changed();
+        }
+
+        public void OnItemIDChanged()
+        {
+            links.FirstOrDefault(m => m.fromPortId == "ItemID-in")?.Changed();
+        }
+
+    }
+}

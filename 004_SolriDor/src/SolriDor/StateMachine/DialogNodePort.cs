@@ -1,0 +1,14 @@
+using System;
+using UnhollowerBaseLib.Attributes;
+
+namespace SolriDor.StateMachine
+{
+    /// <summary>
+    /// Derives from Il2CppSystem.Object, so instances live on the IL2CPP managed side rather than
+    /// as plain .NET objects.
+    /// </summary>
+    [Serializable]
+	public class DialogNodePort : Il2CppSystem.Object
+	{
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using Dialog;
+using FairyGUI;
+using GameConfig;
+using PlotDialog.DialogNode;
+using Sirenix.OdinInspector;
+using XNode;
+
+namespace SolriDor.StateMachine
+{
+	[Serializable]
+	public class RemoveStringNode : HappenBaseNode
+	{
+		public DialogNodePort InPort;
+
+		public DialogNodePort OutPort;
+
+		public string Tag;
+
+		/// <summary>
+		/// Init adds nothing beyond the base setup; InPort, OutPort and Tag are plain fields.
+		/// </summary>
+		protected override void Init()
+		{
+			base.Init();
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+namespace SolriDor.Test
+{
+    public class TradingTest : MonoBehaviour
+    {
+        public GameCharacterInstance npc;
+
+        public void AddItem()
+        {
+
+
+            // Takes the first sold item, so the npc must be assigned and sell at least one item;
+            // an empty list throws.
+            GameCharacterInstance.instance.AddItem(npc.ItemSoldInstances[0]);
+        }
+
+        public void TestShow()
+        {
+            
+        }
+    }
+}

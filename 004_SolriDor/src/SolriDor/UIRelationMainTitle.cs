@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+
+namespace SolriDor
+{
+    public partial class UIRelationMainTitle : UnityEngine.MonoBehaviour
+    {
+        public GameObject imgShow;
+
+        public GameObject imgHide;
+
+        public GameObject btnDisable;
+
+        public GameObject SubTitleBox;
+
+        public TMP_Text text;
+
+        public Dictionary<int, GameObject> SubTitleList;
+
+        /// <summary>
+        /// Destroys every sub-entry, empties the list, then collapses the header. SubTitleList must
+        /// be assigned beforehand.
+        /// </summary>
+        public void Clear()
+        {
+            foreach (UnityEngine.GameObject gameObject in this.SubTitleList.Values)
+            {
+                global::UnityEngine.Object.Destroy(gameObject);
+            }
+            // Emptied only after the loop, because changing the dictionary during enumeration
+            // throws.
+            this.SubTitleList.Clear();
+            this.SetOn(false);
+        }
+        public bool IsOn() 
+        {
+            return false;
+        }
+    }
+}

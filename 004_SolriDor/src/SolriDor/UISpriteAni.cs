@@ -1,0 +1,117 @@
+using System.Linq;
+using Il2CppSystem;
+using Il2CppSystem.Collections.Generic;
+using DG.Tweening;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace SolriDor
+{
+    public class UISpriteAni : MonoBehaviour
+    {
+        public void Awake()
+        {
+            {
+                // Falls back to an Image on the same object when none is assigned.
+                bool flag = this.img == null;
+                if (flag)
+                {
+                    this.img = base.GetComponent<Image>();
+                }
+            }
+        }
+        public void Init()
+        {
+            bool flag = this.img != null && this.sprite_list != null;
+            if (flag)
+            {
+                // An empty list leaves the image and timer untouched.
+                bool flag2 = this.sprite_list.Count <= 0;
+                if (!flag2)
+                {
+                    bool flag3 = this.needCacheLastSprite;
+                    if (flag3)
+                    {
+                        // Must be read before frame 0 overwrites it, so that OnDisable can put it
+                        // back.
+                        this.lastSprite = this.img.sprite;
+                    }
+                    this.time = this.speed;
+                    bool flag4 = this.needNativeSize;
+                    if (flag4)
+                    {
+                        // This runs before frame 0 is assigned, so the size follows the sprite
+                        // already on the image.
+                        this.img.SetNativeSize();
+                    }
+                    this.img.sprite = this.sprite_list[0];
+                    this.index = 0;
+                }
+            }
+        }
+        public void OnEnable()
+        {
+            this.Init();
+        }
+        public void Update()
+        {
+            bool flag = this.img == null || this.sprite_list == null;
+            if (!flag)
+            {
+                // speed is seconds per frame; the default 30 gives 30 s per frame. Zero pauses
+                // playback.
+                bool flag2 = this.speed == 0 || !this.gameObject.active;
+                if (!flag2)
+                {
+                    this.time -= Time.deltaTime;
+                    bool flag3 = this.time > 0f;
+                    if (!flag3)
+                    {
+                        this.time = this.speed;
+                        // Past the last frame, after one more interval of its own. While OnEnd is
+                        // set, index is never reset, so OnEnd fires again every interval until
+                        // something calls Init. An empty list reaches this branch on every
+                        // interval.
+                        bool flag4 = this.index > this.sprite_list.Count - 1;
+                        if (flag4)
+                        {
+                            bool flag5 = this.OnEnd != null;
+                            if (flag5)
+                            {
+                                this.OnEnd.Invoke();
+                            }
+                            else
+                            {
+                                this.Init();
+                            }
+                        }
+                        else
+                        {
+                            // Init already showed frame 0 with index 0, so frame 0 is set again
+                            // here and holds for two intervals.
+                            this.img.sprite = this.sprite_list[this.index];
+                            this.index++;
+                        }
+                    }
+                }
+            }
+        }
+        public void OnDisable()
+        {
+            bool flag = this.needCacheLastSprite && this.img != null && this.lastSprite != null;
+            if (flag)
+            {
+                this.img.sprite = this.lastSprite;
+            }
+        }
+        public Image img;
+        public Sprite lastSprite;
+        public List<Sprite> sprite_list;
+        public Action OnEnd;
+        public int index = 0;
+        public float time = 0f;
+        public float speed = 30f;
+        public bool needCacheLastSprite = false;
+        public bool needNativeSize = false;
+    }
+}

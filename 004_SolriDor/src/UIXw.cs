@@ -1,0 +1,377 @@
+using GameLogic;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+using SolriDor;
+
+public partial class UIXw : MonoBehaviour
+{
+	private void Awake()
+	{
+	}
+
+	/// <summary>
+	/// Each Text lookup indexes [0], so Dxuewei, Select and, in the normal view, Jihuo must each
+	/// hold at least one Text child.
+	/// </summary>
+	public void Init(GameData.AcupointData data)
+	{
+		this.Data = data;
+		// Each call adds another listener, so calling Init twice makes a click run OnBtnClick
+		// twice.
+		this.btn.onClick.AddListener(new UnityAction(this.OnBtnClick));
+		this.Dxuewei.SetActive(!this.IsComplete);
+		this.Dxuewei.GetComponentsInChildren<Text>()[0].text = this.Data.jieshuo;
+		bool flag = this.Jihuo != null;
+		if (flag)
+		{
+			this.Jihuo.SetActive(this.IsComplete);
+			this.DJihuo.SetActive(!this.IsComplete);
+			this.Jihuo.GetComponentsInChildren<Text>()[0].text = this.Data.jieshuo;
+			this.Select.SetActive(false);
+			this.BSelect.SetActive(false);
+		}
+		this.Select.GetComponentsInChildren<Text>()[0].text = this.Data.jieshuo;
+	}
+
+	public void OnBtnClick()
+	{
+		bool isComplete = this.IsComplete;
+		if (!isComplete)
+		{
+			// A non-null Jihuo marks the normal meridian view, and a null one marks the combat
+			// view. The same test picks which view shows the tip and which objects get toggled.
+			bool flag = this.c_xw != null && !this.c_xw.IsComplete;
+			if (flag)
+			{
+				bool flag2 = this.Jihuo != null;
+				if (flag2)
+				{
+					UIComponent<AcupointView>.Instance.ShowTip("请先完成当前经络的前置经络!");
+				}
+				else
+				{
+					UIComponent<CombatAcupointView>.Instance.ShowTip("请先完成当前经络的前置经络!");
+				}
+			}
+			else
+			{
+				// A node with no prerequisites draws nothing and shows no selection.
+				bool flag3 = this.LastXw.Count <= 0;
+				if (!flag3)
+				{
+					// The lines are built only once. Later clicks just show the existing LineObj
+					// or effect again.
+					bool flag4 = this.LineObj == null;
+					if (flag4)
+					{
+						for (int i = 0; i < this.LastXw.Count; i++)
+						{
+							UIXw lastXw = this.LastXw[i];
+							GameObject value = this.CreateLine(lastXw);
+							this.c_lineList.Add(value);
+						}
+						this.LineObj = new GameObject();
+						this.LineObj.AddComponent<RectTransform>();
+						// LineObj is first placed beside this node so the lines keep their
+						// positions, then it is moved under this node after the chain is built.
+						this.LineObj.transform.SetParent(base.transform.parent);
+						// The order of these steps matters. The first line goes under LineObj, and
+						// each later line becomes the parent of the one before it. LastLine ends
+						// as the deepest-created line, and Line is then attached to it.
+						for (int j = 0; j < this.c_lineList.Count; j++)
+						{
+							bool flag5 = j == 0;
+							if (flag5)
+							{
+								this.c_lineList[j].transform.SetParent(this.LineObj.transform);
+							}
+							else
+							{
+								bool flag6 = this.LastLine != null;
+								if (flag6)
+								{
+									this.LastLine.transform.SetParent(this.c_lineList[j].transform);
+								}
+							}
+							this.LastLine = this.c_lineList[j];
+						}
+						this.Line.SetParent(this.LastLine.transform);
+						this.LineObj.transform.SetParent(base.transform);
+						this.Line.localScale = Vector3.one;
+						// An angle of 0 resets Line to no rotation.
+						this.Line.localRotation = Quaternion.AngleAxis(0f, new Vector3(0f, 0f, 1f));
+						bool flag7 = this.Jihuo != null;
+						if (flag7)
+						{
+							this.LineObj.SetActive(true);
+							this.Select.SetActive(!this.IsComplete);
+							this.Jihuo.SetActive(!this.IsComplete);
+						}
+						else
+						{
+							this.Small_Effect.gameObject.SetActive(true);
+							this.Select.SetActive(!this.IsComplete);
+						}
+					}
+					else
+					{
+						bool flag8 = this.Jihuo != null;
+						if (flag8)
+						{
+							this.LineObj.SetActive(true);
+							this.Select.SetActive(!this.IsComplete);
+							this.Jihuo.SetActive(!this.IsComplete);
+						}
+						else
+						{
+							this.Small_Effect.gameObject.SetActive(true);
+							this.Select.SetActive(!this.IsComplete);
+						}
+					}
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Hides this node's selection, then recurses into every non-null prerequisite. The argument is
+	/// ignored. A node reached through two chains is cleared more than once.
+	/// </summary>
+	public void OnOtherBtnClick(object[] arg)
+	{
+		bool flag = this.Select.activeSelf || this.BSelect.activeSelf;
+		if (flag)
+		{
+			this.Select.SetActive(false);
+			this.BSelect.SetActive(false);
+		}
+		for (int i = 0; i < this.LastXw.Count; i++)
+		{
+			UIXw uixw = this.LastXw[i];
+			bool flag2 = uixw == null;
+			if (!flag2)
+			{
+				uixw.OnOtherBtnClick(null);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Builds one tiled, non-raycast line image from this node toward LastXw and returns it, or
+	/// returns null. The width comes from the first sprite of the chosen effect, so Sprites must
+	/// not be empty.
+	/// </summary>
+	public GameObject CreateLine(UIXw LastXw)
+	{
+		GameObject gameObject = null;
+		bool flag = !this.IsComplete;
+		if (flag)
+		{
+			GameObject gameObject2 = new GameObject();
+			gameObject2.AddComponent<RectTransform>();
+			Image image = gameObject2.AddComponent<Image>();
+			RectTransform component = gameObject2.GetComponent<RectTransform>();
+			component.SetParent(base.transform.parent);
+			image.sprite = LastXw.Small_Effect.Sprites[0];
+			image.type = Image.Type.Tiled;
+			image.raycastTarget = false;
+			float num = this.GetLong(base.transform, LastXw.transform);
+			bool flag2 = num <= 7f;
+			if (flag2)
+			{
+				// Up to 7 units the line is stretched to the exact distance times 100. For
+				// example, 3.5 units gives a height of 350.
+				component.sizeDelta = new Vector2(LastXw.Small_Effect.Sprites[0].bounds.size.x * 100f, num * 100f);
+			}
+			else
+			{
+				// Beyond 7 units the height depends on n = ceil(distance / 7): n = 2 gives 280,
+				// any larger even n gives 600, and odd n gives 0 because Convert.ToInt32(false) is
+				// 0. For example, 10 gives n = 2 and 280, 15 gives n = 3 and 0, and 22 gives n = 4
+				// and 600.
+				float num2 = Mathf.Ceil(num / 7f);
+				component.sizeDelta = new Vector2(LastXw.Small_Effect.Sprites[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
+			}
+			// This branch runs only when the distance is NaN. It builds a holder object and moves
+			// both the line and this node under it.
+			bool flag3 = float.IsNaN(num);
+			if (flag3)
+			{
+				this.LineObj.SetActive(false);
+				GameObject gameObject3 = new GameObject();
+				gameObject3.AddComponent<RectTransform>();
+				Image image2 = gameObject3.AddComponent<Image>();
+				RectTransform component2 = gameObject3.GetComponent<RectTransform>();
+				component2.SetParent(base.transform.parent);
+				image2.sprite = LastXw.Small_Effect.Sprites[0];
+				bool flag4 = LastXw.Data.layer == this.Data.layer;
+				if (flag4)
+				{
+					// On the same layer, the holder is mirrored on X when the previous node's move
+					// start comes before this node's move end.
+					bool flag5 = AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid);
+					if (flag5)
+					{
+						component2.localScale = new Vector3(-1f, 1f, 1f);
+					}
+				}
+				image2.type = Image.Type.Tiled;
+				image2.raycastTarget = false;
+				component2.sizeDelta = new Vector2(LastXw.Small_Effect.Sprites[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
+				component2.position = base.transform.position;
+				component2.localPosition = new Vector3(component2.localPosition.x, component2.localPosition.y, 0f);
+				component2.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+				gameObject2.transform.SetParent(gameObject3.transform);
+				component2.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+				RectTransform component3 = base.transform.GetComponent<RectTransform>();
+				component3.SetParent(gameObject3.transform);
+				bool flag6 = LastXw.Data.layer == this.Data.layer;
+				if (flag6)
+				{
+					// The previous node must have at least two children, each holding a UIEffect.
+					// Otherwise GetChild or the enabled check throws.
+					Transform child = LastXw.transform.GetChild(0);
+					Transform child2 = LastXw.transform.GetChild(1);
+					UIEffect componentInChildren = child.GetComponentInChildren<UIEffect>();
+					UIEffect componentInChildren2 = child2.GetComponentInChildren<UIEffect>();
+					bool flag7 = componentInChildren.enabled && component3.localPosition.x > LastXw.transform.localPosition.x;
+					if (flag7)
+					{
+						component3.localScale = new Vector3(-1f, 1f, 1f);
+					}
+					bool flag8 = componentInChildren2.enabled && component3.localPosition.x < LastXw.transform.localPosition.x;
+					if (flag8)
+					{
+						component3.localScale = new Vector3(-1f, 1f, 1f);
+					}
+				}
+			}
+			gameObject = gameObject2;
+		}
+		else
+		{
+			bool flag9 = LastXw != null;
+			if (flag9)
+			{
+				GameObject gameObject4 = new GameObject();
+				gameObject4.AddComponent<RectTransform>();
+				Image image3 = gameObject4.AddComponent<Image>();
+				RectTransform component4 = gameObject4.GetComponent<RectTransform>();
+				component4.SetParent(base.transform.parent);
+				image3.sprite = LastXw.Big_Effect.Sprites[0];
+				image3.type = Image.Type.Tiled;
+				image3.raycastTarget = false;
+				float num3 = this.GetLong(base.transform, LastXw.transform);
+				bool flag10 = num3 <= 7f;
+				if (flag10)
+				{
+					component4.sizeDelta = new Vector2(LastXw.Big_Effect.Sprites[0].bounds.size.x * 100f, num3 * 100f);
+				}
+				else
+				{
+					float num2 = Mathf.Ceil(num3 / 7f);
+					component4.sizeDelta = new Vector2(LastXw.Big_Effect.Sprites[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
+				}
+				bool flag11 = float.IsNaN(num3);
+				if (flag11)
+				{
+					this.LineObj.SetActive(false);
+					GameObject gameObject5 = new GameObject();
+					gameObject5.AddComponent<RectTransform>();
+					Image image4 = gameObject5.AddComponent<Image>();
+					RectTransform component5 = gameObject5.GetComponent<RectTransform>();
+					component5.SetParent(base.transform.parent);
+					image4.sprite = LastXw.Big_Effect.Sprites[0];
+					bool flag12 = LastXw.Data.layer == this.Data.layer;
+					if (flag12)
+					{
+						bool flag13 = AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid);
+						if (flag13)
+						{
+							component5.localScale = new Vector3(-1f, 1f, 1f);
+						}
+					}
+					image4.type = Image.Type.Tiled;
+					image4.raycastTarget = false;
+					component5.sizeDelta = new Vector2(LastXw.Big_Effect.Sprites[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
+					component5.position = base.transform.position;
+					component5.localPosition = new Vector3(component5.localPosition.x, component5.localPosition.y, 0f);
+					component5.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+					gameObject4.transform.SetParent(gameObject5.transform);
+					component5.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+					RectTransform component6 = base.transform.GetComponent<RectTransform>();
+					component6.SetParent(gameObject5.transform);
+					bool flag14 = LastXw.Data.layer == this.Data.layer;
+					if (flag14)
+					{
+						Transform child3 = LastXw.transform.GetChild(0);
+						Transform child4 = LastXw.transform.GetChild(1);
+						UIEffect componentInChildren3 = child3.GetComponentInChildren<UIEffect>();
+						UIEffect componentInChildren4 = child4.GetComponentInChildren<UIEffect>();
+						bool flag15 = componentInChildren3.enabled && component6.localPosition.x > LastXw.transform.localPosition.x;
+						if (flag15)
+						{
+							component6.localScale = new Vector3(-1f, 1f, 1f);
+						}
+						bool flag16 = componentInChildren4.enabled && component6.localPosition.x < LastXw.transform.localPosition.x;
+						if (flag16)
+						{
+							component6.localScale = new Vector3(-1f, 1f, 1f);
+						}
+					}
+				}
+				gameObject = gameObject4;
+			}
+		}
+		return gameObject;
+	}
+
+	/// <summary>
+	/// Measures only X and Y in world space and ignores Z.
+	/// </summary>
+	private float GetLong(Transform start, Transform end)
+	{
+		return Mathf.Abs(Vector2.Distance(new Vector2(start.position.x, start.position.y), new Vector2(end.position.x, end.position.y)));
+	}
+
+	public bool IsComplete;
+
+	public GameObject Dxuewei;
+
+	public GameObject DJihuo;
+
+	public GameObject Jihuo;
+
+	public GameObject Select;
+
+	public GameObject BSelect;
+
+	public Button btn;
+
+	public int Id;
+
+	public GameObject LastGreyLine;
+
+	public GameObject LastLine;
+
+	public Transform Line;
+
+	public GameObject LineObj;
+
+	public List<UIXw> LastXw;
+
+	public GameData.AcupointData Data;
+
+	public UIXw c_xw;
+
+	public List<GameObject> c_lineList;
+
+	public string XwType;
+
+	public UISpriteAni Small_Effect;
+
+	public UISpriteAni Big_Effect;
+}

@@ -1,0 +1,35 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+namespace BrimeRio
+{
+    public static class ObjectExtensions
+    {
+        /// <summary>
+        /// The array crosses as a single pointer argument. No element is visited on the managed
+        /// side.
+        /// </summary>
+        [CachedScanResults(XrefRangeStart = 438601, XrefRangeEnd = 438606, RefRangeStart = 0, RefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CallerCount(0)]
+        public unsafe static void DestroyAll<T>(this Il2CppArrayBase<T> array) where T : UnityEngine.Object
+        {
+            IntPtr value = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(array);
+            // The pointer comes from the store for this T, because each element type uses its own
+            // native method instantiation.
+            IntPtr ptr = ObjectExtensions.MethodInfoStoreGeneric_DestroyAll_Public_Static_Void_ArrayOf_T_0<T>.Pointer;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ptr, IntPtr.Zero, (void**)args, ref value);
+            Il2CppException.RaiseExceptionIfNecessary(value);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_DestroyAll_Public_Static_Void_ArrayOf_T_0;
+
+        private sealed class MethodInfoStoreGeneric_DestroyAll_Public_Static_Void_ArrayOf_T_0<T>
+        {
+            internal static IntPtr Pointer;
+        }
+    }
+}
