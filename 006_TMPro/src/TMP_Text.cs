@@ -143,7 +143,7 @@ namespace TMPro
 			// One stack slot is reserved for the single argument. It only lives until this method
 			// returns, which is enough because the invoke is synchronous.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
+			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTextInfo_Public_Virtual_New_TMP_TextInfo_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr value = intPtr;
@@ -175,7 +175,7 @@ namespace TMPro
 			// The state is passed as an object pointer through the NotNull conversion. A null
 			// state therefore throws before the native method runs.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreWordWrappingState_Protected_Int32_byref_WordWrapState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result is boxed like the other value-type results.
@@ -200,7 +200,7 @@ namespace TMPro
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fontAsset);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fontAsset);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpecialCharacters_Protected_Void_TMP_FontAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -212,7 +212,7 @@ namespace TMPro
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fontAsset);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fontAsset);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEllipsisSpecialCharacter_Protected_Void_TMP_FontAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -224,7 +224,7 @@ namespace TMPro
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fontAsset);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(fontAsset);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnderlineSpecialCharacter_Protected_Void_TMP_FontAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -270,7 +270,7 @@ namespace TMPro
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(targetTextComponent);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetTextComponent);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSelfOrLinkedAncestor_Internal_Boolean_TMP_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool arrives boxed and is read from the unboxed payload like the other value
@@ -285,7 +285,7 @@ namespace TMPro
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(targetTextComponent);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetTextComponent);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseLinkedTextComponent_Internal_Void_TMP_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

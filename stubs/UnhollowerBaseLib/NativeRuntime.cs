@@ -58,6 +58,18 @@ namespace UnhollowerBaseLib
             }
         }
 
+        /// <summary>The managed type of the same full name, for a class no proxy type is bound to
+        /// (a static class can't be a pointer store's type argument).</summary>
+        public Type FindManagedType()
+        {
+            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type t = a.GetType(FullName.Replace('/', '+'), false);
+                if (t != null) return t;
+            }
+            return null;
+        }
+
         public bool IsAssignableTo(ClassRecord other)
         {
             for (ClassRecord c = this; c != null; c = c.Parent)
@@ -99,7 +111,7 @@ namespace UnhollowerBaseLib
             {
                 if (proxyFieldName != null) return proxyFieldName;
                 if (GenericDefinition != null) return proxyFieldName = GenericDefinition.ProxyFieldName;
-                Type t = Owner?.ProxyType;
+                Type t = Owner?.ProxyType ?? Owner?.FindManagedType();
                 if (t != null)
                 {
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))

@@ -10,7 +10,7 @@ namespace LeTai.Asset.TranslucentImage
 	/// Static members here forward to the native class. Each IntPtr field is a native handle looked
 	/// up by name, not managed data.
 	/// </summary>
-	public static class Extensions
+	public static partial class Extensions
 	{
 		public unsafe static Mesh FullscreenTriangle
 		{

@@ -21,18 +21,18 @@ namespace LeTai.Asset.TranslucentImage.Demo
 		{
 			// Waits until the value reaches 0.0001, then switches the source off.
 			yield return new WaitWhile(() => this.updateRateInput.value < 0.0001f);
-			this.changer.config.source.enabled = false;
+			this.changer.source.enabled = false;
 			yield break;
 		}
 
 		public void Toggle()
 		{
-			if (this.changer.config.source.enabled)
+			if (this.changer.source.enabled)
 			{
-				this.changer.config.source.enabled = false;
+				this.changer.source.enabled = false;
 				return;
 			}
-			this.changer.config.source.enabled = true;
+			this.changer.source.enabled = true;
 			// Adds 0.0001 modulo 1, so the value changes and listeners fire; 0.9999 wraps to about
 			// 0.
 			this.updateRateInput.value = (this.updateRateInput.value + 0.0001f) % 1f;
