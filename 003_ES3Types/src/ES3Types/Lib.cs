@@ -98,7 +98,7 @@ namespace ES3Types
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 607870, XrefRangeEnd = 607990, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void WriteComponent(Il2CppSystem.Object obj, ES3Types.ES3Writer writer)
+        public unsafe override void WriteComponent(Il2CppSystem.Object obj, ES3Writer writer)
         {
             // Called only for its null check. It throws before any native call if this proxy has
             // no native object behind it.
@@ -119,7 +119,7 @@ namespace ES3Types
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 607990, XrefRangeEnd = 608216, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void ReadComponent<T>(ES3Types.ES3Reader reader, Il2CppSystem.Object obj)
+        public unsafe override void ReadComponent<T>(ES3Reader reader, Il2CppSystem.Object obj)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -299,7 +299,7 @@ namespace ES3Types
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 608240, XrefRangeEnd = 608280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void WriteComponent(Il2CppSystem.Object obj, ES3Types.ES3Writer writer)
+        public unsafe override void WriteComponent(Il2CppSystem.Object obj, ES3Writer writer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
@@ -313,7 +313,7 @@ namespace ES3Types
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 608280, XrefRangeEnd = 608368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe override void ReadComponent<T>(ES3Types.ES3Reader reader, Il2CppSystem.Object obj)
+        public unsafe override void ReadComponent<T>(ES3Reader reader, Il2CppSystem.Object obj)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;

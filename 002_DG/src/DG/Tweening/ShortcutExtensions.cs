@@ -11,7 +11,7 @@ namespace DG.Tweening
     /// four steps: marshal the target, invoke, surface any native exception, unbox the result. Keep
     /// that order whenever a wrapper is added or changed.
     /// </summary>
-    public static class ShortcutExtensions
+    public static partial class ShortcutExtensions
     {
         /// <summary>
         /// Returns how many animations attached to this component were flipped. The Component and

@@ -12,7 +12,7 @@ namespace XNode.Examples.LogicToy
 
         public override bool led => output;
 
-        protected override void OnInputChanged()
+        public override void OnInputChanged()
         {
             // Output is false only when every input is true, so several inputs act as NAND.
             output = !(GetInputValues("input", input).All(x => x));

@@ -13,7 +13,7 @@ namespace XNode.Examples.LogicToy
 
         public override bool led => output;
 
-        protected override void OnInputChanged() 
+        public override void OnInputChanged() 
         {
         }
 
