@@ -1,0 +1,397 @@
+// Stand-in for Unity (host engine, not rebuilt): the engine classes, value types, enums and
+// attributes that part 004 (Assembly-CSharp) calls and the rest of the stand-in does not hold.
+// Engine-only things (rendering, physics, animation, audio output) keep their values per pointer
+// and do nothing else.
+using System;
+using System.Collections.Generic;
+using UnhollowerBaseLib;
+
+namespace UnityEngine
+{
+    /// <summary>The values an engine-only object keeps (and does nothing else with), by name.</summary>
+    internal sealed class Part004Values : ICopiedState
+    {
+        private Dictionary<string, object> values = new Dictionary<string, object>();
+
+        public T Get<T>(string name, T otherwise = default) => values.TryGetValue(name, out object v) ? (T)v : otherwise;
+
+        public void Set(string name, object value) => values[name] = value;
+
+        public object Copy() => new Part004Values { values = new Dictionary<string, object>(values) };
+    }
+
+    public sealed partial class Sprite : Object
+    {
+        public Sprite(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class RenderTexture : Texture
+    {
+        public RenderTexture(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public RenderTexture(int width, int height, int depth) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTexture>.NativeClassPtr))
+        {
+            TextureState s = St.Of<TextureState>(Pointer);
+            s.width = width;
+            s.height = height;
+            this.depth = depth;
+        }
+
+        /// <summary>Bits of the depth buffer.</summary>
+        public int depth { get => St.Of<Part004Values>(Pointer).Get<int>("depth"); set => St.Of<Part004Values>(Pointer).Set("depth", value); }
+    }
+
+    public partial class TextAsset : Object
+    {
+        public TextAsset(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class AnimationClip : Object
+    {
+        public AnimationClip(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public partial class RuntimeAnimatorController : Object
+    {
+        public RuntimeAnimatorController(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public partial class AnimatorOverrideController : RuntimeAnimatorController
+    {
+        public AnimatorOverrideController(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public partial class Animator : Behaviour
+    {
+        public Animator(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private Part004Values V => St.Of<Part004Values>(Pointer);
+
+        public float speed { get => V.Get("speed", 1f); set => V.Set("speed", value); }
+
+        /// <summary>Switches to the state (no animation runs): the state's name and the normalized time it starts at are kept.</summary>
+        public void Play(string stateName, int layer, float normalizedTime)
+        {
+            V.Set("state" + layer, stateName);
+            V.Set("normalizedTime" + layer, normalizedTime);
+        }
+    }
+
+    public sealed partial class Animation : Behaviour
+    {
+        public Animation(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class AnimationEvent : Il2CppSystem.Object
+    {
+        public AnimationEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public abstract partial class StateMachineBehaviour : ScriptableObject
+    {
+        public StateMachineBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        protected StateMachineBehaviour()
+        {
+        }
+
+        /// <summary>Called by the animator when it enters a state; does nothing unless overridden.</summary>
+        public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+        {
+        }
+    }
+
+    internal sealed class AudioSourceState : ICopiedState
+    {
+        public IntPtr clip;
+        public bool loop, playing;
+        public float volume = 1;
+        public readonly List<(IntPtr clip, float volume)> oneShots = new List<(IntPtr, float)>();
+        public object Copy() => new AudioSourceState { clip = clip, loop = loop, volume = volume };
+    }
+
+    /// <summary>No audio output: a source keeps its clip, volume and playing state.</summary>
+    public sealed partial class AudioSource : Behaviour
+    {
+        public AudioSource(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private AudioSourceState A => St.Of<AudioSourceState>(Pointer);
+
+        public AudioClip clip { get => St.Wrap<AudioClip>(A.clip); set => A.clip = value?.Pointer ?? IntPtr.Zero; }
+
+        public bool loop { get => A.loop; set => A.loop = value; }
+
+        public float volume { get => A.volume; set => A.volume = Mathf.Clamp01(value); }
+
+        /// <summary>From Play until Stop (nothing is heard, so a clip never ends by itself).</summary>
+        public bool isPlaying => A.playing;
+
+        public void Play() => A.playing = A.clip != IntPtr.Zero;
+
+        public void Stop() => A.playing = false;
+
+        /// <summary>Plays the clip once beside the source's own clip, at volume x the source's volume.</summary>
+        public void PlayOneShot(AudioClip clip, float volumeScale)
+        {
+            if (clip == null) throw new ArgumentNullException(nameof(clip));
+            A.oneShots.Add((clip.Pointer, volumeScale));
+        }
+    }
+
+    public sealed partial class CanvasGroup : Behaviour
+    {
+        public CanvasGroup(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class CanvasRenderer : Component
+    {
+        public CanvasRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    internal sealed class SpriteRendererState : ICopiedState
+    {
+        public IntPtr sprite;
+        public Color color = Color.white;
+        public object Copy() => MemberwiseClone();
+    }
+
+    public sealed partial class SpriteRenderer : Renderer
+    {
+        public SpriteRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Sprite sprite { get => St.Wrap<Sprite>(St.Of<SpriteRendererState>(Pointer).sprite); set => St.Of<SpriteRendererState>(Pointer).sprite = value?.Pointer ?? IntPtr.Zero; }
+
+        public Color color { get => St.Of<SpriteRendererState>(Pointer).color; set => St.Of<SpriteRendererState>(Pointer).color = value; }
+    }
+
+    internal sealed class Part004RendererState : ICopiedState
+    {
+        public string sortingLayerName = "Default";
+        public object Copy() => MemberwiseClone();
+    }
+
+    public partial class Renderer
+    {
+        public string sortingLayerName { get => St.Of<Part004RendererState>(Pointer).sortingLayerName; set => St.Of<Part004RendererState>(Pointer).sortingLayerName = value ?? "Default"; }
+    }
+
+    public partial class MeshRenderer : Renderer
+    {
+        public MeshRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class MeshFilter : Component
+    {
+        public MeshFilter(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class ParticleSystem : Component
+    {
+        public ParticleSystem(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public partial class Collider2D : Behaviour
+    {
+        public Collider2D(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class CapsuleCollider2D : Collider2D
+    {
+        public CapsuleCollider2D(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class Rigidbody2D : Component
+    {
+        public Rigidbody2D(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class GUIStyle : Il2CppSystem.Object
+    {
+        public GUIStyle(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed partial class Gradient : Il2CppSystem.Object
+    {
+        public Gradient(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public partial class AsyncOperation : YieldInstruction
+    {
+        public AsyncOperation(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public enum CursorMode
+    {
+        Auto = 0,
+        ForceSoftware = 1,
+    }
+
+    public enum ForceMode2D
+    {
+        Force = 0,
+        Impulse = 1,
+    }
+
+    public enum FilterMode
+    {
+        Point = 0,
+        Bilinear = 1,
+        Trilinear = 2,
+    }
+
+    public enum TouchPhase
+    {
+        Began = 0,
+        Moved = 1,
+        Stationary = 2,
+        Ended = 3,
+        Canceled = 4,
+    }
+
+    public enum SystemLanguage
+    {
+        English = 10,
+        French = 14,
+        German = 15,
+        Italian = 21,
+        Unknown = 42,
+    }
+
+    public enum KeyCode
+    {
+        None = 0,
+        Backspace = 8,
+        Escape = 27,
+        F1 = 282,
+        Mouse0 = 323,
+        JoystickButton0 = 330,
+    }
+
+    /// <summary>Callbacks around the serializer.</summary>
+    public interface ISerializationCallbackReceiver
+    {
+        void OnBeforeSerialize();
+
+        void OnAfterDeserialize();
+    }
+
+    [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
+    public abstract partial class PropertyAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
+    public sealed partial class RangeAttribute : PropertyAttribute
+    {
+        public readonly float min, max;
+
+        public RangeAttribute(float min, float max)
+        {
+            this.min = min;
+            this.max = max;
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, Inherited = true, AllowMultiple = false)]
+    public sealed partial class HideInInspector : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed partial class RequireComponent : Attribute
+    {
+        public Type m_Type0, m_Type1;
+
+        public RequireComponent(Type requiredComponent)
+        {
+            m_Type0 = requiredComponent;
+        }
+
+        public RequireComponent(Type requiredComponent, Type requiredComponent2)
+        {
+            m_Type0 = requiredComponent;
+            m_Type1 = requiredComponent2;
+        }
+    }
+}
+
+namespace UnityEngine.Scripting
+{
+    /// <summary>Keeps a member from being stripped by the linker.</summary>
+    [AttributeUsage(AttributeTargets.All, Inherited = false)]
+    public sealed partial class PreserveAttribute : Attribute
+    {
+    }
+}
+
+namespace UnityEngine.Serialization
+{
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true, Inherited = false)]
+    public sealed partial class FormerlySerializedAsAttribute : Attribute
+    {
+        public FormerlySerializedAsAttribute(string oldName)
+        {
+            this.oldName = oldName;
+        }
+
+        public string oldName { get; }
+    }
+}
+
+namespace AOT
+{
+    /// <summary>Marks a static method that native code calls back.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed partial class MonoPInvokeCallbackAttribute : Attribute
+    {
+        public MonoPInvokeCallbackAttribute(Type type)
+        {
+        }
+    }
+}
