@@ -14,7 +14,7 @@ namespace Spine.Unity.Examples {
 		}
 
 		void OnMouseDrag () {
-			Vector3 mousePreviousScreenPos = mainCamera.WorldToScreenPoint(mousePreviousWorld);
+			Vector3 mousePreviousScreenPos = mainCamera.WorldToScreenPoint(this.mousePreviousWorld);
 			// Both points are unprojected at the same screen depth, so their difference reflects
 			// only pointer motion.
 			mousePreviousScreenPos.z = Input.mousePosition.z;

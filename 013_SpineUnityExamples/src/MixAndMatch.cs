@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using Spine.Unity.AttachmentTools;
 
 namespace Spine.Unity.Examples {
 	[ExecuteInEditMode]
@@ -34,7 +35,7 @@ namespace Spine.Unity.Examples {
 		}
 
 		IEnumerator Start () {
-			yield return new WaitForSeconds(3);
+			yield return new WaitForSeconds(3f);
 			Apply();
 		}
 

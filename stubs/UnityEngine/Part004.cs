@@ -160,11 +160,27 @@ namespace UnityEngine
         }
     }
 
+    internal sealed class CanvasGroupState : ICopiedState
+    {
+        public float alpha = 1;
+        public bool interactable = true, blocksRaycasts = true;
+        public object Copy() => MemberwiseClone();
+    }
+
     public sealed partial class CanvasGroup : Behaviour
     {
         public CanvasGroup(IntPtr pointer) : base(pointer)
         {
         }
+
+        private CanvasGroupState G => St.Of<CanvasGroupState>(Pointer);
+
+        /// <summary>Kept between 0 and 1.</summary>
+        public float alpha { get => G.alpha; set => G.alpha = Mathf.Clamp01(value); }
+
+        public bool interactable { get => G.interactable; set => G.interactable = value; }
+
+        public bool blocksRaycasts { get => G.blocksRaycasts; set => G.blocksRaycasts = value; }
     }
 
     public sealed partial class CanvasRenderer : Component
@@ -308,6 +324,11 @@ namespace UnityEngine
         None = 0,
         Backspace = 8,
         Escape = 27,
+        A = 97,
+        D = 100,
+        F = 102,
+        X = 120,
+        RightArrow = 275,
         F1 = 282,
         Mouse0 = 323,
         JoystickButton0 = 330,
@@ -321,13 +342,17 @@ namespace UnityEngine
         void OnAfterDeserialize();
     }
 
-    [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
-    public abstract partial class PropertyAttribute : Attribute
+    /// <summary>Base of the inspector attributes; a native class, as the proxies that derive from it need.</summary>
+    public abstract partial class PropertyAttribute : Il2CppSystem.Attribute
     {
+        public PropertyAttribute(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 
+    /// <summary>Managed scripts apply it to their fields, so it is a managed attribute (not a PropertyAttribute here).</summary>
     [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
-    public sealed partial class RangeAttribute : PropertyAttribute
+    public sealed partial class RangeAttribute : Attribute
     {
         public readonly float min, max;
 

@@ -53,5 +53,87 @@ namespace UnityEngine
         private int m_Name, m_Path, m_FullPath;
         private float m_NormalizedTime, m_Length, m_Speed, m_SpeedMultiplier;
         private int m_Tag, m_Loop;
+
+        /// <summary>The hash of the state's name (without its layer).</summary>
+        public int shortNameHash => m_Name;
+    }
+
+    public partial struct Rect
+    {
+        public float xMin => x;
+        public float yMin => y;
+        public float xMax => x + width;
+        public float yMax => y + height;
+    }
+
+    public partial struct Bounds
+    {
+        /// <summary>The point of the box nearest to <paramref name="point"/> (the point itself when inside).</summary>
+        public Vector3 ClosestPoint(Vector3 point)
+        {
+            Vector3 lo = min, hi = max;
+            return new Vector3(Mathf.Clamp(point.x, lo.x, hi.x), Mathf.Clamp(point.y, lo.y, hi.y), Mathf.Clamp(point.z, lo.z, hi.z));
+        }
+    }
+
+    public partial struct Quaternion
+    {
+        /// <summary>The Euler angles in degrees (0 to 360) that Euler turns back into this rotation
+        /// (z, then x, then y).</summary>
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                float sx = 2 * (w * x - y * z), ex, ey, ez;
+                if (MathF.Abs(sx) > 0.99999f)
+                {
+                    // Gimbal lock: y and z turn about one axis; all of it goes to y.
+                    ex = MathF.CopySign(MathF.PI / 2, sx);
+                    ey = MathF.Atan2(-2 * (x * z - w * y), 1 - 2 * (y * y + z * z));
+                    ez = 0;
+                }
+                else
+                {
+                    ex = MathF.Asin(sx);
+                    ey = MathF.Atan2(2 * (x * z + w * y), 1 - 2 * (x * x + y * y));
+                    ez = MathF.Atan2(2 * (x * y + w * z), 1 - 2 * (x * x + z * z));
+                }
+                return new Vector3(Degrees(ex), Degrees(ey), Degrees(ez));
+            }
+        }
+
+        private static float Degrees(float radians)
+        {
+            float d = radians * Mathf.Rad2Deg % 360;
+            return d < 0 ? d + 360 : d;
+        }
+    }
+
+    public partial class Transform
+    {
+        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
+
+        public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
+    }
+
+    public partial class RectTransform
+    {
+        /// <summary>The anchored position with the local z.</summary>
+        public Vector3 anchoredPosition3D
+        {
+            get => new Vector3(anchoredPosition.x, anchoredPosition.y, localPosition.z);
+            set
+            {
+                anchoredPosition = new Vector2(value.x, value.y);
+                Vector3 p = localPosition;
+                localPosition = new Vector3(p.x, p.y, value.z);
+            }
+        }
+    }
+
+    public sealed partial class Sprite
+    {
+        /// <summary>The sprite's box in its own space, in world units, around its pivot (the centre).</summary>
+        public Bounds bounds => pixelsPerUnit > 0 ? new Bounds(Vector3.zero, new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0)) : default;
     }
 }
