@@ -2,11 +2,9 @@ using System;
 using System.Reflection;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Sirenix.Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using UnityEngine.AI;
 
 /// <summary>
 /// Managed proxy for the native JSON converter; all three overrides dispatch to native code through

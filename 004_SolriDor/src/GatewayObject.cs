@@ -2,7 +2,7 @@
 /// Gateway tile aligned to the map grid; sends the player to TargetMapID at TargetCellPos facing
 /// TargetDir.
 /// </summary>
-public class GatewayObject : MapTileAlign
+public partial class GatewayObject : MapTileAlign
 {
     // Fields
     public int SaveID;

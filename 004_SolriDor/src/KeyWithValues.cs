@@ -3,8 +3,13 @@ using System.Collections.Generic;
 using UnityEngine;
 
 [Serializable]
-public class KeyWithValues
+public class KeyWithValues : Il2CppSystem.Object
 {
+	/// <summary>Wraps a native object that a proxy hands back (new KeyWithValues(pointer)).</summary>
+	public KeyWithValues(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public KeyWithValues()
 	{
 	}

@@ -1,4 +1,5 @@
 using System;
+using GameData;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -5,7 +5,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.Rendering;
 
 public class OverrideControllerTest : MonoBehaviour

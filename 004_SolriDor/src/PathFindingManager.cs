@@ -1,8 +1,5 @@
 using Pathfinding;
-using Pathfinding.Ionic.Zip;
-using Pathfinding.Poly2Tri;
 using Pathfinding.Serialization;
-using Pathfinding.Serialization.JsonFx;
 using Pathfinding.Util;
 using System;
 using System.Collections.Generic;
@@ -11,7 +8,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.Serialization;
 using UnityEngine.Tilemaps;
 using UnityEngine.Events;
 using SolriDor;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Tilemaps;
@@ -9,6 +10,11 @@ using SolriDor;
 /// </summary>
 public class Player : Role
 {
+	/// <summary>Wraps a native object that a proxy hands back (new Player(pointer)).</summary>
+	public Player(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Stays null until assigned, and only this class can set it.
 	/// </summary>

@@ -2,9 +2,7 @@ using Il2CppSystem.Reflection;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using WuLin.Audio;
 using SolriDor.GameFrameworks;
-using WuLin.Sounds;
 using Object = UnityEngine.Object;
 using RectTransform = UnityEngine.RectTransform;
 

@@ -1,5 +1,3 @@
-using DarkTonic.MasterAudio;
-using FrameWork;
 using UnityEngine;
 using SolriDor.GameFrameworks;
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using GameData;
 using TMPro;
@@ -7,6 +8,11 @@ using SolriDor;
 
 public class UIAcupoint : MonoBehaviour
 {
+	/// <summary>Wraps a native object that a proxy hands back (new UIAcupoint(pointer)).</summary>
+	public UIAcupoint(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Pairs a meridian entry with the one that follows it, under a display name.
 	/// </summary>

@@ -1,4 +1,3 @@
-using GameLogic;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -8,6 +7,11 @@ using SolriDor;
 
 public partial class UIXw : MonoBehaviour
 {
+	/// <summary>Wraps a native object that a proxy hands back (new UIXw(pointer)).</summary>
+	public UIXw(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	private void Awake()
 	{
 	}

@@ -13,7 +13,7 @@ namespace BrimeRio
         {
             // The upper bound of the integer overload of Random.Range is exclusive, so the index
             // stays between 0 and Count - 1.
-            int index = Random.Range(0, list.Count);
+            int index = UnityEngine.Random.Range(0, list.Count);
             return list[index];
         }
 
@@ -166,7 +166,7 @@ namespace BrimeRio
 
         public static bool AllElementsAreTheSame<T>(this Il2CppSystem.Collections.Generic.IEnumerable<T> enumerable)
         {
-            return enumerable.AllElementsHaveTheSameProperty((T t) => t);
+            return enumerable.AllElementsHaveTheSameProperty((Il2CppSystem.Func<T, T>)((T t) => t));
         }
 
         public static bool AllElementsHaveTheSameProperty<TSource, TProperty>(this Il2CppSystem.Collections.Generic.IEnumerable<TSource> sourceEnumerable, Il2CppSystem.Func<TSource, TProperty> getProperty)

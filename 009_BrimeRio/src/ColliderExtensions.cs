@@ -15,6 +15,14 @@ namespace BrimeRio
         /// Generic SetEnabled has no non-generic wrapper here; its per-T handle lives in the nested
         /// store class below.
         /// </summary>
+        static ColliderExtensions()
+        {
+            IntPtr klass = StaticClassPointerStore.Set(typeof(ColliderExtensions), IL2CPP.GetIl2CppClass("BrimeRio.dll", "BrimeRio", "ColliderExtensions"));
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            // The files give no tokens for this class, so the method is looked up by name.
+            NativeMethodInfoPtr_GetTopCornerPointsWorldspace_Public_Static_ArrayOf_Vector3_BoxCollider_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTopCornerPointsWorldspace", "UnityEngine.Vector3[]", new string[] { "UnityEngine.BoxCollider" });
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_SetEnabled_Public_Static_Void_IEnumerable_1_T_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetTopCornerPointsWorldspace_Public_Static_ArrayOf_Vector3_BoxCollider_0;
 

@@ -2,6 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
+using MethodInfo = Il2CppSystem.Reflection.MethodInfo;
 
 namespace BrimeRio
 {
@@ -93,6 +94,23 @@ namespace BrimeRio
             return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
+        /// <summary>
+        /// The files give no tokens for this class, so each method is looked up by name and
+        /// signature. The generic ones are made per T by the stores below.
+        /// </summary>
+        static ComponentExtensions()
+        {
+            NativeClassPtr = StaticClassPointerStore.Set(typeof(ComponentExtensions), IL2CPP.GetIl2CppClass("BrimeRio.dll", "BrimeRio", "ComponentExtensions"));
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_AddComponent_Public_Static_T_Component_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddComponent", "T", new string[] { "UnityEngine.Component" });
+            NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Component_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetOrAddComponent", "T", new string[] { "UnityEngine.Component" });
+            NativeMethodInfoPtr_RemoveComponent_Public_Static_Boolean_Component_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RemoveComponent", "System.Boolean", new string[] { "UnityEngine.Component" });
+            NativeMethodInfoPtr_RemoveComponentInChildren_Public_Static_Boolean_Component_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RemoveComponentInChildren", "System.Boolean", new string[] { "UnityEngine.Component" });
+            NativeMethodInfoPtr_GetRectTransform_Public_Static_RectTransform_Component_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRectTransform", "UnityEngine.RectTransform", new string[] { "UnityEngine.Component" });
+        }
+
+        private static readonly IntPtr NativeClassPtr;
+
         private static readonly IntPtr NativeMethodInfoPtr_AddComponent_Public_Static_T_Component_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Component_0;
@@ -117,17 +135,26 @@ namespace BrimeRio
         /// </summary>
         private sealed class MethodInfoStoreGeneric_AddComponent_Public_Static_T_Component_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddComponent_Public_Static_T_Component_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Component_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Component_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         private sealed class MethodInfoStoreGeneric_RemoveComponent_Public_Static_Boolean_Component_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveComponent_Public_Static_Boolean_Component_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         private sealed class MethodInfoStoreGeneric_RemoveComponentImmediate_Public_Static_Boolean_Component_Boolean_0<T>
@@ -137,7 +164,10 @@ namespace BrimeRio
 
         private sealed class MethodInfoStoreGeneric_RemoveComponentInChildren_Public_Static_Boolean_Component_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveComponentInChildren_Public_Static_Boolean_Component_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
         private sealed class MethodInfoStoreGeneric_SetEnabled_Public_Static_Void_IEnumerable_1_T_Boolean_0<T>

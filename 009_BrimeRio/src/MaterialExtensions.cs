@@ -15,6 +15,17 @@ namespace BrimeRio
         /// Each SetVector overload, from one float to four, has its own handle because the native
         /// signatures differ.
         /// </summary>
+        /// <summary>
+        /// The files give no tokens for this class, so the method is looked up by name and
+        /// signature.
+        /// </summary>
+        static MaterialExtensions()
+        {
+            IntPtr klass = StaticClassPointerStore.Set(typeof(MaterialExtensions), IL2CPP.GetIl2CppClass("BrimeRio.dll", "BrimeRio", "MaterialExtensions"));
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_Clone_Public_Static_Material_Material_0 = IL2CPP.GetIl2CppMethod(klass, false, "Clone", "UnityEngine.Material", new string[] { "UnityEngine.Material" });
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_SetVector_Public_Static_Void_Material_String_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetVector_Public_Static_Void_Material_String_Vector2_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetVector_Public_Static_Void_Material_String_Single_Single_0;

@@ -25,11 +25,25 @@ namespace BrimeRio
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
+        static ObjectExtensions()
+        {
+            NativeClassPtr = StaticClassPointerStore.Set(typeof(ObjectExtensions), IL2CPP.GetIl2CppClass("BrimeRio.dll", "BrimeRio", "ObjectExtensions"));
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The files give no tokens for this class, so the method is looked up by name; the
+            // store below makes it per T.
+            NativeMethodInfoPtr_DestroyAll_Public_Static_Void_ArrayOf_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "DestroyAll", "System.Void", new string[] { "T[]" });
+        }
+
+        private static readonly IntPtr NativeClassPtr;
+
         private static readonly IntPtr NativeMethodInfoPtr_DestroyAll_Public_Static_Void_ArrayOf_T_0;
 
         private sealed class MethodInfoStoreGeneric_DestroyAll_Public_Static_Void_ArrayOf_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DestroyAll_Public_Static_Void_ArrayOf_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
     }
 }

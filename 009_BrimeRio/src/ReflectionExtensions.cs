@@ -12,6 +12,16 @@ namespace BrimeRio
 	public static class ReflectionExtensions
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_GetExtensionMethods_Public_Static_IEnumerable_1_MethodInfo_Type_0;
+		static ReflectionExtensions()
+		{
+			NativeClassPtr = StaticClassPointerStore.Set(typeof(ReflectionExtensions), IL2CPP.GetIl2CppClass("BrimeRio.dll", "BrimeRio", "ReflectionExtensions"));
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			// The files give no tokens for this class, so methods are looked up by name.
+			NativeMethodInfoPtr_GetExtensionMethods_Public_Static_IEnumerable_1_MethodInfo_Type_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetExtensionMethods", "System.Collections.Generic.IEnumerable<System.Reflection.MethodInfo>", new string[] { "System.Type" });
+		}
+
+		private static readonly IntPtr NativeClassPtr;
+
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 437926, XrefRangeEnd = 438036, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -41,6 +51,15 @@ namespace BrimeRio
 		public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_type;
+			static __c__DisplayClass0_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ReflectionExtensions.NativeClassPtr, "<>c__DisplayClass0_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr);
+				NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, "type");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[] {  });
+				NativeMethodInfoPtr__GetExtensionMethods_b__4_Internal_Boolean___f__AnonymousType0_2_Type_MethodInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0>.NativeClassPtr, false, "<GetExtensionMethods>b__4", "System.Boolean", new string[] { "<>f__AnonymousType0`2<System.Type,System.Reflection.MethodInfo>" });
+			}
+
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -109,6 +128,24 @@ namespace BrimeRio
 		[ObfuscatedName("BrimeRio.ReflectionExtensions/<>c")]
 		public sealed class __c : Il2CppSystem.Object
 		{
+			static __c()
+			{
+				Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ReflectionExtensions.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+				NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
+				NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_2");
+				NativeFieldInfoPtr___9__0_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_3");
+				NativeFieldInfoPtr___9__0_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_5");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[] {  });
+				NativeMethodInfoPtr__GetExtensionMethods_b__0_0_Internal_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetExtensionMethods>b__0_0", "System.Boolean", new string[] { "System.Type" });
+				NativeMethodInfoPtr__GetExtensionMethods_b__0_1_Internal_IEnumerable_1_MethodInfo_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetExtensionMethods>b__0_1", "System.Collections.Generic.IEnumerable<System.Reflection.MethodInfo>", new string[] { "System.Type" });
+				NativeMethodInfoPtr__GetExtensionMethods_b__0_2_Internal___f__AnonymousType0_2_Type_MethodInfo_Type_MethodInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetExtensionMethods>b__0_2", "<>f__AnonymousType0`2<System.Type,System.Reflection.MethodInfo>", new string[] { "System.Type", "System.Reflection.MethodInfo" });
+				NativeMethodInfoPtr__GetExtensionMethods_b__0_3_Internal_Boolean___f__AnonymousType0_2_Type_MethodInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetExtensionMethods>b__0_3", "System.Boolean", new string[] { "<>f__AnonymousType0`2<System.Type,System.Reflection.MethodInfo>" });
+				NativeMethodInfoPtr__GetExtensionMethods_b__0_5_Internal_MethodInfo___f__AnonymousType0_2_Type_MethodInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetExtensionMethods>b__0_5", "System.Reflection.MethodInfo", new string[] { "<>f__AnonymousType0`2<System.Type,System.Reflection.MethodInfo>" });
+			}
+
 			private static readonly IntPtr NativeFieldInfoPtr___9;
 
 			private static readonly IntPtr NativeFieldInfoPtr___9__0_0;

@@ -11,6 +11,16 @@ namespace BrimeRio
     public static class TMP_InputFieldExtensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_OnActuallySubmitted_Public_Static_Void_TMP_InputField_Action_1_String_0;
+        static TMP_InputFieldExtensions()
+        {
+            NativeClassPtr = StaticClassPointerStore.Set(typeof(TMP_InputFieldExtensions), IL2CPP.GetIl2CppClass("BrimeRio.dll", "BrimeRio", "TMP_InputFieldExtensions"));
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            // The files give no tokens for this class, so methods are looked up by name.
+            NativeMethodInfoPtr_OnActuallySubmitted_Public_Static_Void_TMP_InputField_Action_1_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "OnActuallySubmitted", "System.Void", new string[] { "TMPro.TMP_InputField", "System.Action<System.String>" });
+        }
+
+        private static readonly IntPtr NativeClassPtr;
+
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 438792, XrefRangeEnd = 438808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -34,6 +44,16 @@ namespace BrimeRio
         public sealed class __c__DisplayClass0_0 : global::Il2CppSystem.Object
         {
             private static readonly IntPtr NativeFieldInfoPtr_inputField;
+            static __c__DisplayClass0_0()
+            {
+                Il2CppClassPointerStore<TMP_InputFieldExtensions.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TMP_InputFieldExtensions.NativeClassPtr, "<>c__DisplayClass0_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TMP_InputFieldExtensions.__c__DisplayClass0_0>.NativeClassPtr);
+                NativeFieldInfoPtr_inputField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_InputFieldExtensions.__c__DisplayClass0_0>.NativeClassPtr, "inputField");
+                NativeFieldInfoPtr_onActuallySubmittedCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TMP_InputFieldExtensions.__c__DisplayClass0_0>.NativeClassPtr, "onActuallySubmittedCallback");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputFieldExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[] {  });
+                NativeMethodInfoPtr__OnActuallySubmitted_b__0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputFieldExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, "<OnActuallySubmitted>b__0", "System.Void", new string[] { "System.String" });
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_onActuallySubmittedCallback;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__OnActuallySubmitted_b__0_Internal_Void_String_0;

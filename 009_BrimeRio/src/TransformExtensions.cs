@@ -60,6 +60,22 @@ namespace BrimeRio
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
+        /// <summary>
+        /// The files give no tokens for this class, so each method is looked up by name and
+        /// signature.
+        /// </summary>
+        static TransformExtensions()
+        {
+            NativeClassPtr = StaticClassPointerStore.Set(typeof(TransformExtensions), IL2CPP.GetIl2CppClass("BrimeRio.dll", "BrimeRio", "TransformExtensions"));
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_DestroyAllChildren_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DestroyAllChildren", "System.Void", new string[] { "UnityEngine.Transform" });
+            NativeMethodInfoPtr_DestroyAllChildrenImmediate_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DestroyAllChildrenImmediate", "System.Void", new string[] { "UnityEngine.Transform" });
+            NativeMethodInfoPtr_DestroyActiveChildren_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DestroyActiveChildren", "System.Void", new string[] { "UnityEngine.Transform" });
+            NativeMethodInfoPtr_DestroyInactiveChildren_Public_Static_Void_Transform_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DestroyInactiveChildren", "System.Void", new string[] { "UnityEngine.Transform" });
+        }
+
+        private static readonly IntPtr NativeClassPtr;
+
         private static readonly IntPtr NativeMethodInfoPtr_DestroyAllChildren_Public_Static_Void_Transform_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_DestroyChildrenAfterIndex_Public_Static_Void_Transform_Int32_0;
@@ -151,6 +167,18 @@ namespace BrimeRio
                     // class, not the managed wrapper.
                     return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr));
                 }
+            }
+
+            static __c()
+            {
+                Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(TransformExtensions.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__8_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr, "<>9__8_0");
+                NativeFieldInfoPtr___9__8_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr, "<>9__8_1");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr__SortChildrenAlphabetically_b__8_0_Internal_Int32_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr, false, "<SortChildrenAlphabetically>b__8_0", "System.Int32", new string[] { "UnityEngine.Transform", "UnityEngine.Transform" });
+                NativeMethodInfoPtr__SortChildrenAlphabetically_b__8_1_Internal_Int32_Transform_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransformExtensions.__c>.NativeClassPtr, false, "<SortChildrenAlphabetically>b__8_1", "System.Int32", new string[] { "UnityEngine.Transform", "UnityEngine.Transform" });
             }
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

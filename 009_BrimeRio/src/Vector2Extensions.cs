@@ -7,7 +7,7 @@ namespace BrimeRio
     /// <summary>
     /// Handles only; none of these vector helpers are wrapped here.
     /// </summary>
-    public static class Vector2Extensions
+    public static partial class Vector2Extensions
     {
         private static readonly IntPtr NativeMethodInfoPtr_Rotate_Public_Static_Vector2_Vector2_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_RotateAbout_Public_Static_Vector2_Vector2_Vector2_Single_0;

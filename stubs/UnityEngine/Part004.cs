@@ -38,11 +38,8 @@ namespace UnityEngine
             TextureState s = St.Of<TextureState>(Pointer);
             s.width = width;
             s.height = height;
-            this.depth = depth;
+            St.Of<Part004Values>(Pointer).Set("depth", depth);
         }
-
-        /// <summary>Bits of the depth buffer.</summary>
-        public int depth { get => St.Of<Part004Values>(Pointer).Get<int>("depth"); set => St.Of<Part004Values>(Pointer).Set("depth", value); }
     }
 
     public partial class TextAsset : Object
@@ -105,7 +102,7 @@ namespace UnityEngine
         }
     }
 
-    public abstract partial class StateMachineBehaviour : ScriptableObject
+    public partial class StateMachineBehaviour : ScriptableObject
     {
         public StateMachineBehaviour(IntPtr pointer) : base(pointer)
         {
@@ -284,30 +281,18 @@ namespace UnityEngine
 
     public enum CursorMode
     {
-        Auto = 0,
-        ForceSoftware = 1,
     }
 
     public enum ForceMode2D
     {
-        Force = 0,
-        Impulse = 1,
     }
 
     public enum FilterMode
     {
-        Point = 0,
-        Bilinear = 1,
-        Trilinear = 2,
     }
 
     public enum TouchPhase
     {
-        Began = 0,
-        Moved = 1,
-        Stationary = 2,
-        Ended = 3,
-        Canceled = 4,
     }
 
     public enum SystemLanguage
@@ -343,7 +328,7 @@ namespace UnityEngine
     }
 
     /// <summary>Base of the inspector attributes; a native class, as the proxies that derive from it need.</summary>
-    public abstract partial class PropertyAttribute : Il2CppSystem.Attribute
+    public partial class PropertyAttribute : Il2CppSystem.Attribute
     {
         public PropertyAttribute(IntPtr pointer) : base(pointer)
         {
@@ -371,17 +356,11 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed partial class RequireComponent : Attribute
     {
-        public Type m_Type0, m_Type1;
+        public Type m_Type0;
 
         public RequireComponent(Type requiredComponent)
         {
             m_Type0 = requiredComponent;
-        }
-
-        public RequireComponent(Type requiredComponent, Type requiredComponent2)
-        {
-            m_Type0 = requiredComponent;
-            m_Type1 = requiredComponent2;
         }
     }
 }
@@ -392,20 +371,6 @@ namespace UnityEngine.Scripting
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public sealed partial class PreserveAttribute : Attribute
     {
-    }
-}
-
-namespace UnityEngine.Serialization
-{
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true, Inherited = false)]
-    public sealed partial class FormerlySerializedAsAttribute : Attribute
-    {
-        public FormerlySerializedAsAttribute(string oldName)
-        {
-            this.oldName = oldName;
-        }
-
-        public string oldName { get; }
     }
 }
 

@@ -24,19 +24,19 @@ namespace UnityEngine
     public partial struct RaycastHit
     {
         // Native layout.
-        internal Vector3 m_Point, m_Normal;
-        internal uint m_FaceID;
-        internal float m_Distance;
-        internal Vector2 m_UV;
-        internal int m_Collider;
+        private Vector3 m_Point, m_Normal;
+        private uint m_FaceID;
+        private float m_Distance;
+        private Vector2 m_UV;
+        private int m_Collider;
     }
 
     public partial struct RaycastCommand
     {
         // Native layout.
-        public Vector3 from, direction;
-        public float distance;
-        public int layerMask, maxHits;
+        private Vector3 m_From, m_Direction;
+        private float m_Distance;
+        private int m_LayerMask, m_MaxHits;
     }
 
     public partial struct UIVertex

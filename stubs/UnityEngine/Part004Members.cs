@@ -41,6 +41,15 @@ namespace UnityEngine
 
     public partial class Object
     {
+        /// <summary>Marks the object's root to outlive scene loads (the host runs one scene, so nothing else changes).</summary>
+        public static void DontDestroyOnLoad(Object target)
+        {
+            GameObject go = target is Component c ? c.gameObject : target as GameObject;
+            if (go == null) return;
+            while (go.transform.parent != null) go = go.transform.parent.gameObject;
+            St.Of<Part004Values>(go.Pointer).Set("dontDestroyOnLoad", true);
+        }
+
         /// <summary>The first live object of type T on an active GameObject.</summary>
         public static T FindObjectOfType<T>() where T : Object
         {

@@ -170,8 +170,6 @@ namespace UnityEngine.SceneManagement
 
     public enum LoadSceneMode
     {
-        Single = 0,
-        Additive = 1,
     }
 }
 
@@ -352,6 +350,15 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 
         /// <summary>The operation is done, so the callback runs now.</summary>
         public void add_Completed(Il2CppSystem.Action<AsyncOperationHandle<TObject>> value) => value?.Invoke(this);
+    }
+}
+
+namespace Unity.Collections.LowLevel.Unsafe
+{
+    public static unsafe partial class UnsafeUtility
+    {
+        /// <summary>The address of the variable (callers pass locals, which do not move).</summary>
+        public static void* AddressOf<T>(ref T output) where T : struct => System.Runtime.CompilerServices.Unsafe.AsPointer(ref output);
     }
 }
 

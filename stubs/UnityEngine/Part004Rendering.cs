@@ -31,11 +31,6 @@ namespace UnityEngine.Rendering
 
     public enum ShaderPropertyType
     {
-        Color = 0,
-        Vector = 1,
-        Float = 2,
-        Range = 3,
-        Texture = 4,
     }
 
     /// <summary>Names a render target: a texture by its instance id.</summary>
@@ -94,7 +89,7 @@ namespace UnityEngine.Rendering.Universal
     {
     }
 
-    public abstract partial class ScriptableRenderer : Il2CppSystem.Object
+    public partial class ScriptableRenderer : Il2CppSystem.Object
     {
         public ScriptableRenderer(IntPtr pointer) : base(pointer)
         {
@@ -136,7 +131,7 @@ namespace UnityEngine.Rendering.Universal
         }
     }
 
-    public abstract partial class ScriptableRenderPass : Il2CppSystem.Object
+    public partial class ScriptableRenderPass : Il2CppSystem.Object
     {
         public ScriptableRenderPass(IntPtr pointer) : base(pointer)
         {
@@ -149,7 +144,10 @@ namespace UnityEngine.Rendering.Universal
         /// <summary>When in the frame the renderer runs the pass.</summary>
         public RenderPassEvent renderPassEvent { get => NativeRuntime.State(Pointer, () => new RenderPassEvent[1])[0]; set => NativeRuntime.State(Pointer, () => new RenderPassEvent[1])[0] = value; }
 
-        public abstract void Execute(ScriptableRenderContext context, ref RenderingData renderingData);
+        /// <summary>Records the pass's commands into the context; a pass of its own records none.</summary>
+        public virtual void Execute(ScriptableRenderContext context, ref RenderingData renderingData)
+        {
+        }
     }
 }
 
@@ -200,7 +198,7 @@ namespace UnityEngine.Tilemaps
         LockColor = 1,
     }
 
-    public abstract partial class TileBase : ScriptableObject
+    public partial class TileBase : ScriptableObject
     {
         public TileBase(IntPtr pointer) : base(pointer)
         {
@@ -294,7 +292,6 @@ namespace UnityEngine.Video
 {
     public enum VideoSource
     {
-        VideoClip = 0,
         Url = 1,
     }
 

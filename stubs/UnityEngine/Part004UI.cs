@@ -37,14 +37,7 @@ namespace UnityEngine.EventSystems
         void OnPointerClick(PointerEventData eventData);
     }
 
-    public abstract partial class AbstractEventData : Il2CppSystem.Object
-    {
-        public AbstractEventData(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
-    public partial class BaseEventData : AbstractEventData
+    public partial class BaseEventData : Il2CppSystem.Object
     {
         public BaseEventData(IntPtr pointer) : base(pointer)
         {
@@ -100,8 +93,20 @@ namespace UnityEngine.UI
     {
         internal Part004GraphicState Look4 => St.Of<Part004GraphicState>(Pointer);
 
-        /// <summary>The material set on the graphic (null: the default one).</summary>
-        public virtual Material material { get => St.Wrap<Material>(Look4.material); set => Look4.material = value?.Pointer ?? IntPtr.Zero; }
+        private static Material defaultMaterial;
+
+        /// <summary>The material set on the graphic, else the UI's shared default one.</summary>
+        public virtual Material material
+        {
+            get
+            {
+                if (Look4.material != IntPtr.Zero) return St.Wrap<Material>(Look4.material);
+                if (!Object.Alive(defaultMaterial))
+                    defaultMaterial = new Material(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr)) { name = "Default UI Material" };
+                return defaultMaterial;
+            }
+            set => Look4.material = value?.Pointer ?? IntPtr.Zero;
+        }
 
         public virtual bool raycastTarget { get => Look4.raycastTarget; set => Look4.raycastTarget = value; }
 
@@ -123,10 +128,7 @@ namespace UnityEngine.UI
     {
         public enum Type
         {
-            Simple = 0,
-            Sliced = 1,
             Tiled = 2,
-            Filled = 3,
         }
 
         public Sprite sprite { get => St.Wrap<Sprite>(Look4.sprite); set => Look4.sprite = value?.Pointer ?? IntPtr.Zero; }
@@ -160,6 +162,7 @@ namespace UnityEngine.UI
         {
         }
 
+        // The click event is kept where Slider and Toggle keep theirs (a clone gets its own).
         private ValueState S => St.Of<ValueState>(Pointer);
 
         public ButtonClickedEvent onClick

@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace XNode
 {
-    public abstract partial class Node : ScriptableObject
+    public partial class Node : ScriptableObject
     {
         private sealed class State
         {
@@ -133,7 +133,7 @@ namespace XNode
         }
     }
 
-    public abstract partial class NodeGraph : ScriptableObject
+    public partial class NodeGraph : ScriptableObject
     {
         public NodeGraph(IntPtr pointer) : base(pointer)
         {

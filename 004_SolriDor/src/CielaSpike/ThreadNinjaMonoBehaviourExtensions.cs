@@ -10,6 +10,11 @@ namespace CielaSpike {
 		private static readonly IntPtr NativeMethodInfoPtr_StartCoroutineAsync_Public_Static_Coroutine_MonoBehaviour_IEnumerator_byref_Task_0;
 		private static readonly IntPtr NativeMethodInfoPtr_StartCoroutineAsync_Public_Static_Coroutine_MonoBehaviour_IEnumerator_0;
 
+		static ThreadNinjaMonoBehaviourExtensions() {
+			IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "CielaSpike", "ThreadNinjaMonoBehaviourExtensions");
+			NativeMethodInfoPtr_StartCoroutineAsync_Public_Static_Coroutine_MonoBehaviour_IEnumerator_0 = IL2CPP.GetIl2CppMethod(klass, false, "StartCoroutineAsync", "UnityEngine.Coroutine", "UnityEngine.MonoBehaviour", "System.Collections.IEnumerator");
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 664494, XrefRangeEnd = 664500, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public static unsafe UnityEngine.Coroutine StartCoroutineAsync(this UnityEngine.MonoBehaviour behaviour, Il2CppSystem.Collections.IEnumerator routine) {

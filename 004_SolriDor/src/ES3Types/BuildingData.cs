@@ -1,6 +1,5 @@
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using DG.Tweening;
 using UnityEngine.Rendering;
 
@@ -14,24 +13,24 @@ namespace ES3Types
         /// Each construction overwrites the static Instance, so the most recently constructed one
         /// is what other types see.
         /// </summary>
-        public ES3UserType_BuildingData() : base(typeof(global::BuildingData)) { Instance = this; }
+        public ES3UserType_BuildingData() : base(typeof(SolriDor.SaveObjectMapManager.BuildingData)) { Instance = this; }
 
         protected override void WriteObject(object obj, ES3Writer writer)
         {
-            var instance = (global::BuildingData)obj;
+            var instance = (SolriDor.SaveObjectMapManager.BuildingData)obj;
         }
 
         protected override void ReadObject<T>(ES3Reader reader, object obj)
         {
-            var instance = (global::BuildingData)obj;
+            var instance = (SolriDor.SaveObjectMapManager.BuildingData)obj;
         }
 
-        protected override object ReadObject<T>(ES3Reader reader)
+        public override object ReadObject<T>(ES3Reader reader)
         {
             // A new BuildingData needs a parameterless constructor, and the two-argument overload
             // then fills it.
-            var instance = new global::BuildingData();
-            ReadObject<T>(reader, instance);
+            var instance = new SolriDor.SaveObjectMapManager.BuildingData();
+            ReadObject<T>(reader, (object)instance);
             return instance;
         }
     }
@@ -44,6 +43,6 @@ namespace ES3Types
         /// The element type is read from ES3UserType_BuildingData.Instance when this constructor
         /// runs, so that type must be constructed first or the element type is null.
         /// </summary>
-        public ES3UserType_BuildingDataArray() : base(typeof(global::BuildingData[]), ES3UserType_BuildingData.Instance) { Instance = this; }
+        public ES3UserType_BuildingDataArray() : base(typeof(SolriDor.SaveObjectMapManager.BuildingData[]), ES3UserType_BuildingData.Instance) { Instance = this; }
     }
 }

@@ -22,12 +22,12 @@ public class ES3UserType_BitData : ES3ObjectType
     /// The constructor sets the static Instance that other converters, including the BuffInstance
     /// converter, pass when writing or reading a BitData.
     /// </summary>
-    public ES3UserType_BitData() : base(typeof(global::BitData)){ Instance = this; priority = 1;}
+    public ES3UserType_BitData() : base(typeof(SolriDor.BitData)){ Instance = this; priority = 1;}
 
 
     protected override void WriteObject(object obj, ES3Writer writer)
     {
-        var instance = (global::BitData)obj;
+        var instance = (SolriDor.BitData)obj;
         
         writer.WriteProperty("degrees", instance.degrees, ES3Type_float.Instance);
         writer.WriteProperty("flipped", instance.flipped, ES3Type_bool.Instance);
@@ -35,7 +35,7 @@ public class ES3UserType_BitData : ES3ObjectType
 
     protected override void ReadObject<T>(ES3Reader reader, object obj)
     {
-        var instance = (global::BitData)obj;
+        var instance = (SolriDor.BitData)obj;
         // Keys are matched by name, so order in the file doesn't matter; an unknown key is
         // skipped, and a missing one leaves its field at default.
         foreach(string propertyName in reader.Properties)
@@ -56,12 +56,12 @@ public class ES3UserType_BitData : ES3ObjectType
         }
     }
 
-    protected override object ReadObject<T>(ES3Reader reader)
+    public override object ReadObject<T>(ES3Reader reader)
     {
         // No constructor or field initializer runs, so a field absent from the save stays zero or
         // false.
-        var instance = (global::BitData)FormatterServices.GetUninitializedObject(typeof(global::BitData));
-        this.ReadObject<T>(reader, instance);
+        var instance = (SolriDor.BitData)FormatterServices.GetUninitializedObject(typeof(SolriDor.BitData));
+        this.ReadObject<T>(reader, (object)instance);
         return instance;
     }
 }
@@ -74,7 +74,7 @@ public class ES3UserType_BitDataArray : ES3ArrayType
     /// The element converter comes from ES3UserType_BitData.Instance at construction, so it stays
     /// null if this is built first.
     /// </summary>
-    public ES3UserType_BitDataArray() : base(typeof(global::BitData[]), ES3UserType_BitData.Instance)
+    public ES3UserType_BitDataArray() : base(typeof(SolriDor.BitData[]), ES3UserType_BitData.Instance)
     {
         Instance = this;
     }

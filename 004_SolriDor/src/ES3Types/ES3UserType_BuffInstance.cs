@@ -17,12 +17,12 @@ public class ES3UserType_BuffInstance : ES3ObjectType
     /// <summary>
     /// Setting priority to 1 lets this converter win over a generic one for BuffInstance.
     /// </summary>
-    public ES3UserType_BuffInstance() : base(typeof(global::BuffInstance)){ Instance = this; priority = 1;}
+    public ES3UserType_BuffInstance() : base(typeof(SolriDor.BuffInstance)){ Instance = this; priority = 1;}
 
 
     protected override void WriteObject(object obj, ES3Writer writer)
     {
-        var instance = (global::BuffInstance)obj;
+        var instance = (SolriDor.BuffInstance)obj;
         
         writer.WriteProperty("Buff", instance.Buff, ES3Type_BuffData.Instance);
         writer.WriteProperty("Rarity", instance.Rarity, ES3Type_Rarity.Instance);
@@ -39,7 +39,7 @@ public class ES3UserType_BuffInstance : ES3ObjectType
 
     protected override void ReadObject<T>(ES3Reader reader, object obj)
     {
-        var instance = (global::BuffInstance)obj;
+        var instance = (SolriDor.BuffInstance)obj;
         // Each key is read once in file order; a renamed key lands in the default branch and is
         // skipped, so the old value is lost rather than failing the load.
         foreach(string propertyName in reader.Properties)
@@ -50,7 +50,7 @@ public class ES3UserType_BuffInstance : ES3ObjectType
                 case "Buff":
 					// Buff and Rarity read through their own converters, which must exist before a
 					// save containing them loads.
-					instance.Buff = reader.Read<global::BuffData>(ES3Type_BuffData.Instance);
+					instance.Buff = reader.Read<GameData.BuffData>(ES3Type_BuffData.Instance);
 					break;
 				case "Rarity":
 					instance.Rarity = reader.Read<global::Rarity>(ES3Type_Rarity.Instance);
@@ -62,7 +62,7 @@ public class ES3UserType_BuffInstance : ES3ObjectType
 					instance.BuffScale = reader.Read<System.Single>();
 					break;
 				case "AttachBit":
-					instance.AttachBit = reader.Read<global::BitData>(ES3UserType_BitData.Instance);
+					instance.AttachBit = reader.Read<SolriDor.BitData>(ES3UserType_BitData.Instance);
 					break;
 				case "fixedAmount":
 					instance.fixedAmount = reader.Read<System.Boolean>();
@@ -83,12 +83,12 @@ public class ES3UserType_BuffInstance : ES3ObjectType
         }
     }
 
-    protected override object ReadObject<T>(ES3Reader reader)
+    public override object ReadObject<T>(ES3Reader reader)
     {
         // Fields not found in the save keep default values, such as 0 for Amount and false for
         // isCurse, because no constructor runs.
-        var instance = (global::BuffInstance)FormatterServices.GetUninitializedObject(typeof(global::BuffInstance));
-        this.ReadObject<T>(reader, instance);
+        var instance = (SolriDor.BuffInstance)FormatterServices.GetUninitializedObject(typeof(SolriDor.BuffInstance));
+        this.ReadObject<T>(reader, (object)instance);
         return instance;
     }
 }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 
 namespace ES3Types
 {
@@ -12,24 +11,24 @@ namespace ES3Types
         /// Each construction overwrites the static Instance, so the last one constructed is the one
         /// shared.
         /// </summary>
-        public ES3UserType_DoorData() : base(typeof(global::DoorData)) { Instance = this; }
+        public ES3UserType_DoorData() : base(typeof(SolriDor.SaveObjectMapManager.DoorData)) { Instance = this; }
 
         protected override void WriteObject(object obj, ES3Writer writer)
         {
-            var instance = (global::DoorData)obj;
+            var instance = (SolriDor.SaveObjectMapManager.DoorData)obj;
         }
 
         protected override void ReadObject<T>(ES3Reader reader, object obj)
         {
-            var instance = (global::DoorData)obj;
+            var instance = (SolriDor.SaveObjectMapManager.DoorData)obj;
         }
 
-        protected override object ReadObject<T>(ES3Reader reader)
+        public override object ReadObject<T>(ES3Reader reader)
         {
             // A new DoorData needs a parameterless constructor, and the overload that takes an
             // existing object then populates it.
-            var instance = new global::DoorData();
-            ReadObject<T>(reader, instance);
+            var instance = new SolriDor.SaveObjectMapManager.DoorData();
+            ReadObject<T>(reader, (object)instance);
             return instance;
         }
     }

@@ -1,19 +1,3 @@
-using Assets.Scripts.UnityEditor;
-using Assets.Scripts.Core.DB;
-using Assets.Scripts.Inventory__Items__Pickups.Items;
-using Assets.Scripts.Inventory__Items__Pickups;
-using Assets.Scripts.Inventory__Items__Pickups.Spells;
-using Assets.Scripts.Inventory__Items__Pickups.Keys;
-using Assets.Scripts.Objects.PushPull;
-using Assets.Scripts.Inventory__Items__Pickups.Stowed;
-using Assets.Scripts.Crafting;
-using UFOReports;
-using Assets.Scripts.Core;
-using AreaData;
-using Assets.Scripts.Objects;
-using Assets.Scripts.UI.Panels.AuctionUI;
-using Assets.Scripts.Actors.Player;
-using UFOFlapTypes;
 using UnityEngine;
 using ES3Internal;
 
@@ -29,7 +13,7 @@ namespace ES3Types
 		/// and then each element through the element type's own handler, so this class needs no
 		/// write or read code.
 		/// </summary>
-		public ES3UserType_GameItemInstanceArray() : base(typeof(Assets.Scripts.Inventory__Items__Pickups.GameItemInstance[])){}
+		public ES3UserType_GameItemInstanceArray() : base(typeof(SolriDor.GameItemInstance[])){}
 
 		/// <summary>
 		/// Starts as null and is not set anywhere in this class.

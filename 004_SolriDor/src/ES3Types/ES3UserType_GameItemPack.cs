@@ -1,20 +1,4 @@
 using System.Linq;
-using Assets.Scripts.UnityEditor;
-using Assets.Scripts.Core.DB;
-using Assets.Scripts.Inventory__Items__Pickups.Items;
-using Assets.Scripts.Inventory__Items__Pickups;
-using Assets.Scripts.Inventory__Items__Pickups.Spells;
-using Assets.Scripts.Inventory__Items__Pickups.Keys;
-using Assets.Scripts.Objects.PushPull;
-using Assets.Scripts.Inventory__Items__Pickups.Stowed;
-using Assets.Scripts.Crafting;
-using UFOReports;
-using Assets.Scripts.Core;
-using AreaData;
-using Assets.Scripts.Objects;
-using Assets.Scripts.UI.Panels.AuctionUI;
-using Assets.Scripts.Actors.Player;
-using UFOFlapTypes;
 using UnityEngine;
 using ES3Internal;
 
@@ -25,11 +9,11 @@ namespace ES3Types
 	[UnityEngine.Scripting.PreserveAttribute]
 	public class ES3UserType_GameItemPack : ES3ObjectType
 	{
-		public ES3UserType_GameItemPack() : base(typeof(Assets.Scripts.Inventory__Items__Pickups.GameItemPack)){}
+		public ES3UserType_GameItemPack() : base(typeof(SolriDor.GameItemPack)){}
 
 		protected override void WriteObject(object obj, ES3Writer writer)
 		{
-			var instance = (Assets.Scripts.Inventory__Items__Pickups.GameItemPack)obj;
+			var instance = (SolriDor.GameItemPack)obj;
 		}
 
 		/// <summary>
@@ -38,7 +22,7 @@ namespace ES3Types
 		/// </summary>
 		protected override void ReadObject<T>(ES3Reader reader, object obj)
 		{
-			var instance = (Assets.Scripts.Inventory__Items__Pickups.GameItemPack)obj;
+			var instance = (SolriDor.GameItemPack)obj;
 			foreach(string propertyName in reader.Properties)
 			{
 				switch(propertyName)
@@ -56,10 +40,10 @@ namespace ES3Types
 		/// Used when there is no existing object to fill. GameItemPack must therefore keep a public
 		/// parameterless constructor.
 		/// </summary>
-		protected override object ReadObject<T>(ES3Reader reader)
+		public override object ReadObject<T>(ES3Reader reader)
 		{
-			var instance = new Assets.Scripts.Inventory__Items__Pickups.GameItemPack();
-			ReadObject<T>(reader, instance);
+			var instance = new SolriDor.GameItemPack();
+			ReadObject<T>(reader, (object)instance);
 			return instance;
 		}
 		

@@ -15,11 +15,11 @@ namespace ES3Types
         /// The constructor publishes itself through the static Instance, which the array type below
         /// passes as its element type.
         /// </summary>
-        public ES3UserType_MapNpcData() : base(typeof(global::MapNpcData)) { Instance = this; priority = 1; }
+        public ES3UserType_MapNpcData() : base(typeof(SolriDor.SaveObjectMapManager.MapNpcData)) { Instance = this; priority = 1; }
 
         protected override void WriteObject(object obj, ES3Writer writer)
         {
-            var instance = (global::MapNpcData)obj;
+            var instance = (SolriDor.SaveObjectMapManager.MapNpcData)obj;
             
             writer.WriteProperty("i", instance.i, ES3Type_int.Instance);
             writer.WriteProperty("j", instance.j, ES3Type_int.Instance);
@@ -27,16 +27,16 @@ namespace ES3Types
 
         protected override void ReadObject<T>(ES3Reader reader, object obj)
         {
-            var instance = (global::MapNpcData)obj;
+            var instance = (SolriDor.SaveObjectMapManager.MapNpcData)obj;
             
             // Reads are positional here, so i must be read before j, matching the write order.
             instance.i = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
             instance.j = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
         }
-        protected override object ReadObject<T>(ES3Reader reader)
+        public override object ReadObject<T>(ES3Reader reader)
         {
-            var instance = new global::MapNpcData();
-            ReadObject<T>(reader, instance);
+            var instance = new SolriDor.SaveObjectMapManager.MapNpcData();
+            ReadObject<T>(reader, (object)instance);
             return instance;
         }
     }
@@ -49,6 +49,6 @@ namespace ES3Types
         /// ES3UserType_MapNpcData.Instance is null until that type has been constructed, so it must
         /// exist before this array type is built.
         /// </summary>
-        public ES3UserType_MapNpcDataArray() : base(typeof(global::MapNpcData[]), ES3UserType_MapNpcData.Instance) { Instance = this; }
+        public ES3UserType_MapNpcDataArray() : base(typeof(SolriDor.SaveObjectMapManager.MapNpcData[]), ES3UserType_MapNpcData.Instance) { Instance = this; }
     }
 }

@@ -7,11 +7,11 @@ namespace ES3Types
     {
         public static ES3Type Instance = null;
 
-        public ES3UserType_MarkOffsetPos() : base(typeof(global::MarkOffsetPos)) { Instance = this; priority = 1; }
+        public ES3UserType_MarkOffsetPos() : base(typeof(SolriDor.SaveObjectMapManager.MarkOffsetPos)) { Instance = this; priority = 1; }
 
         protected override void WriteObject(object obj, ES3Writer writer)
         {
-            var instance = (global::MarkOffsetPos)obj;
+            var instance = (SolriDor.SaveObjectMapManager.MarkOffsetPos)obj;
             
             writer.WriteProperty("offsetMoveCount", instance.offsetMoveCount, ES3Type_int.Instance);
             // The array goes through ES3UserType_MapNpcDataArray.Instance, so that array type must
@@ -21,17 +21,17 @@ namespace ES3Types
 
         protected override void ReadObject<T>(ES3Reader reader, object obj)
         {
-            var instance = (global::MarkOffsetPos)obj;
+            var instance = (SolriDor.SaveObjectMapManager.MarkOffsetPos)obj;
             
             // Fields are read in write order: offsetMoveCount first, then detailDatas.
             instance.offsetMoveCount = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
-            instance.detailDatas = (global::MapNpcData[])reader.Read<global::MapNpcData[]>(ES3UserType_MapNpcDataArray.Instance);
+            instance.detailDatas = (SolriDor.SaveObjectMapManager.MapNpcData[])reader.Read<SolriDor.SaveObjectMapManager.MapNpcData[]>(ES3UserType_MapNpcDataArray.Instance);
         }
-        protected override object ReadObject<T>(ES3Reader reader)
+        public override object ReadObject<T>(ES3Reader reader)
         {
             // A fresh MarkOffsetPos is filled by the overload above, keeping one read path.
-            var instance = new global::MarkOffsetPos();
-            ReadObject<T>(reader, instance);
+            var instance = new SolriDor.SaveObjectMapManager.MarkOffsetPos();
+            ReadObject<T>(reader, (object)instance);
             return instance;
         }
     }

@@ -4,7 +4,7 @@ namespace ES3Types
     /// Managed proxy over the game's native Easy Save 3 type for news items; every member forwards
     /// to native code through the IL2CPP runtime, so no save logic lives on this side.
     /// </summary>
-    public class ES3UserType_SaveObjectNews : global::ES3ScriptableObjectType
+    public class ES3UserType_SaveObjectNews : ES3ScriptableObjectType
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
 
@@ -99,7 +99,7 @@ namespace ES3Types
             }
         }
 
-        public static unsafe global::ES3Type Instance
+        public static unsafe ES3Type Instance
         {
             get
             {
@@ -116,7 +116,7 @@ namespace ES3Types
                 {
                     // Wrapped as the base ES3Type, so the result is not typed as this class even
                     // when the native object is.
-                    result = new global::ES3Type(intPtr);
+                    result = new ES3Type(intPtr);
                 }
                 return result;
             }

@@ -5,7 +5,7 @@ namespace ES3Types
     /// construction and the shared Instance are exposed, serialisation itself happens in native
     /// code.
     /// </summary>
-    public class ES3UserType_SaveObjectNewsArray : global::ES3ArrayType
+    public class ES3UserType_SaveObjectNewsArray : ES3ArrayType
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
 
@@ -49,7 +49,7 @@ namespace ES3Types
             }
         }
 
-        public static unsafe global::ES3Type Instance
+        public static unsafe ES3Type Instance
         {
             get
             {
@@ -63,7 +63,7 @@ namespace ES3Types
                 }
                 else
                 {
-                    result = new global::ES3Type(intPtr);
+                    result = new ES3Type(intPtr);
                 }
                 return result;
             }

@@ -4,7 +4,7 @@ namespace ES3Types
     /// Managed proxy over the game's native Easy Save 3 type for player team records; every call is
     /// forwarded through the IL2CPP runtime so the game's own read and write code runs.
     /// </summary>
-    public class ES3UserType_SaveObjectPlayerTeam : global::ES3ScriptableObjectType
+    public class ES3UserType_SaveObjectPlayerTeam : ES3ScriptableObjectType
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
 
@@ -90,7 +90,7 @@ namespace ES3Types
             }
         }
 
-        public static unsafe global::ES3Type Instance
+        public static unsafe ES3Type Instance
         {
             get
             {
@@ -105,7 +105,7 @@ namespace ES3Types
                 else
                 {
                     // Returned as the base ES3Type wrapper, not as this class.
-                    result = new global::ES3Type(intPtr);
+                    result = new ES3Type(intPtr);
                 }
                 return result;
             }

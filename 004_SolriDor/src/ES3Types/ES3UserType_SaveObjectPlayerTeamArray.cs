@@ -4,7 +4,7 @@ namespace ES3Types
     /// Managed proxy over the game's native Easy Save 3 array type for player team records; it
     /// exposes construction and the shared Instance, with element handling done natively.
     /// </summary>
-    public class ES3UserType_SaveObjectPlayerTeamArray : global::ES3ArrayType
+    public class ES3UserType_SaveObjectPlayerTeamArray : ES3ArrayType
     {
         private static readonly System.IntPtr NativeFieldInfoPtr_Instance;
 
@@ -49,7 +49,7 @@ namespace ES3Types
             }
         }
 
-        public static unsafe global::ES3Type Instance
+        public static unsafe ES3Type Instance
         {
             get
             {
@@ -63,7 +63,7 @@ namespace ES3Types
                 }
                 else
                 {
-                    result = new global::ES3Type(intPtr);
+                    result = new ES3Type(intPtr);
                 }
                 return result;
             }

@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace ES3Types
 {
-    public class ES3UserType_SaveObjectSchedulData : global::ES3ScriptableObjectType
+    public class ES3UserType_SaveObjectSchedulData : ES3ScriptableObjectType
     {
         /// <summary>
         /// Wraps an existing native object; no native constructor runs.
@@ -99,7 +99,7 @@ namespace ES3Types
             }
         }
 
-        public static unsafe global::ES3Type Instance
+        public static unsafe ES3Type Instance
         {
             get
             {
@@ -107,7 +107,7 @@ namespace ES3Types
                 IL2CPP.il2cpp_field_static_get_value(ES3UserType_SaveObjectSchedulData.NativeFieldInfoPtr_Instance, &r);
                 // A zero pointer yields null; otherwise the result is a base ES3Type wrapper, not
                 // this class.
-                return r == IntPtr.Zero ? null : new global::ES3Type(r);
+                return r == IntPtr.Zero ? null : new ES3Type(r);
             }
 
             set

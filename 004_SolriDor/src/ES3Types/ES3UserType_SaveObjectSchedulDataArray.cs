@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace ES3Types
 {
-    public class ES3UserType_SaveObjectSchedulDataArray : global::ES3ArrayType
+    public class ES3UserType_SaveObjectSchedulDataArray : ES3ArrayType
     {
         public ES3UserType_SaveObjectSchedulDataArray(IntPtr pointer) : base(pointer) { }
 
@@ -44,14 +44,14 @@ namespace ES3Types
             }
         }
 
-        public static unsafe global::ES3Type Instance
+        public static unsafe ES3Type Instance
         {
             get
             {
                 IntPtr r;
                 IL2CPP.il2cpp_field_static_get_value(ES3UserType_SaveObjectSchedulDataArray.NativeFieldInfoPtr_Instance, &r);
                 // Zero yields null; otherwise the result is a base ES3Type wrapper.
-                return r == IntPtr.Zero ? null : new global::ES3Type(r);
+                return r == IntPtr.Zero ? null : new ES3Type(r);
             }
 
             set

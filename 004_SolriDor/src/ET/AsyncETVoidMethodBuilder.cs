@@ -8,7 +8,7 @@ namespace ET
     /// its bytes are read straight out of the boxed native value that Create returns.
     /// </summary>
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Explicit)]
-    public struct AsyncETVoidMethodBuilder
+    public partial struct AsyncETVoidMethodBuilder
     {
         private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_AsyncETVoidMethodBuilder_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Task_Public_ETVoid_0;

@@ -9,7 +9,7 @@ namespace ET
     /// A managed proxy over a native task object. Every member either calls a native method by its
     /// stored method pointer or reads and writes a native field at its runtime offset.
     /// </summary>
-    public class ETTask<T> : Il2CppSystem.Object
+    public partial class ETTask<T> : Il2CppSystem.Object
     {
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_queue;

@@ -6,7 +6,7 @@ using UnhollowerBaseLib.Runtime;
 
 namespace ET
 {
-    public class ETTask : Il2CppSystem.Object
+    public partial class ETTask : Il2CppSystem.Object
     {
         public static unsafe ETTaskCompleted CompletedTask
         {

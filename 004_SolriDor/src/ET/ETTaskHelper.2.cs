@@ -166,8 +166,25 @@ namespace ET
 
         public sealed partial class __c__DisplayClass5_0 : Il2CppSystem.Object
         {
+            public __c__DisplayClass5_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            static __c__DisplayClass5_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ETTaskHelper>.NativeClassPtr, "<>c__DisplayClass5_0");
+            }
+
             public sealed partial class ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsETtaObUnique : Il2CppSystem.ValueType
             {
+                private static readonly IntPtr NativeFieldInfoPtr___1__state;
+                private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+                private static readonly IntPtr NativeFieldInfoPtr_task;
+                private static readonly IntPtr NativeFieldInfoPtr___4__this;
+                private static readonly IntPtr NativeFieldInfoPtr___u__1;
+                private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
                 /// <summary>
                 /// Wrapper for the native state machine of the local RunOneTask function that
                 /// WaitAll uses. It wraps an existing box and allocates nothing.

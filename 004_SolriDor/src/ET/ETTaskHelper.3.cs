@@ -310,6 +310,9 @@ namespace ET
 			}
 		}
 
+#if REPEATED_ELSEWHERE
+		// Handle holders of proxies of the generic WaitAny/WaitAll, whose native handles ETTaskHelper
+		// does not declare: WaitAny is built as managed code in ETTaskHelper.cs; nothing calls WaitAll.
 		/// <summary>
 		/// Generic methods need one native method handle per type argument, so each closed type T
 		/// gets its own static holder.
@@ -349,5 +352,6 @@ namespace ET
 				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 			}))));
 		}
+#endif
 	}
 }

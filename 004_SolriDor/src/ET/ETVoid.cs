@@ -9,7 +9,7 @@ namespace ET
 	/// and method handles; it never mirrors the native struct's data.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
-	public struct ETVoid
+	public partial struct ETVoid
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Coroutine_Public_Void_0;
 		

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace FoW
 {
-	public class FogOfWarPostProcessManager : Il2CppSystem.Object
+	public partial class FogOfWarPostProcessManager : Il2CppSystem.Object
 	{
 		public unsafe int team
 		{

@@ -132,7 +132,7 @@ namespace FoW
         /// <summary>
         /// Blit to Screen.
         /// </summary>
-        protected override void BlitToScreen()
+        public override void BlitToScreen()
         {
             // Records the copy from the camera colour target into renderTexture, then submits the
             // whole buffer to the context.

@@ -35,6 +35,14 @@ public static class FogOfWarUtils
 
 	private static readonly IntPtr NativeMethodInfoPtr_AddAlwaysIncludedShader_Public_Static_Void_Shader_0;
 
+	static FogOfWarUtils()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "FoW", "FogOfWarUtils");
+		NativeMethodInfoPtr_FindShader_Public_Static_Shader_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "FindShader", "UnityEngine.Shader", "System.String");
+		NativeMethodInfoPtr_AddAlwaysIncludedShader_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddAlwaysIncludedShader", "System.Void", "System.String");
+		NativeMethodInfoPtr_AddAlwaysIncludedShader_Public_Static_Void_Shader_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddAlwaysIncludedShader", "System.Void", "UnityEngine.Shader");
+	}
+
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 671150, RefRangeEnd = 671157, XrefRangeStart = 671134, XrefRangeEnd = 671150, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Shader FindShader(string name)

@@ -1,6 +1,4 @@
 using System;
-using Character;
-using Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

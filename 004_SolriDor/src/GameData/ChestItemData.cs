@@ -56,7 +56,7 @@ namespace GameData
 		/// A zero native pointer comes back as null rather than as an empty array, so callers must
 		/// check for null before iterating.
 		/// </summary>
-		public unsafe UnhollowerBaseLib.Il2CppReferenceArray<GameData.KeyWithValues> GetItems
+		public unsafe UnhollowerBaseLib.Il2CppReferenceArray<KeyWithValues> GetItems
 		{
 			get
 			{
@@ -65,7 +65,7 @@ namespace GameData
 				var __value = *(System.IntPtr*)__field_value_ptr;
 				// Every get builds a new wrapper around the same native array, so two reads
 				// compare unequal by reference even though they share storage.
-				return (__value == System.IntPtr.Zero) ? null : new UnhollowerBaseLib.Il2CppReferenceArray<GameData.KeyWithValues>(__value);
+				return (__value == System.IntPtr.Zero) ? null : new UnhollowerBaseLib.Il2CppReferenceArray<KeyWithValues>(__value);
 			}
 			set
 			{
@@ -93,14 +93,14 @@ namespace GameData
 		/// Holds a single KeyWithValues, not an array; like GetItems it returns null when the
 		/// native field is unset.
 		/// </summary>
-		public unsafe GameData.KeyWithValues Gold
+		public unsafe KeyWithValues Gold
 		{
 			get
 			{
 				var __this_ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				var __field_value_ptr = __this_ptr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Gold);
 				var __value = *(System.IntPtr*)__field_value_ptr;
-				return (__value == System.IntPtr.Zero) ? null : new GameData.KeyWithValues(__value);
+				return (__value == System.IntPtr.Zero) ? null : new KeyWithValues(__value);
 			}
 			set
 			{

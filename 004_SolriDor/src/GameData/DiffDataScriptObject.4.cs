@@ -18,7 +18,7 @@ public partial class DiffDataScriptObject
         IntPtr zero = IntPtr.Zero;
         // The single argument slot holds the name converted to a native string.
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetData_Public_DiffData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         return (intPtr2 == IntPtr.Zero) ? null : new DiffData(intPtr2);

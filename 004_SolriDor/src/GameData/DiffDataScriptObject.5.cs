@@ -17,7 +17,7 @@ public partial class DiffDataScriptObject
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         // The per-T pointer is resolved again against the runtime class, so an override for that T
         // runs.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetData_Public_Virtual_T_String_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);

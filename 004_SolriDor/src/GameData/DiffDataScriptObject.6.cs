@@ -16,7 +16,7 @@ public partial class DiffDataScriptObject
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(idOrName);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(idOrName);
         // This is a direct, non-virtual invoke of the native TryGetData.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetData_Public_DiffData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);

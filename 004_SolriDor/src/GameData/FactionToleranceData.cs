@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 namespace GameData
@@ -7,6 +8,11 @@ namespace GameData
     /// </summary>
     public class FactionToleranceData : BaseDataStorageClass
     {
+        /// <summary>Wraps a native object that a proxy hands back (new FactionToleranceData(pointer)).</summary>
+        public FactionToleranceData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public int ToleranceChange;
     }
 }

@@ -89,6 +89,21 @@ namespace Pathfinding
 			}
 		}
 
+		protected override void CalculateStep()
+		{
+			while (this.CompleteState == PathCompleteState.NotCalculated)
+			{
+				GraphNode node = this.runData.Pop();
+				if (node == null || this.endingCondition.PathCompleted(node))
+				{
+					this.CompleteState = PathCompleteState.Complete;
+					break;
+				}
+				this.allNodes.Add(node);
+				this.runData.Open(node);
+			}
+		}
+
 		protected override void Cleanup()
 		{
 		}

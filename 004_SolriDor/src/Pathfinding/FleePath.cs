@@ -16,7 +16,7 @@ namespace Pathfinding
 		{
 			this.callback = callback;
 			base.origin = start;
-			base.aim = avoid;
+			base.aim = start - (avoid - start);
 			this.heuristic = Heuristic.None;
 			// searchLength is the cost budget for the ending condition; with no heuristic the
 			// search spreads evenly from the start.

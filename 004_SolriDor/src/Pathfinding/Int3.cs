@@ -10,7 +10,7 @@ namespace Pathfinding
 	/// read that way.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit, Size = 12)]
-	public struct Int3
+	public partial struct Int3
 	{
 		/// <summary>
 		/// These handles are filled once by the static constructor and stay IntPtr.Zero until it

@@ -1,5 +1,4 @@
 using System;
-using MapPlaner;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;

@@ -1,9 +1,6 @@
-using AssetTable;
 using FancyTextRendering;
-using Helper;
 using Il2CppSystem.Collections.Generic;
 using System;
-using TagSystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
@@ -15,6 +12,7 @@ namespace SolriDor;
 
 public partial class ActorViewElemenetAdapator : ViewElemenetAdapator
 {
+#if REPEATED_ELSEWHERE // built copy: the same handles in ActorViewElemenetAdapator.3.cs, beside the static constructor that assigns them
 	private static readonly IntPtr NativeFieldInfoPtr_role;
 
 	private static readonly IntPtr NativeFieldInfoPtr_cachedActor;
@@ -168,6 +166,7 @@ public partial class ActorViewElemenetAdapator : ViewElemenetAdapator
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr___n__0_Private_IEnumerator_Action_0;
+#endif
 
 	public unsafe Role Role
 	{

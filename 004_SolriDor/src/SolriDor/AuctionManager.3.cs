@@ -5,7 +5,6 @@ using ET;
 using Sirenix.OdinInspector;
 using Steamworks;
 using UnityEngine;
-using EventType = WuLin.EventType;
 using Random = UnityEngine.Random;
 
 namespace SolriDor;

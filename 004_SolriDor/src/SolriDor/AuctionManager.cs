@@ -3,8 +3,6 @@ using DG.Tweening;
 using GameData;
 using Sirenix.OdinInspector;
 using UnityEngine;
-using Utils;
-using WuLin.Events;
 using Random = UnityEngine.Random;
 
 namespace SolriDor;

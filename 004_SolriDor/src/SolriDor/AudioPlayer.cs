@@ -13,6 +13,11 @@ namespace SolriDor
     [RequireComponent(typeof(AudioSource))]
     public class AudioPlayer : MonoBehaviour
     {
+        /// <summary>Wraps a native object that a proxy hands back (new AudioPlayer(pointer)).</summary>
+        public AudioPlayer(IntPtr pointer) : base(pointer)
+        {
+        }
+
 
         /// <summary>
         /// 是否初始化

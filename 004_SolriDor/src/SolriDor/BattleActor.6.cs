@@ -5,7 +5,9 @@ namespace SolriDor
 {
 	public partial class BattleActor
 	{
+#if REPEATED_ELSEWHERE // built copy: [Serializable] on BattleActorProp in BattleActor.5.cs
 		[Serializable]
+#endif
 		public partial class BattleActorProp
 		{
 			public bool isInBattle;

@@ -1,19 +1,22 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using Kungfu;
 using UnityEngine;
 using DG.Tweening;
 using Sirenix.OdinInspector;
-using ConfigData;
 
 namespace SolriDor
 {
     partial class BattleActor
     {
         #region 添加动作
-        public partial class BattleActorBonusActionData
+        public partial class BattleActorBonusActionData : Il2CppSystem.Object
         {
+            /// <summary>Wraps a native object that a proxy hands back (new BattleActorBonusActionData(pointer)).</summary>
+            public BattleActorBonusActionData(IntPtr pointer) : base(pointer)
+            {
+            }
+
         }
 
         /// <summary>

@@ -1,11 +1,9 @@
-using GameUtil;
-using ConfigData;
 using System;
 using System.Collections.Generic;
 
-using Kungfu;
 using Sirenix.OdinInspector;
 using UnityEngine;
+using SolriDor.StateMachine;
 using XNode;
 
 namespace SolriDor

@@ -1,28 +1,17 @@
 using System.Collections.Generic;
-using DynamicData.Kernel;
 using GameData;
-using HutongGames.PlayMaker.Actions;
 using UnityEngine;
 using System;
 using System.Runtime.CompilerServices;
 using System.Linq;
-using Cysharp.Threading.Tasks;
-using MelteVex.NPC;
 using TMPro;
 using UnityEngine.UI;
-using WuLin.FormationPhaseResult;
 using Pathfinding;
-using UniRx;
-using Unity.VisualScripting;
-using static MelteVex.NPC.NPC_CFG;
 using DG.Tweening;
 using UnityEngine.AddressableAssets;
 
-using GameStateMachine=StateMachine.GameStateMachine;
 using SolriDor.StateMachine;
-using WuLin.ScriptableObject;
 using ZLinq;
-using Range=WuLin.ScriptableObject.Range;
 
 namespace SolriDor
 {

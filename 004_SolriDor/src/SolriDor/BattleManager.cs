@@ -20,6 +20,7 @@ namespace SolriDor
 
         public static unsafe string specialBattleBgm { get; private set; }
 
+#if REPEATED_ELSEWHERE // built copy: the native wrappers and fields of BattleManager.2.cs to BattleManager.5.cs
         public static unsafe List<GameObject> cachedActorGoNeedDestroy { get; private set; }
 
         public bool actorNotHaveImportantAction { get; private set; }
@@ -128,5 +129,6 @@ namespace SolriDor
 
         public List<float> actionRecSpeedModify;
         public Dictionary<GameCharacterInstance, BattleActor> m_CachedCharacterToActorDict;
+#endif
     }
 }

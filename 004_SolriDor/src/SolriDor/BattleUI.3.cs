@@ -1,12 +1,6 @@
-using Dhbase;
-using Dhcharacter;
 using DG.Tweening;
 using GameData;
-using HutongGames.PlayMaker;
-using MonsterLove.StateMachine;
 using Pathfinding;
-using Sikai;
-using Tweens;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -2,11 +2,9 @@ using System.Collections.Generic;
 using UnityEngine;
 using DG.Tweening;
 using TMPro;
-using UIFunctionButton;
 using XNode;
 using SolriDor;
 using UnityEngine.UI;
-using static UIFunctionButton.UIFunctionButton;
 
 
 namespace SolriDor

@@ -314,7 +314,7 @@ public partial class BattleUI : UiSingletonPrefab<BattleUI>
 		// One argument slot is stack-allocated; the native call reads it only during the invoke,
 		// so it does not need to outlive this method.
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(actor);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(actor);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisplayActorInfo_Public_Void_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -412,7 +412,7 @@ public partial class BattleUI : UiSingletonPrefab<BattleUI>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(instance);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(instance);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateFormationCharacterInfoPanel_Public_Void_GameCharacterInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -426,9 +426,9 @@ public partial class BattleUI : UiSingletonPrefab<BattleUI>
 		// Arguments must be in the native parameter order: slot 0 is the actor, slot 1 is the
 		// kungfu instance. Swapping them would pass mismatched object types to native code.
 		void** args = stackalloc void*[2];
-		*args = IL2CPP.Il2CppObjectBaseToPtr(battleActor);
+		*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(battleActor);
 		// Either argument may be null here, since the non-checking conversion is used for both.
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(kungfuInstance);
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(kungfuInstance);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSpAttackPanel_Public_Void_BattleActor_KungfuInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

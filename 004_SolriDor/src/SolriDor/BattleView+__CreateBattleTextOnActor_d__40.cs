@@ -164,6 +164,22 @@ public partial class BattleView
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<_CreateBattleTextOnActor_d__40>.NativeClassPtr));
 
+		private static readonly System.IntPtr NativeFieldInfoPtr_Delay;
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly System.IntPtr NativeFieldInfoPtr_battleActor;
+		private static readonly System.IntPtr NativeFieldInfoPtr_color;
+		private static readonly System.IntPtr NativeFieldInfoPtr_posOffset;
+		private static readonly System.IntPtr NativeFieldInfoPtr_showMegaBlow;
+		private static readonly System.IntPtr NativeFieldInfoPtr_sizeRate;
+		private static readonly System.IntPtr NativeFieldInfoPtr_str;
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 		/// <summary>
 		/// Runs once before first use. It resolves the class, then every field and method handle
 		/// the accessors rely on.

@@ -174,6 +174,17 @@ namespace SolriDor
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr___8__1;
+			private static readonly System.IntPtr NativeFieldInfoPtr_actorActionBattleFieldEvent;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 			static _OnActorActionPlayEffect_d__57()
 			{
 				// The class pointer must be set first because every field and method lookup below

@@ -3,7 +3,6 @@ using UnhollowerBaseLib.Attributes;
 using Il2CppSystem.Collections.Generic;
 using Sirenix.OdinInspector;
 using System;
-using Sirenix.Serialization;
 using UnityEngine;
 
 namespace SolriDor

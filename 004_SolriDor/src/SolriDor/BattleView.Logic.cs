@@ -3,8 +3,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using SolriDor;
-using AOT;
-using WuLin.SkillDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

@@ -21,9 +21,11 @@ namespace SolriDor
 		/// Wraps an existing native object; no native construction happens here, so the pointer
 		/// must already refer to a live object of this type.
 		/// </summary>
+#if REPEATED_ELSEWHERE // built copy: BattleView(IntPtr) in BattleView.2.cs, beside its static constructor
 		public BattleView(IntPtr ptr) : base(ptr)
 		{
 		}
+#endif
 
 		/// <summary>
 		/// Each read asks the native runtime again and builds a fresh wrapper, so two reads give

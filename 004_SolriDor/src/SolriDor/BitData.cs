@@ -7,8 +7,13 @@ namespace SolriDor
     /// Packs small integers into a row of int words, DataBitNum bits per word; every read and write
     /// works on the last word(s) of mBitData.
     /// </summary>
-    public class BitData
+    public class BitData : Il2CppSystem.Object
     {
+        /// <summary>Wraps a native object that a proxy hands back (new BitData(pointer)).</summary>
+        public BitData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public int DataBitNum;
         public int[] mBitData;
         public int mArraySize;

@@ -1,3 +1,4 @@
+using System;
 namespace SolriDor
 {
     /// <summary>
@@ -6,6 +7,11 @@ namespace SolriDor
     /// </summary>
     public class BountyHunterCard : Sirenix.OdinInspector.SerializedMonoBehaviour
     {
+        /// <summary>Wraps a native object that a proxy hands back (new BountyHunterCard(pointer)).</summary>
+        public BountyHunterCard(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public TMPro.TMP_Text txtTitle;
         public TMPro.TMP_Text txtDesc;
         public TMPro.TMP_Text txtAim;

@@ -114,7 +114,7 @@ namespace SolriDor
             var __args = stackalloc void*[1];
             // The non-throwing conversion is used here, so a null iObj is passed on to the native
             // method instead of being rejected.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(iObj);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(iObj);
             System.IntPtr __exc = default;
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Void_InteractiveObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref __exc);
             // Any exception thrown inside the native method comes back in __exc and is raised here

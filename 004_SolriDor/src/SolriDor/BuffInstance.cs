@@ -10,8 +10,13 @@ using XNode;
 namespace SolriDor
 {
     [Serializable]
-    public partial class BuffInstance
+    public partial class BuffInstance : Il2CppSystem.Object
     {
+        /// <summary>Wraps a native object that a proxy hands back (new BuffInstance(pointer)).</summary>
+        public BuffInstance(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public bool isValid;
         public decimal stack;
         public decimal initTime;

@@ -1,5 +1,4 @@
 using System;
-using Feng;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

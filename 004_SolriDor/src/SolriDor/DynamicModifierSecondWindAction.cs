@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
-using SolridorGame.CharacterClass;
 
 namespace SolriDor
 {

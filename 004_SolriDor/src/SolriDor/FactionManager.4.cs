@@ -5,25 +5,19 @@ using System;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using SolriDor;
-using SLua;
 using I2.Loc;
-using LitJson;
-using Arc.Common;
 using DG.Tweening;
-using XNode.Examples.StateMachine;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
-using HexSystem;
 using Newtonsoft.Json.Linq;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine.SceneManagement;
-using UnityEngine.Timeline;
 
 namespace SolriDor
 {

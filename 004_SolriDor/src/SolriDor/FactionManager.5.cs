@@ -31,6 +31,10 @@ public partial class FactionManager : MonoSingleton<FactionManager>
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
+        private static readonly System.IntPtr NativeFieldInfoPtr_buffName;
+        private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass18_0_0;
+        private static readonly System.IntPtr NativeFieldInfoPtr_sele;
+        private static readonly System.IntPtr NativeMethodInfoPtr__GetLeaderSelections_b__13_Internal_Void_0;
         static __c__DisplayClass18_2()
         {
             // The nested type is looked up under FactionManager's class pointer, so the outer

@@ -444,7 +444,7 @@ namespace SolriDor
 		public sealed class _WaitForRegroup_d__22 : Il2CppSystem.Object
 		{
 			[CallerCount(8290)]
-			public void System_IDisposable_Dispose()
+			public unsafe void System_IDisposable_Dispose()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);

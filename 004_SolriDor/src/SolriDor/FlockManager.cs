@@ -144,7 +144,7 @@ namespace SolriDor
 			}
 		}
 
-		public static FlockManager Instance
+		public unsafe static FlockManager Instance
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 734582, XrefRangeEnd = 734594, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

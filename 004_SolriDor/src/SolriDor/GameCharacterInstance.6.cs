@@ -122,7 +122,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return *(bool*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	public unsafe bool CheckCompare(SolriDor.CompareData compareData)
+	public unsafe bool CheckCompare(CompareData compareData)
 	{
 		global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
@@ -133,7 +133,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return *(bool*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	public unsafe bool CheckCompares(global::UnhollowerBaseLib.Il2CppReferenceArray<SolriDor.CompareData> compareDatas)
+	public unsafe bool CheckCompares(global::UnhollowerBaseLib.Il2CppReferenceArray<CompareData> compareDatas)
 	{
 		global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
@@ -144,19 +144,19 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return *(bool*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
-	public unsafe SolriDor.KeyWithValues GetNextRelationTheshold()
+	public unsafe KeyWithValues GetNextRelationTheshold()
 	{
 		global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this);
 		global::System.IntPtr exc = default(global::System.IntPtr);
 		void** args = null;
 		global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(SolriDor.GameCharacterInstance.NativeMethodInfoPtr_GetNextRelationTheshold_Public_KeyWithValues_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this), args, ref exc);
 		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-		SolriDor.KeyWithValues result;
+		KeyWithValues result;
 		// A null native result maps to a null wrapper rather than a wrapper over a zero pointer,
 		// so callers must null-check the returned thresholds.
 		if (!(intPtr == global::System.IntPtr.Zero))
 		{
-			result = new SolriDor.KeyWithValues(intPtr);
+			result = new KeyWithValues(intPtr);
 		}
 		else
 		{

@@ -1,4 +1,5 @@
 using Il2CppSystem.Collections.Generic;
+using GameData;
 using UnityEngine;
 using Action = Il2CppSystem.Action;
 
@@ -7,6 +8,7 @@ namespace SolriDor;
 [System.Serializable]
 public partial class GameCharacterInstance : Il2CppSystem.Object
 {
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.2.cs, GameCharacterInstance.3.cs, GameCharacterInstance.4.cs
 	public int hash => default;
 
 	public int InstanceId => default;
@@ -190,6 +192,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	public string RedDotName_Kungfu => default;
 
 	public string RedDotName_WuDao => default;
+#endif
 
 	/// <summary>
 	/// uid defaults to -1 and inputJob to null, so a caller can pass only the pool data.
@@ -198,6 +201,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.4.cs
 	public void InitCharacterFromLoadedData()
 	{
 	}
@@ -209,6 +213,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	public void InitBackPack()
 	{
 	}
+#endif
 
 	/// <summary>
 	/// The three overloads take a job as an int, as a string, or as FactionJobData.
@@ -217,6 +222,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.4.cs
 	public void SetFactionJob(string task)
 	{
 	}
@@ -228,12 +234,14 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	public void RefreshFactionJobBuff()
 	{
 	}
+#endif
 
 	public int GetLivingExp(int deltaDays)
 	{
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	public void SetSurName(string name)
 	{
 	}
@@ -251,6 +259,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	/// <summary>
 	/// The source defaults to FinalPropSource.Temporary here, while GetFinalProp and its siblings
@@ -267,6 +276,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	/// <summary>
 	/// Static, so it can be called without a character instance.
 	/// </summary>
@@ -274,6 +284,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	public int GetBattleExpOnKilled(int otherLevel)
 	{
@@ -289,7 +300,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	/// C# requires both out parameters to be assigned on every return path, which is why they are
 	/// set before the return value.
 	/// </summary>
-	public int GetBattleExp(int battleTotalValue, out List<KungfuLevelUpInfo> KungfuLevelUpInfos, out CharacterLevelUpInfo characterLevelUpInfo)
+	public int GetBattleExp(int battleTotalValue, out List<GameLogManager.KungfuLevelUpInfo> KungfuLevelUpInfos, out GameLogManager.CharacterLevelUpInfo characterLevelUpInfo)
 	{
 		KungfuLevelUpInfos = default;
 		characterLevelUpInfo = default;
@@ -316,6 +327,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	public void OnKungfuLevelup(KungfuInstance kungfuInstance)
 	{
 	}
@@ -328,6 +340,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	public void SetMapId(int newMapId, bool skipRoomEvent = false)
 	{
@@ -373,6 +386,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	public void ApplyOriginPropsFromTemplete()
 	{
 	}
@@ -418,6 +432,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	/// <summary>
 	/// The default for source is the enum's zero value, whichever member that is.
@@ -487,9 +502,11 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	public void CheckMainPropExp(string key)
 	{
 	}
+#endif
 
 	public void ChangeLevelWithLog(int value, bool forceReFirstCalculatePropModify = false, bool forceRecalculateAllPropModify = false)
 	{
@@ -507,6 +524,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	public void SetActiveInternalKungfu(KungfuInstance kungfu)
 	{
 	}
@@ -524,6 +542,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	public KungfuInstance GetKungfuById(int id)
 	{
@@ -556,10 +575,12 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	public ItemType GetEquipingWeaponType()
 	{
 		return default;
 	}
+#endif
 
 	public bool HasEquiping(int itemId)
 	{
@@ -575,16 +596,19 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
 	public GameItemPack CreateDeathLoot(GameCharacterInstance killer)
 	{
 		return default;
 	}
+#endif
 
 	public List<int> GiveRamdomLootToPack(int count, int dropPercent, GameItemPack pack)
 	{
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public void PutTeammateBonusIntoPack(GameItemPack pack)
 	{
 	}
@@ -609,12 +633,14 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	public float GetEquipPenalty(EquipPenaltyType penaltyType)
 	{
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public bool InitTeamMemberState()
 	{
 		return default;
@@ -623,6 +649,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	public void RemoveTeamMemberState()
 	{
 	}
+#endif
 
 	public void ModifyHp(int delta, int attackerInstanceId)
 	{
@@ -649,26 +676,32 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public bool CouldAutoRespawn => default;
+#endif
 
 	public void SetAlive(bool val, bool atDeath = false)
 	{
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public bool IsNewlyRespawn()
 	{
 		return default;
 	}
+#endif
 
 	public decimal GetGenericProp(string propPath, bool withModify = false)
 	{
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public bool CheckCompare(CompareData c)
 	{
 		return default;
 	}
+#endif
 
 	public bool CheckCompares(CompareData[] cs)
 	{
@@ -724,10 +757,12 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public KeyWithValues GetNextRelationTheshold()
 	{
 		return default;
 	}
+#endif
 
 	/// <summary>
 	/// args is a params array of Il2CppSystem.Object, so managed values passed here must be Il2Cpp
@@ -738,6 +773,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public string GetTalkingByTemplete(string key)
 	{
 		return default;
@@ -750,12 +786,12 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 
 	public bool WillBeEnemyInInstantBattle => default;
 
-	public bool IsAgainestFactionRight(AreaOwnerData ownerData)
+	public bool IsAgainestFactionRight(AreaOwnerCell.AreaOwnerData ownerData)
 	{
 		return default;
 	}
 
-	public bool IsAgainestPrivateRight(AreaOwnerData ownerData)
+	public bool IsAgainestPrivateRight(AreaOwnerCell.AreaOwnerData ownerData)
 	{
 		return default;
 	}
@@ -764,6 +800,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	public ItemUsageChceckResult CouldUseItem(ItemData itemData, bool checkItemNum = true)
 	{
@@ -805,6 +842,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
 	public void RefreshBuffRedDots()
 	{
 	}
@@ -824,6 +862,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	public void BuffEndEffect(BuffInstance buff)
 	{
 	}
+#endif
 
 	public void ApplyBuffTeammateEffect(BuffInstance buffInstance)
 	{

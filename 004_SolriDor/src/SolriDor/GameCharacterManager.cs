@@ -1,18 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Characters;
-using DoTweenCoroutine;
 using Pathfinding.RVO;
+using GameData;
 using UnityEngine;
-using UnityEngine.Assertions;
 using DG.Tweening;
-using Gameplay.Battle;
-using Gameplay.CharacterSelect;
-using Gameplay.MapObjects;
-using NaughtyAttributes;
 using Sirenix.OdinInspector;
 using UnityEngine.Events;
-using SolriDor.Factions.Skills;
 
 namespace SolriDor
 {
@@ -29,7 +22,7 @@ namespace SolriDor
         public List<GameCharacterInstance>
             deadRespawnableCharactersOnMap = new List<GameCharacterInstance>(); //没有善终的在图上随机复活的npc
 
-        protected override void Init()
+        public override void Init()
         {
             base.Init();
         }

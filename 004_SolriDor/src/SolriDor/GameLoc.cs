@@ -1,12 +1,8 @@
 using System;
 using GameData;
 using SolriDor.GameFrameworks;
-using SolriDor.GameFrameworks.DataManager;
-using Pathfinding.Serialization.JsonFx;
-using QFramework;
 using UnityEngine;
 using UnityEngine.Events;
-using XLua;
 
 namespace SolriDor
 {

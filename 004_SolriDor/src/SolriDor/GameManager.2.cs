@@ -1,24 +1,15 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using GameData;
 using UnityEngine;
 using DG.Tweening;
 using DG.Tweening.Core;
 using TMPro;
 using ET;
-using Game;
-using FairyGUI;
-using Game.Test;
-using MyCount;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using GuiAssemblyCsharp;
-using WuLin.Data;
-using WuLin.HelperMethods;
-using Spine;
 using Debug = UnityEngine.Debug;
 using Newtonsoft.Json;
-using WuLin.UI;
 
 namespace SolriDor
 {

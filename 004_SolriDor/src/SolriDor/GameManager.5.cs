@@ -36,6 +36,11 @@ public partial class GameManager : MonoBehaviour
       Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
+    private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+    private static readonly System.IntPtr NativeFieldInfoPtr_key;
+    private static readonly System.IntPtr NativeFieldInfoPtr_onConfirm;
+    private static readonly System.IntPtr NativeMethodInfoPtr__DoDangerActionWithCheckmark_b__0_Internal_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     /// <summary>
     /// Order matters: the nested type is looked up through GameManager's class pointer, so
     /// GameManager's static setup must already have resolved it, and every field and method lookup

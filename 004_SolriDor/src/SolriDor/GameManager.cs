@@ -20,6 +20,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         return result == IntPtr.Zero ? null : new ETTask(result);
     }
     
+#if REPEATED_ELSEWHERE // built copy: the managed QuitToMenu in GameManager.2.cs
     public static unsafe void QuitToMenu()
     {
         IntPtr exception = default;
@@ -27,6 +28,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QuitToMenu_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+#endif
     
     public unsafe Il2CppSystem.Collections.IEnumerator QuitToMenuInternal()
     {

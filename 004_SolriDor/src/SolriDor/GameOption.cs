@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using TMPro;
-using Physical2D = UnityEngine.Physics2D;
 
 #nullable disable
 namespace SolriDor;

@@ -2,12 +2,11 @@ using System;
 using System.Runtime.CompilerServices;
 using ET;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.Networking;
 
 namespace SolriDor
 {
-    public class GameTimer: MonoSingleton<GameTimer>
+    public partial class GameTimer: MonoSingleton<GameTimer>
     {
         #region 实例
         private float time = Time.time;

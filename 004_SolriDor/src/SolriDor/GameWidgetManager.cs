@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using Common.Enums;
 using Doozy.Engine;
 using Doozy.Engine.UI;
 using Doozy.Engine.UI.Animation;
-using Velrara.Common;
 using Sirenix.OdinInspector;
 using UnityEngine;
 

@@ -61,6 +61,17 @@ namespace SolriDor
 
 		private static readonly IntPtr NativeMethodInfoPtr_IsEqualToCache_Protected_Virtual_New_Boolean_T_0;
 
+		public virtual unsafe bool IsEqualToCache(T data)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data as Il2CppObjectBase);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GenericItemDisplayer<T>.NativeMethodInfoPtr_IsEqualToCache_Protected_Virtual_New_Boolean_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		[CallerCount(50)]

@@ -1,3 +1,4 @@
+using System;
 using TMPro;
 using UnityEngine;
 
@@ -8,6 +9,11 @@ namespace SolriDor;
 /// </summary>
 public class HotKeyBinder : MonoBehaviour
 {
+    /// <summary>Wraps a native object that a proxy hands back (new HotKeyBinder(pointer)).</summary>
+    public HotKeyBinder(IntPtr pointer) : base(pointer)
+    {
+    }
+
     // fields
     public HotKeyType HotKey;
     /// <summary>

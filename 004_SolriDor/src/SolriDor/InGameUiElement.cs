@@ -1,7 +1,13 @@
+using System;
 namespace SolriDor;
 
 public class InGameUiElement : UnityEngine.MonoBehaviour
 {
+    /// <summary>Wraps a native object that a proxy hands back (new InGameUiElement(pointer)).</summary>
+    public InGameUiElement(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// World position this element is placed against when repositioned.
     /// </summary>

@@ -8,6 +8,11 @@ namespace SolriDor
 {
     public partial class ItemButton : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerClickHandler, IPointerEnterHandler, IPointerExitHandler
     {
+        /// <summary>Wraps a native object that a proxy hands back (new ItemButton(pointer)).</summary>
+        public ItemButton(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public Image rarity { get; set; }
 
         public Image icon { get; set; }

@@ -1,6 +1,4 @@
 using System;
-using UIFramework;
-using UI.InGame;
 using SolriDor;
 using UnityEngine;
 using UnityEngine.UI;

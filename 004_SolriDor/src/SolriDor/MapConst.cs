@@ -1,6 +1,6 @@
 namespace SolriDor
 {
-    public class MapConst
+    public partial class MapConst
     {
         /// <summary>
         /// Shared by every map through a static field, not per instance.

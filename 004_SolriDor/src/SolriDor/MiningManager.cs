@@ -1,17 +1,11 @@
 using System;
 using System.Runtime.CompilerServices;
 using DG.Tweening;
-using Game;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using XNode;
-using Core.ResourceManagement;
-using Core;
-using LuaInterface;
-using RowData;
-using UMU.Utils;
 using SolriDor.GameFrameworks;
 
 namespace SolriDor

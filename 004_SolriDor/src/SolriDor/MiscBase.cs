@@ -40,7 +40,7 @@ public class MiscBase : MonoBehaviour
 		}
 
 		[CallerCount(2306)]
-		public MiscSliceData()
+		public unsafe MiscSliceData()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MiscSliceData>.NativeClassPtr))
 		{
 			// The native object is allocated in the this(...) call, then its native constructor is
@@ -138,7 +138,7 @@ public class MiscBase : MonoBehaviour
 		}
 
 		[CallerCount(2306)]
-		public SliceRenderData()
+		public unsafe SliceRenderData()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SliceRenderData>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
@@ -251,7 +251,7 @@ public class MiscBase : MonoBehaviour
 		}
 
 		[CallerCount(2306)]
-		public ViewAlphaTweenState()
+		public unsafe ViewAlphaTweenState()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ViewAlphaTweenState>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
@@ -354,7 +354,7 @@ public class MiscBase : MonoBehaviour
 		}
 
 		[CallerCount(2306)]
-		public ViewAlphaTweenSpriteState()
+		public unsafe ViewAlphaTweenSpriteState()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ViewAlphaTweenSpriteState>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ET;
-using Game.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Runtime.CompilerServices;
 using TMPro;

@@ -26,7 +26,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
         set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsAutoSelect)) = value;
     }
 
-    public unsafe global::Il2CppSystem.Collections.Generic.List<global::GameItemInstance> c_list
+    public unsafe global::Il2CppSystem.Collections.Generic.List<GameItemInstance> c_list
     {
         get
         {
@@ -34,7 +34,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
             // Each read builds a fresh wrapper around the native pointer, so two reads of the same
             // list give different wrapper objects, and reference equality between them says
             // nothing. A zero pointer gives null, never an empty list.
-            return value == IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.List<global::GameItemInstance>(value);
+            return value == IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.List<GameItemInstance>(value);
         }
         set
         {
@@ -46,12 +46,12 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
         }
     }
 
-    public unsafe global::GameItemInstance c_SelectItem
+    public unsafe GameItemInstance c_SelectItem
     {
         get
         {
             IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_c_SelectItem));
-            return value == IntPtr.Zero ? null : new global::GameItemInstance(value);
+            return value == IntPtr.Zero ? null : new GameItemInstance(value);
         }
         set
         {
@@ -62,12 +62,12 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
         }
     }
 
-    public unsafe global::GameItemPack itemPack
+    public unsafe GameItemPack itemPack
     {
         get
         {
             IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemPack));
-            return value == IntPtr.Zero ? null : new global::GameItemPack(value);
+            return value == IntPtr.Zero ? null : new GameItemPack(value);
         }
         set
         {
@@ -76,12 +76,12 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
         }
     }
 
-    public unsafe global::Il2CppSystem.Collections.Generic.List<global::Role> FeelRolelist
+    public unsafe global::Il2CppSystem.Collections.Generic.List<Role> FeelRolelist
     {
         get
         {
             IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FeelRolelist));
-            return value == IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.List<global::Role>(value);
+            return value == IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.List<Role>(value);
         }
         set
         {
@@ -187,7 +187,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
     /// </summary>
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 784321, RefRangeEnd = 784322, XrefRangeStart = 784281, XrefRangeEnd = 784321)]
-    public unsafe void Poision(global::Role roleData, global::Il2CppSystem.Action<bool> trueOrFalse)
+    public unsafe void Poision(Role roleData, global::Il2CppSystem.Action<bool> trueOrFalse)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -202,7 +202,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 784393, RefRangeEnd = 784394, XrefRangeStart = 784322, XrefRangeEnd = 784393)]
-    public unsafe void OpenSlider(global::Role roleData)
+    public unsafe void OpenSlider(Role roleData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -223,7 +223,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 784526, RefRangeEnd = 784527, XrefRangeStart = 784394, XrefRangeEnd = 784526)]
-    public unsafe void OnPoisionSuccess(global::Role npc)
+    public unsafe void OnPoisionSuccess(Role npc)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -235,7 +235,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 784635, RefRangeEnd = 784636, XrefRangeStart = 784527, XrefRangeEnd = 784635)]
-    public unsafe void OnPoisionFail(global::Role npc)
+    public unsafe void OnPoisionFail(Role npc)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -250,7 +250,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
     /// </summary>
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 784665, RefRangeEnd = 784667, XrefRangeStart = 784636, XrefRangeEnd = 784665)]
-    public unsafe void PoisionConfirm(global::Role npc, global::Il2CppSystem.Action<bool> trueOrFalse)
+    public unsafe void PoisionConfirm(Role npc, global::Il2CppSystem.Action<bool> trueOrFalse)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -267,7 +267,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 784667, XrefRangeEnd = 784671)]
-    public unsafe global::Il2CppSystem.Collections.IEnumerator OnFleeEnd(global::GameCharacterInstance data)
+    public unsafe global::Il2CppSystem.Collections.IEnumerator OnFleeEnd(GameCharacterInstance data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -280,19 +280,19 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
 
     [CallerCount(8)]
     [CachedScanResults(RefRangeStart = 784685, RefRangeEnd = 784693, XrefRangeStart = 784671, XrefRangeEnd = 784685)]
-    public unsafe global::GameItemInstance GetSelectedPoison()
+    public unsafe GameItemInstance GetSelectedPoison()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSelectedPoison_Public_GameItemInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result becomes null, so callers must allow for no poison being selected.
-        return result == IntPtr.Zero ? null : new global::GameItemInstance(result);
+        return result == IntPtr.Zero ? null : new GameItemInstance(result);
     }
 
     [CallerCount(4)]
     [CachedScanResults(RefRangeStart = 784711, RefRangeEnd = 784715, XrefRangeStart = 784693, XrefRangeEnd = 784711)]
-    public unsafe void SetSelectedPoison(global::GameItemInstance poison)
+    public unsafe void SetSelectedPoison(GameItemInstance poison)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -307,7 +307,7 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
     /// </summary>
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 784766, RefRangeEnd = 784767, XrefRangeStart = 784715, XrefRangeEnd = 784766)]
-    public unsafe bool IsCanPoision(global::GameCharacterInstance gameCharacterInstance)
+    public unsafe bool IsCanPoision(GameCharacterInstance gameCharacterInstance)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -433,12 +433,12 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
     {
         public OnPoisionFailClosure(global::System.IntPtr pointer) : base(pointer) { }
 
-        public unsafe global::Role npc
+        public unsafe Role npc
         {
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc));
-                return value == IntPtr.Zero ? null : new global::Role(value);
+                return value == IntPtr.Zero ? null : new Role(value);
             }
             set
             {
@@ -509,12 +509,12 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
             }
         }
 
-        public unsafe global::Role npc
+        public unsafe Role npc
         {
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_npc));
-                return value == IntPtr.Zero ? null : new global::Role(value);
+                return value == IntPtr.Zero ? null : new Role(value);
             }
             set
             {
@@ -600,12 +600,12 @@ public class PoisionManager : MonoSingleton<SolriDor.PoisionManager>
             }
         }
 
-        public unsafe global::GameCharacterInstance data
+        public unsafe GameCharacterInstance data
         {
             get
             {
                 IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-                return value == IntPtr.Zero ? null : new global::GameCharacterInstance(value);
+                return value == IntPtr.Zero ? null : new GameCharacterInstance(value);
             }
             set
             {

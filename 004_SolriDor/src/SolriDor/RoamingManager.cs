@@ -1,12 +1,7 @@
 using System;
-using GameNodeViewer;
-using RoamingManagerDefine;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using WuLin.Logic.QuestLogic;
-using WuLin.Logic.QuestLogic.FactionLeader;
-using WuLin.Logic.TimeFlow;
 using SolriDor.StateMachine;
 using XNode;
 using Debug = UnityEngine.Debug;

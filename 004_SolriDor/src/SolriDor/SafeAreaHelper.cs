@@ -1,3 +1,4 @@
+using System;
 using DG.Tweening;
 using UnityEngine;
 
@@ -5,6 +6,11 @@ namespace SolriDor
 {
     public class SafeAreaHelper : MonoBehaviour
     {
+        /// <summary>Wraps a native object that a proxy hands back (new SafeAreaHelper(pointer)).</summary>
+        public SafeAreaHelper(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public RectTransform rt;
 
         Vector2 canvasSize = new Vector2(1080, 1920);

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using DarkTonic.MasterAudio;
 using SolriDor;
 using TMPro;
 using DG.Tweening;

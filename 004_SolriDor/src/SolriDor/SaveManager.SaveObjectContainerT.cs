@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 
 namespace SolriDor
 {

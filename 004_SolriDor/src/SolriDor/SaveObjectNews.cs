@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppDosFramework;
-using Il2CppGameBase;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSirenix.Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Assets.Scripts.Domain;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

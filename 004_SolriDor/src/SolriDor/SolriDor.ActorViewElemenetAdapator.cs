@@ -52,7 +52,7 @@ public partial class ActorViewElemenetAdapator : ViewElemenetAdapator
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 778531, XrefRangeEnd = 778535, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override Il2CppSystem.Collections.IEnumerator ElimateWithPerformCorotine(Il2CppSystem.Action onFinished = null)
+	public unsafe virtual Il2CppSystem.Collections.IEnumerator ElimateWithPerformCorotine(Il2CppSystem.Action onFinished = null)
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2 = IntPtr.Zero;

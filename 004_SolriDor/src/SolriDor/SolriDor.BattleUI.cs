@@ -185,7 +185,7 @@ namespace SolriDor
             /// Returns the generic IEnumerator&lt;object&gt;.Current of the native coroutine, or
             /// null when it yields null.
             /// </summary>
-            public new Il2CppSystem.Object pc
+            public unsafe new Il2CppSystem.Object pc
             {
                 [CallerCount(10)]
                 get
@@ -215,7 +215,7 @@ namespace SolriDor
             /// Returns the non-generic IEnumerator.Current. It goes through a separate native
             /// method from the generic one above.
             /// </summary>
-            public new Il2CppSystem.Object pd
+            public unsafe new Il2CppSystem.Object pd
             {
                 [CallerCount(10)]
                 get

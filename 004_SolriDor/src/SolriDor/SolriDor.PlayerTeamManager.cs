@@ -12,7 +12,7 @@ namespace SolriDor
     /// game's runtime through a method or field handle resolved once in the static constructor, so
     /// a call is only as valid as the native object behind base.Pointer.
     /// </summary>
-    public class PlayerTeamManager : MonoSingleton<PlayerTeamManager>
+    public partial class PlayerTeamManager : MonoSingleton<PlayerTeamManager>
     {
         public unsafe int MaxTeamSize
         {

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;

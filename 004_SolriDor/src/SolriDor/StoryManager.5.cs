@@ -3,7 +3,6 @@ using Sirenix.OdinInspector;
 using System.Collections.Generic;
 using XNode;
 using UnityEngine;
-using UnityEngine.Assertions;
 using SolriDor.StateMachine;
 
 namespace SolriDor
@@ -28,11 +27,13 @@ namespace SolriDor
             public object[] extra;
             public StoryDicType typeDictionary;
         }
+#if REPEATED_ELSEWHERE // built copy: the ResultBoolAction and ActionCheckSuccess proxies in StoryManager.4.cs and StoryManager.6.cs
         public delegate bool ResultBoolAction();
         /// <summary>
         /// Returns a handler taking extra arguments rather than a result; successList defaults to
         /// null.
         /// </summary>
         public delegate Action<object[]> ActionCheckSuccess(XNode.Node node, List<ConditionNode> successList = null);
+#endif
     }
 }

@@ -440,6 +440,10 @@ public partial class StoryManager : MonoSingleton<StoryManager>
 			return result;
 		}
 
+		private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Node_List_1_ConditionNode_AsyncCallback_Object_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Action_1_ArrayOf_Object_IAsyncResult_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Action_1_ArrayOf_Object_Node_List_1_ConditionNode_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 		static ActionCheckSuccess()
 		{
 			// Looks up only the class and its delegate method infos. Unlike the other nested

@@ -1,13 +1,9 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using PixelCrushers.DialogueSystem;
 using UnityEngine;
-using PrilavikProtocol;
 using XNode;
 using SolriDor.StateMachine;
-using BSCore;
-using BSFramework;
 using Newtonsoft.Json.Linq;
 
 namespace SolriDor

@@ -21,7 +21,7 @@ namespace SolriDor
 
         private ETTask<int> tcs;
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
             ConfirmButton.onClick.AddListener(()=>tcs.SetResult(count));

@@ -84,7 +84,7 @@ namespace SolriDor
             var __args = stackalloc void*[1];
             // A null eventData becomes a zero pointer here rather than throwing, so the native
             // handler receives null.
-            __args[0] = Il2CppObjectBaseToPtr(eventData);
+            __args[0] = (void*)Il2CppObjectBaseToPtr(eventData);
 
             // Unlike the other methods, this one resolves the virtual method on the actual native
             // object first. A native subclass override of OnPointerEnter is therefore the one that
@@ -99,7 +99,7 @@ namespace SolriDor
             var __this = Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             var __args = stackalloc void*[1];
-            __args[0] = Il2CppObjectBaseToPtr(eventData);
+            __args[0] = (void*)Il2CppObjectBaseToPtr(eventData);
             // Invoked non-virtually with the method info looked up by token in the static
             // constructor.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0, __this, (void**) __args, ref __exception);

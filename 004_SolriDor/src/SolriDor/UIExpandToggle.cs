@@ -11,6 +11,11 @@ namespace SolriDor
     /// </summary>
     public class UIExpandToggle : MonoBehaviour
     {
+        /// <summary>Wraps a native object that a proxy hands back (new UIExpandToggle(pointer)).</summary>
+        public UIExpandToggle(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public int ID { get; set; }
 
         /// <summary>

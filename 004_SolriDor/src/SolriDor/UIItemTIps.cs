@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
-using EBattleData;
 using GameData;
 using TMPro;
 using UnhollowerBaseLib;
@@ -10,7 +9,6 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnityEngine;
 using UnityEngine.UI;
-using XUtliPoolLib;
 
 namespace SolriDor
 {

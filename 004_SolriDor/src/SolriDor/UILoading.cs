@@ -1,8 +1,6 @@
 using System.Runtime.CompilerServices;
 using DG.Tweening;
 using LogicUI.FancyTextRendering;
-using LPTools;
-using Pathfinding.Poly2Tri;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -7,7 +7,6 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using DG.Tweening;
 using SolriDor;
-using SolriDor_UILib;
 
 namespace SolriDor
 {

@@ -1,5 +1,4 @@
 using ET;
-using Sirenix.Utilities;
 using System.Collections.Generic;
 using System.Text;
 using TMPro;
@@ -50,7 +49,7 @@ namespace SolriDor
 
         private CanvasScaler canvasScaler;
 
-        protected override void Awake()
+        public override void Awake()
         {
             // The base Awake still runs, so the singleton base keeps its own setup.
             base.Awake();
@@ -89,7 +88,7 @@ namespace SolriDor
         /// comparativeValue is optional and stays null when a rank entry has nothing to compare
         /// against.
         /// </summary>
-        private int AddRankContent(int lineIndex, int flag, StringBuilder builder, string content, News.NewsType type, string comparativeValue = null)
+        private int AddRankContent(int lineIndex, int flag, StringBuilder builder, string content, NewsType type, string comparativeValue = null)
         {
             return 0;
         }
@@ -107,7 +106,7 @@ namespace SolriDor
             return string.Empty;
         }
 
-        private int AppendContent(int lineIndex, StringBuilder builder, string content, News.NewsType type)
+        private int AppendContent(int lineIndex, StringBuilder builder, string content, NewsType type)
         {
             return 0;
         }

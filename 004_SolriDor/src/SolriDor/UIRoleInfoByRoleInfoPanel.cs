@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Il2CppSystem.Collections.Generic;
-using Sirenix.Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -3,14 +3,17 @@ using System.Collections.Generic;
 using UnityEngine.UI;
 using UnityEngine;
 using TMPro;
-using Pathfinding.Ionic.Zip;
-using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json;
 using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 
 namespace SolriDor{
    public partial class UITeamPanel : MonoBehaviour{
+       /// <summary>Wraps a native object that a proxy hands back (new UITeamPanel(pointer)).</summary>
+       public UITeamPanel(IntPtr pointer) : base(pointer)
+       {
+       }
+
 
         public Il2CppSystem.Collections.Generic.List<TextMeshProUGUI> WuGongTxtList;
 

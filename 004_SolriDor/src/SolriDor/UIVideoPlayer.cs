@@ -24,7 +24,7 @@ namespace SolriDor
 
 		public string path;
         
-		protected override void Awake()
+		public override void Awake()
 		{
 			base.Awake();
 		}

@@ -4,18 +4,10 @@ using System.Collections.Generic;
 using System.Linq;
 using DG.Tweening;
 using UnityEngine;
-using MapView;
-using Manager;
 using Sirenix.OdinInspector;
 using UnityEngine.Rendering;
-using UnityEngine.Sprites;
-using Utilities;
-using SolriDor.BattleController;
-using SolriDor.Character;
-using SolriDor.Commands.Message;
-using SolriDor.Effects;
-using SolriDor.Events;
 using Object = System.Object;
+using static SolriDor.MapView;
 
 namespace SolriDor
 {
@@ -51,7 +43,7 @@ namespace SolriDor
 		{
 		}
 
-		protected virtual void OnDestroy()
+		public virtual void OnDestroy()
 		{
 			initialMatDict.Clear();
 			glowColorDict.Clear();
@@ -293,12 +285,12 @@ namespace SolriDor
 			return this;
 		}
 
-		public virtual HashSet<Vector3Int> GetInteractiveTiles()
+		public virtual Il2CppSystem.Collections.Generic.HashSet<Vector3Int> GetInteractiveTiles()
 		{
 			return null;
 		}
 
-		public virtual HashSet<Vector3Int> GetOccupyTiles() { return null; }
+		public virtual Il2CppSystem.Collections.Generic.HashSet<Vector3Int> GetOccupyTiles() { return null; }
 
 		public virtual Vector2 GetHpBarOffset()
 		{
@@ -323,7 +315,7 @@ namespace SolriDor
 				showHpBarCondition.Remove(condition);
 		}
 
-		protected virtual bool HpBarVisibleOnUpdate()
+		public virtual bool HpBarVisibleOnUpdate()
 		{
 			return false;
 		}
@@ -351,7 +343,7 @@ namespace SolriDor
 		{
 		}
 
-		protected virtual EM_HP_COLOR GetHpBarColor()
+		public virtual EM_HP_COLOR GetHpBarColor()
 		{
             if (this is SolriDor.BattleController.Player)
             {

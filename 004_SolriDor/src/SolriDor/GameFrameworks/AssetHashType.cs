@@ -1,5 +1,4 @@
 namespace SolriDor.GameFrameworks {
-	using Unity;
 	using System;
 	using UnhollowerBaseLib;
 	using UnhollowerRuntimeLib;

@@ -1,14 +1,11 @@
 using System;
 using Sirenix.OdinInspector;
 
-using Sirenix.Serialization;
 
 using XNode;
 
 using UnityEngine;
 using SolriDor.StateMachine;
-using SolriDor.Framework;
-using Framework.ResMgr;
 using SolriDor;
 namespace SolriDor.StateMachine
 {
@@ -16,7 +13,12 @@ namespace SolriDor.StateMachine
     /// Carries no data; its type alone marks a link as an action link.
     /// </summary>
     [Serializable]
-    public class ActionPort
+    public class ActionPort : Il2CppSystem.Object
     {
+        /// <summary>Wraps a native object that a proxy hands back (new ActionPort(pointer)).</summary>
+        public ActionPort(IntPtr pointer) : base(pointer)
+        {
+        }
+
     }
 }

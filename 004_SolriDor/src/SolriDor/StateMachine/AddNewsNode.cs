@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Sirenix.OdinInspector;
 using UnityEngine;
-using WuLin.Common;
 using XNode;
 
 namespace SolriDor.StateMachine
@@ -11,7 +10,7 @@ namespace SolriDor.StateMachine
 	[Serializable]
 	public class AddNewsNode : HappenBaseNode
 	{
-		protected override void Init()
+		public override void Init()
 		{
 			string tip = this.Tip;
 			// Tip is refreshed only when it already holds text, so a node with an empty Tip stays

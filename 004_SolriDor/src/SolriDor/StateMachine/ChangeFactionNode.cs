@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using XNode;
-using Game;
-using Sirenix.Serialization;
 using UnityEng = UnityEngine;
 using Sirenix.OdinInspector;
 
@@ -17,7 +15,7 @@ namespace SolriDor.StateMachine
         public mode changedMode;
         public string factionName;
         public QuitType quitType;
-        protected override void Init()
+        public override void Init()
         {
         }
         /// <summary>

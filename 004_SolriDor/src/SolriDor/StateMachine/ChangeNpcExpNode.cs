@@ -1,7 +1,5 @@
 using Sirenix.OdinInspector;
 using UnityEngine;
-using WuLin.Activities;
-using WuLin.Choose;
 using SolriDor.StateMachine;
 
 namespace SolriDor.StateMachine

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GameData;
-using DB;
 using UnityEngine;
 using Sirenix.OdinInspector;
 namespace SolriDor.StateMachine

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Handlers;
-using Interface;
 using Sirenix.OdinInspector;
-using ToolKit;
 using UnityEngine;
 
 namespace SolriDor.StateMachine
@@ -11,7 +8,7 @@ namespace SolriDor.StateMachine
 	[Serializable]
 	public class ChangePropertyNode : ResultBaseNode
 	{
-		protected override void Init()
+		public override void Init()
 		{
 		}
 

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FairyGUI;
-using HotUI;
 using Sirenix.OdinInspector;
-using Unit;
 using UnityEngine;
 
 namespace SolriDor.StateMachine

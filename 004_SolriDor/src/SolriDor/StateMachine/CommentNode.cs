@@ -4,8 +4,6 @@ using XNode;
 
 using UnityEngine;
 using SolriDor.StateMachine;
-using SolriDor.Framework;
-using Framework.ResMgr;
 using SolriDor;
 namespace SolriDor.StateMachine
 {
@@ -17,7 +15,7 @@ namespace SolriDor.StateMachine
         /// </summary>
         public String text;
 
-        protected override void Init()
+        public override void Init()
         {
             // Keep this call so xNode's own node setup still runs.
             base.Init();

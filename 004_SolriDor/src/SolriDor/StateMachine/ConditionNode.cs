@@ -36,7 +36,7 @@ namespace SolriDor.StateMachine
         /// </summary>
         /// <param name="extra"></param>
         /// <returns></returns>
-        public virtual bool CheckExtra(object[] extra)
+        public virtual bool CheckExtra(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> extra)
         {
             // By default the extra check fails, so subclasses must override it to pass.
             return false;

@@ -1,14 +1,11 @@
 using System;
 using Sirenix.OdinInspector;
 
-using Sirenix.Serialization;
 
 using XNode;
 
 using UnityEngine;
 using SolriDor.StateMachine;
-using SolriDor.Framework;
-using Framework.ResMgr;
 using SolriDor;
 namespace SolriDor.StateMachine 
 {
@@ -16,7 +13,12 @@ namespace SolriDor.StateMachine
     /// Empty on purpose: the distinct type keeps condition links apart from state and action links.
     /// </summary>
     [Serializable]
-    public class ConditionPort 
+    public class ConditionPort : Il2CppSystem.Object
     {
+        /// <summary>Wraps a native object that a proxy hands back (new ConditionPort(pointer)).</summary>
+        public ConditionPort(IntPtr pointer) : base(pointer)
+        {
+        }
+
     }
 }

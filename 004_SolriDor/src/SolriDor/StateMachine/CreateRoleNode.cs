@@ -287,18 +287,18 @@ public class CreateRoleNode : NpcSelectionBaseNode
 		}
 	}
 
-	public unsafe global::SolriDor.StateMachine.TileDirection direction
+	public unsafe global::SolriDor.TileDirection direction
 	{
 		get
 		{
 			global::System.IntPtr source = (global::System.IntPtr)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direction));
 			// The enum is read with its native underlying size; TileDirection's layout has to
 			// match the native one for this cast to stay valid.
-			return *(global::SolriDor.StateMachine.TileDirection*)(void*)source;
+			return *(global::SolriDor.TileDirection*)(void*)source;
 		}
 		set
 		{
-			*(global::SolriDor.StateMachine.TileDirection*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direction)) = value;
+			*(global::SolriDor.TileDirection*)((byte*)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_direction)) = value;
 		}
 	}
 

@@ -10,5 +10,10 @@ namespace SolriDor.StateMachine
     [Serializable]
 	public class DialogNodePort : Il2CppSystem.Object
 	{
+		/// <summary>Wraps a native object that a proxy hands back (new DialogNodePort(pointer)).</summary>
+		public DialogNodePort(IntPtr pointer) : base(pointer)
+		{
+		}
+
 	}
 }

@@ -1,9 +1,5 @@
 using System;
-using Serialization;
 using XNode;
-using Characters;
-using Weapon;
-using KeyValueSystem;
 
 namespace SolriDor.StateMachine
 {
@@ -30,7 +26,7 @@ namespace SolriDor.StateMachine
 
         [Output] public DialogNodePort AllDeadPort;  // 都死了，常常是马上死了的下一步
 
-        protected override void Init()
+        public override void Init()
         {
             // The base setup runs first, and then the names override the stored IDs, so the name
             // wins when the two disagree.

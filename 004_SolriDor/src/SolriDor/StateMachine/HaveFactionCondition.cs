@@ -3,7 +3,6 @@ using XNode;
 using Il2CppSystem.Collections.Generic;
 using Newtonsoft.Json;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

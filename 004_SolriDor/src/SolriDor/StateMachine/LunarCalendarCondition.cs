@@ -41,7 +41,7 @@ namespace SolriDor.StateMachine
         /// The calendar object is created only here, so the date comparison depends on Init having
         /// run first.
         /// </summary>
-        protected override void Init()
+        public override void Init()
         {
 			//初始化方法, 先調用父層的Init
             base.Init();

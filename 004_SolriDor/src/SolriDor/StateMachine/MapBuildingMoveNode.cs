@@ -3,9 +3,7 @@ using System.Linq;
 using UnityEngine;
 using XNode;
 using UnityEngine.Tilemaps;
-using WuLin.Map;
 using DG.Tweening;
-using WuLin.Battle;
 namespace SolriDor.StateMachine
 {
     [Serializable]
@@ -34,7 +32,7 @@ namespace SolriDor.StateMachine
         /// <summary>
         /// 初始化
         /// </summary>
-        protected override void Init()
+        public override void Init()
         {
             base.Init();
             GearBuildKit kit = MapUICtrl.GetOneKit(buildingSaveID);

@@ -1,8 +1,4 @@
 using System;
-using Dialog;
-using FairyGUI;
-using GameConfig;
-using PlotDialog.DialogNode;
 using Sirenix.OdinInspector;
 using XNode;
 
@@ -20,7 +16,7 @@ namespace SolriDor.StateMachine
 		/// <summary>
 		/// Init adds nothing beyond the base setup; InPort, OutPort and Tag are plain fields.
 		/// </summary>
-		protected override void Init()
+		public override void Init()
 		{
 			base.Init();
 		}

@@ -1,11 +1,4 @@
 using System;
-using FairyGUI;
-using GameConfig;
-using PlotDialog.DialogNode;
-using Sirenix.Utilities;
-using UI;
-using UI.WulinForm;
-using WelfareDefine;
 using XNode;
 
 namespace SolriDor.StateMachine
@@ -22,7 +15,7 @@ namespace SolriDor.StateMachine
 		/// <summary>
 		/// Init only runs the base setup; the node holds one input and two exclusive outcome ports.
 		/// </summary>
-		protected override void Init()
+		public override void Init()
 		{
 			base.Init();
 		}

@@ -15,7 +15,7 @@ namespace SolriDor.StateMachine
 		/// other result is wrapped in a fresh managed Dictionary each time it is read, so two reads
 		/// give distinct wrappers over the same native object.
 		/// </summary>
-		public Il2CppSystem.Collections.Generic.Dictionary<StateMachineDataTypes, StateMachineData> Data
+		public unsafe Il2CppSystem.Collections.Generic.Dictionary<StateMachineDataTypes, StateMachineData> Data
 		{
 			[CallerCount(10)]
 			get

@@ -1,14 +1,11 @@
 using System;
 using Sirenix.OdinInspector;
 
-using Sirenix.Serialization;
 
 using XNode;
 
 using UnityEngine;
 using SolriDor.StateMachine;
-using SolriDor.Framework;
-using Framework.ResMgr;
 using SolriDor;
 namespace SolriDor.StateMachine
 {
@@ -17,7 +14,12 @@ namespace SolriDor.StateMachine
     /// links.
     /// </summary>
     [Serializable]
-    public class StatePort
+    public class StatePort : Il2CppSystem.Object
     {
+        /// <summary>Wraps a native object that a proxy hands back (new StatePort(pointer)).</summary>
+        public StatePort(IntPtr pointer) : base(pointer)
+        {
+        }
+
     }
 }

@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using SolriDor.Manager;
 using XNode;
 
 namespace SolriDor.StateMachine

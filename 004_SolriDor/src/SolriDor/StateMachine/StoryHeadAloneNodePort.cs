@@ -1,5 +1,4 @@
 using System;
-using Code;
 using I2.Loc;
 using SolriDor.StateMachine;
 using UnhollowerBaseLib;

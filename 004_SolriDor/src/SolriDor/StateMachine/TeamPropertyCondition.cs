@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Sirenix.OdinInspector;
-using Sirenix.Serialization;
 using UnityEngine;
 using XNode;
 
@@ -58,7 +57,7 @@ namespace SolriDor.StateMachine
 		}
 
 		
-		public override bool CheckExtra(object[] extra)
+		public override bool CheckExtra(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> extra)
 		{
 			// The connected condition nodes are checked first; if any fails, the attribute is
 			// never read.

@@ -1,8 +1,4 @@
 using System;
-using GB;
-using GB.Game;
-using GB.StateMachine;
-using GB.UI.PropertySystem;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

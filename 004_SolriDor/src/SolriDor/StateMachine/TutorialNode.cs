@@ -1,14 +1,5 @@
 using System;
 using XNode;
-using FairyGUI;
-using FairyGUI.Utils;
-using SolriDor.Scene.VisualObject;
-using SolriDor.Scene;
-using SolriDor.Game.Media;
-using LitJson;
-using Game = SolriDor.Sys.Game;
-using SolriDor.UI;
-using SolriDor.Task.Achieve;
 using UnityEngine.UI;
 
 namespace SolriDor.StateMachine
@@ -26,7 +17,7 @@ namespace SolriDor.StateMachine
         /// <summary>
         /// 初始化
         /// </summary>
-        protected override void Init()
+        public override void Init()
         {
             base.Init();
             name = "教学";

@@ -1,12 +1,4 @@
-using FairyGUI;
-using LitJson;
 using System;
-using SolriDor.Game.Media;
-using SolriDor.Scene;
-using SolriDor.Scene.VisualObject;
-using SolriDor.Scene.VisualObject.Components.Node;
-using SolriDor.Task.Achieve;
-using SolriDor.UI;
 using XNode;
 using Game = SolriDor.Sys.Game;
 
@@ -22,7 +14,7 @@ namespace SolriDor.StateMachine
         /// <summary>
         /// 初始化
         /// </summary>
-        protected override void Init()
+        public override void Init()
         {
             base.Init();
             name = "写传言";

@@ -1,4 +1,3 @@
-using Dt.CustomPropertyView.Concrete;
 using UnityEngine;
 using SolriDor.StateMachine;
 

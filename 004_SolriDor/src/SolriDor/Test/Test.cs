@@ -1,5 +1,4 @@
 using UnityEngine;
-using WulinInstruments;
 
 namespace SolriDor.Test
 {

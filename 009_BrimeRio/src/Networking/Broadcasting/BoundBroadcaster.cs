@@ -12,6 +12,17 @@ namespace BrimeRio.Networking.Broadcasting
 
         private readonly IPEndPoint BroadcastEndPoint;
 
+        /// <summary>
+        /// Binds the client to localEndPoint (port 0 takes a free port) and sends to that same port
+        /// at broadcastAddress, so every broadcaster bound to the port hears the others.
+        /// </summary>
+        public BoundBroadcaster(IPEndPoint localEndPoint, IPAddress broadcastAddress)
+        {
+            Client = new UdpClient(localEndPoint) { EnableBroadcast = true };
+            Port = ((IPEndPoint)Client.Client.LocalEndPoint).Port;
+            BroadcastEndPoint = new IPEndPoint(broadcastAddress, Port);
+        }
+
         public void Send(byte[] data)
         {
             Client.Send(data, data.Length, BroadcastEndPoint);

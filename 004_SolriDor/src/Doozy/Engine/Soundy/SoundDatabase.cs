@@ -184,7 +184,7 @@ namespace Doozy.Engine.Soundy
         public bool Contains(string soundName) {
             // The name is converted to a native string for the call. A null name is passed on as a
             // zero pointer, and how the native method treats it decides the result.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.ManagedStringToIl2Cpp(soundName); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(soundName); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
 
         // System.Boolean Doozy.Engine.Soundy.SoundDatabase::Contains(Doozy.Engine.Soundy.SoundGroupData soundGroupData)
@@ -193,7 +193,7 @@ namespace Doozy.Engine.Soundy
         public bool Contains(SoundGroupData soundGroupData) {
             // Membership is checked against the given entry object, and a null entry is forwarded
             // as a zero pointer rather than rejected here.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.Il2CppObjectBaseToPtr(soundGroupData); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(soundGroupData); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
 
         // Doozy.Engine.Soundy.SoundGroupData Doozy.Engine.Soundy.SoundDatabase::GetData(System.String soundName)
@@ -202,7 +202,7 @@ namespace Doozy.Engine.Soundy
         public SoundGroupData GetData(string soundName) {
             // Returns null when the native lookup finds nothing, so callers must check for null
             // before use.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.ManagedStringToIl2Cpp(soundName); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetData_Public_SoundGroupData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : new SoundGroupData(ret);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(soundName); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetData_Public_SoundGroupData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : new SoundGroupData(ret);
         }
         
         // System.Void Doozy.Engine.Soundy.SoundDatabase::UndoRecord(System.String undoMessage)
@@ -211,7 +211,7 @@ namespace Doozy.Engine.Soundy
         public void UndoRecord(string undoMessage) {
             // The message string is handed straight to the native method, and any exception it
             // raises is rethrown here.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.ManagedStringToIl2Cpp(undoMessage); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UndoRecord_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(undoMessage); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UndoRecord_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         // System.Void Doozy.Engine.Soundy.SoundDatabase::AddObjectToAsset(UnityEngine.Object objectToAdd)
@@ -220,7 +220,7 @@ namespace Doozy.Engine.Soundy
         public void AddObjectToAsset(UnityEngine.Object objectToAdd) {
             // The object is converted without a null check, so a null argument reaches the native
             // method as a zero pointer.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.Il2CppObjectBaseToPtr(objectToAdd); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddObjectToAsset_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectToAdd); IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddObjectToAsset_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         //
@@ -311,7 +311,7 @@ namespace Doozy.Engine.Soundy
             public string _RemoveDuplicateEntries_b__17_0(SoundGroupData data) {
                 // Passes the entry to the native key selector and converts the returned native
                 // string to a managed one. A zero result becomes null.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.Il2CppObjectBaseToPtr(data); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveDuplicateEntries_b__17_0_Internal_String_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return IL2CPP.Il2CppStringToManaged(ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveDuplicateEntries_b__17_0_Internal_String_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return IL2CPP.Il2CppStringToManaged(ret);
             }
 
             // Doozy.Engine.Soundy.SoundGroupData Doozy.Engine.Soundy.SoundDatabase/<>c::<RemoveDuplicateEntries>b__17_1(System.Linq.IGrouping`2<System.String,Doozy.Engine.Soundy.SoundGroupData> n)
@@ -320,7 +320,7 @@ namespace Doozy.Engine.Soundy
             public SoundGroupData _RemoveDuplicateEntries_b__17_1(IGrouping<string, SoundGroupData> n) {
                 // A null native result becomes null here, so a group that yields no entry gives
                 // back no wrapper.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.Il2CppObjectBaseToPtr(n); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveDuplicateEntries_b__17_1_Internal_SoundGroupData_IGrouping_2_String_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : new SoundGroupData(ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(n); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveDuplicateEntries_b__17_1_Internal_SoundGroupData_IGrouping_2_String_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return ret == IntPtr.Zero ? null : new SoundGroupData(ret);
             }
 
             // System.Boolean Doozy.Engine.Soundy.SoundDatabase/<>c::<RemoveUnnamedEntries>b__18_0(Doozy.Engine.Soundy.SoundGroupData data)
@@ -329,14 +329,14 @@ namespace Doozy.Engine.Soundy
             public bool _RemoveUnnamedEntries_b__18_0(SoundGroupData data) {
                 // The boolean predicate result is unboxed after the exception check, just as in
                 // the outer class.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.Il2CppObjectBaseToPtr(data); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveUnnamedEntries_b__18_0_Internal_Boolean_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RemoveUnnamedEntries_b__18_0_Internal_Boolean_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
             }
 
             // System.String Doozy.Engine.Soundy.SoundDatabase/<>c::<Sort>b__20_0(Doozy.Engine.Soundy.SoundGroupData data)
             [CallerCount(0)]
             public string _Sort_b__20_0(SoundGroupData data) {
                 // Returns the key used to order entries, and converts it back to a managed string.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = IL2CPP.Il2CppObjectBaseToPtr(data); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Sort_b__20_0_Internal_String_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return IL2CPP.Il2CppStringToManaged(ret);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exc = default(IntPtr); var __params = stackalloc void*[1]; __params[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data); var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Sort_b__20_0_Internal_String_SoundGroupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, ref exc); Il2CppException.RaiseExceptionIfNecessary(exc); return IL2CPP.Il2CppStringToManaged(ret);
             }
         }
     }

@@ -10,7 +10,7 @@ namespace Doozy.Engine.UI.Animation
 	/// native instance, so the wrapper holds no state of its own besides the pointer.
 	/// </summary>
 	[Serializable]
-	public class UIAnimation : Il2CppSystem.Object
+	public partial class UIAnimation : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_AnimationType;
 		

@@ -1,0 +1,7 @@
+namespace SolriDor
+{
+    /// <summary>The kind of a UIController; the controller only stores it.</summary>
+    public enum UIControllerType
+    {
+    }
+}
