@@ -41,7 +41,7 @@ namespace BrimeRio {
             var start = 0;
             var index = source.IndexOf(substring, start);
 
-            while (index != -1)
+            while (index != -1 && substringLength > 0)
             {
                 ++result;
 

@@ -123,6 +123,9 @@ namespace Il2CppSystem.Linq
         public IGrouping(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>The key the group was made for, kept per pointer.</summary>
+        public TKey Key => NativeRuntime.State(Pointer, () => System.Tuple.Create(default(TKey))).Item1;
     }
 
     public class IOrderedEnumerable<T> : Collections.Generic.IEnumerable<T>

@@ -221,6 +221,12 @@ namespace UnhollowerBaseLib
             {
                 if (c.ProxyType == null || !typeof(Il2CppObjectBase).IsAssignableFrom(c.ProxyType) || c.ProxyType.IsAssignableFrom(proxy)) c.ProxyType = proxy;
                 ClassesByProxy[proxy] = c;
+                if (proxy.IsValueType)
+                {
+                    // A struct proxy is its own value: its size is the struct's.
+                    c.ValueTypeOverride = true;
+                    c.FixedValueSize = SizeOfUnmanaged(proxy);
+                }
             }
         }
 

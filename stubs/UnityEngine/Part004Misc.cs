@@ -222,7 +222,7 @@ namespace UnityEngine.Networking
                 w.networkError = true;
                 w.error = e is FileNotFoundException || e is DirectoryNotFoundException ? "Cannot resolve destination host" : e.Message;
             }
-            if (data != null) downloadHandler?.Receive(data);
+            if (data != null && NativeRuntime.TryState(w.downloadHandler, out Action<byte[]> receive)) receive(data);
             var op = new UnityWebRequestAsyncOperation(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityWebRequestAsyncOperation>.NativeClassPtr));
             return op;
         }
@@ -238,13 +238,10 @@ namespace UnityEngine.Networking
         }
     }
 
+    /// <summary>A handler of a kind keeps, per pointer, what it does with the downloaded bytes.</summary>
     public partial class DownloadHandler : IDisposable
     {
-        internal virtual void Receive(byte[] data)
-        {
-        }
-
-        public virtual void Dispose()
+        public void Dispose()
         {
         }
     }
@@ -258,11 +255,11 @@ namespace UnityEngine.Networking
 
         public DownloadHandlerBuffer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DownloadHandlerBuffer>.NativeClassPtr))
         {
+            IntPtr self = Pointer;
+            NativeRuntime.SetState<Action<byte[]>>(self, d => NativeRuntime.SetState(self, d));
         }
 
         public byte[] data => NativeRuntime.TryState(Pointer, out byte[] d) ? (byte[])d.Clone() : null;
-
-        internal override void Receive(byte[] data) => NativeRuntime.SetState(Pointer, data);
     }
 
     /// <summary>Writes what was downloaded to a file.</summary>
@@ -274,18 +271,16 @@ namespace UnityEngine.Networking
 
         public DownloadHandlerFile(string path) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DownloadHandlerFile>.NativeClassPtr))
         {
-            St.Of<Part004Values>(Pointer).Set("path", path);
+            NativeRuntime.SetState<Action<byte[]>>(Pointer, d =>
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+                File.WriteAllBytes(path, d);
+            });
         }
 
-        /// <summary>A download that fails leaves no file behind when this is set.</summary>
+        /// <summary>A download that fails leaves no file behind when this is set (one that fails
+        /// here never wrote one).</summary>
         public bool removeFileOnAbort { get => St.Of<Part004Values>(Pointer).Get<bool>("removeFileOnAbort"); set => St.Of<Part004Values>(Pointer).Set("removeFileOnAbort", value); }
-
-        internal override void Receive(byte[] data)
-        {
-            string path = St.Of<Part004Values>(Pointer).Get<string>("path");
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
-            File.WriteAllBytes(path, data);
-        }
     }
 }
 

@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 namespace ET
 {
     [StructLayout(LayoutKind.Explicit)]
-    public struct ETTaskCompleted
+    public partial struct ETTaskCompleted
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetAwaiter_Public_ETTaskCompleted_0;
 

@@ -29,6 +29,7 @@ namespace SolriDor
 			// offsets that the property wrappers use to read and write instance memory.
 			BattleActor.NativeFieldInfoPtr_mainActor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActor>.NativeClassPtr, "mainActor");
 			BattleActor.NativeFieldInfoPtr_uniqueHasUseLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActor>.NativeClassPtr, "uniqueHasUseLimit");
+			BattleActor.NativeFieldInfoPtr_curDoingAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActor>.NativeClassPtr, "curDoingAction");
 			BattleActor.NativeFieldInfoPtr_battleTeam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActor>.NativeClassPtr, "battleTeam");
 			BattleActor.NativeFieldInfoPtr_battleActorProp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActor>.NativeClassPtr, "battleActorProp");
 			BattleActor.NativeFieldInfoPtr_actorView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleActor>.NativeClassPtr, "actorView");

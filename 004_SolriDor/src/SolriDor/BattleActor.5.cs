@@ -12,6 +12,56 @@ namespace SolriDor
 		[Serializable]
 		public partial class BattleActorProp : Il2CppSystem.Object
 		{
+			/// <summary>Wraps the native object that the battleActorProp field holds.</summary>
+			public BattleActorProp(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			// No piece looked up the nested class or its handles; they are looked up here by name.
+			static BattleActorProp()
+			{
+				nint klass = Il2CppClassPointerStore<BattleActorProp>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleActor>.NativeClassPtr, "BattleActorProp");
+				IL2CPP.il2cpp_runtime_class_init(klass);
+				NativeMethodInfoPtr_get_Move_Public_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Move", "System.Int32");
+				NativeMethodInfoPtr_get_EpCostRate_Public_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_EpCostRate", "System.Single");
+				NativeMethodInfoPtr_get_ActionRecSpeed_Public_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ActionRecSpeed", "System.Int32");
+				NativeMethodInfoPtr_get_ActionRecSpeedWithoutNegSealEffect_Public_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ActionRecSpeedWithoutNegSealEffect", "System.Int32");
+				NativeMethodInfoPtr__ctor_Public_Void_BattleActorCreateInfo_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void", "WuLin.BattleActorCreateInfo");
+				NativeMethodInfoPtr_RecaculateProp_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RecaculateProp", "System.Void");
+				NativeMethodInfoPtr_GetInstanceProp_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetInstanceProp", "System.Int32", "System.String");
+				NativeMethodInfoPtr_GetInstancePropAsDecimal_Public_Decimal_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetInstancePropAsDecimal", "System.Decimal", "System.String");
+				NativeMethodInfoPtr_GetFinalPropAsRate_Public_String_String_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetFinalPropAsRate", "System.String", "System.String", "System.Int32");
+				NativeMethodInfoPtr_CostAction_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "CostAction", "System.Void", "System.Int32");
+				NativeMethodInfoPtr_NextActionTime_Public_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "NextActionTime", "System.Single");
+				NativeMethodInfoPtr_HasEp_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "HasEp", "System.Boolean", "System.Int32");
+				NativeMethodInfoPtr_CostEp_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "CostEp", "System.Void", "System.Int32");
+				NativeMethodInfoPtr_SetProp_Public_Void_BattleActorPropTypes_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetProp", "System.Void", "WuLin.BattleActorPropTypes", "System.Int32");
+				NativeMethodInfoPtr_GetProp_Public_Int32_BattleActorPropTypes_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetProp", "System.Int32", "WuLin.BattleActorPropTypes");
+				NativeMethodInfoPtr_ModifyProp_Public_Void_BattleActorPropTypes_Int32_0 = IL2CPP.GetIl2CppMethod(klass, false, "ModifyProp", "System.Void", "WuLin.BattleActorPropTypes", "System.Int32");
+				NativeMethodInfoPtr_ClampAllProp_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClampAllProp", "System.Void");
+				NativeMethodInfoPtr_ClampProp_Public_Void_BattleActorPropTypes_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClampProp", "System.Void", "WuLin.BattleActorPropTypes");
+				NativeMethodInfoPtr_ClearPropModifies_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClearPropModifies", "System.Void");
+				NativeMethodInfoPtr_FetchPropModifies_Public_List_1_BattleActorPropModify_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "FetchPropModifies", "System.Collections.Generic.List<WuLin.BattleActor/BattleActorPropModify>", "System.Boolean");
+				NativeMethodInfoPtr_LevelupLogic_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "LevelupLogic", "System.Void");
+				NativeMethodInfoPtr_get_RateAccu_Public_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_RateAccu", "System.Single");
+				NativeMethodInfoPtr_get_RateDodge_Public_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_RateDodge", "System.Single");
+				NativeMethodInfoPtr_get_RateCirt_Public_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_RateCirt", "System.Single");
+				NativeMethodInfoPtr_get_RateParry_Public_Single_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_RateParry", "System.Single");
+				NativeMethodInfoPtr_SetTempProp_Public_Void_String_Decimal_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetTempProp", "System.Void", "System.String", "System.Decimal");
+				NativeMethodInfoPtr_ModifyTempProp_Public_Void_String_Decimal_0 = IL2CPP.GetIl2CppMethod(klass, false, "ModifyTempProp", "System.Void", "System.String", "System.Decimal");
+				NativeMethodInfoPtr_GetTempProp_Public_Decimal_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetTempProp", "System.Decimal", "System.String");
+				NativeFieldInfoPtr_isInBattle = IL2CPP.GetIl2CppField(klass, "isInBattle");
+				NativeFieldInfoPtr_curTolerance = IL2CPP.GetIl2CppField(klass, "curTolerance");
+				NativeFieldInfoPtr_isTemporyBetrayed = IL2CPP.GetIl2CppField(klass, "isTemporyBetrayed");
+				NativeFieldInfoPtr_MIN_ACTION = IL2CPP.GetIl2CppField(klass, "MIN_ACTION");
+				NativeFieldInfoPtr_MAX_ACTION = IL2CPP.GetIl2CppField(klass, "MAX_ACTION");
+				NativeFieldInfoPtr_action = IL2CPP.GetIl2CppField(klass, "action");
+				NativeFieldInfoPtr_battleProps = IL2CPP.GetIl2CppField(klass, "battleProps");
+				NativeFieldInfoPtr_tempBattlePropDict = IL2CPP.GetIl2CppField(klass, "tempBattlePropDict");
+				NativeFieldInfoPtr_cachedInfo = IL2CPP.GetIl2CppField(klass, "cachedInfo");
+				NativeFieldInfoPtr_m_PropModifyHistroy = IL2CPP.GetIl2CppField(klass, "m_PropModifyHistroy");
+			}
+
 			//[ShowInInspector]
 			//[HideInEditorMode]
 			public unsafe int Move

@@ -22,8 +22,17 @@ namespace SolriDor
         /// <summary>
         /// A follow-up action picked by weight; onTriggered runs when it fires.
         /// </summary>
-        public class AdditionAction
+        public class AdditionAction : Il2CppSystem.Object
         {
+            /// <summary>Wraps the native object that the additionAction field holds.</summary>
+            public AdditionAction(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public AdditionAction()
+            {
+            }
+
             public bool isApplied;
             public int weight;
             public Action onTriggered;

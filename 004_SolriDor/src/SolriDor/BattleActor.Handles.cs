@@ -18,6 +18,7 @@ namespace SolriDor
         private static readonly System.IntPtr NativeFieldInfoPtr_battleTeam;
         private static readonly System.IntPtr NativeFieldInfoPtr_buffsFromAura;
         private static readonly System.IntPtr NativeFieldInfoPtr_cachedAllieTiles;
+        private static readonly System.IntPtr NativeFieldInfoPtr_curDoingAction;
         private static readonly System.IntPtr NativeFieldInfoPtr_cachedBlockTiles;
         private static readonly System.IntPtr NativeFieldInfoPtr_cachedBonusActionData;
         private static readonly System.IntPtr NativeFieldInfoPtr_cachedDirectionForSense;
@@ -127,5 +128,15 @@ namespace SolriDor
         private static readonly System.IntPtr NativeMethodInfoPtr_set_cachedActionModify_Private_Void_List_1_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_set_hasDualStrike_Private_Void_Boolean_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_set_triggeredDualStrike_Private_Void_Boolean_0;
+    
+        /// <summary>The action the actor is doing (read by BattleManager.actorNotHaveImportantAction).</summary>
+        public unsafe DoingAction curDoingAction
+        {
+            get
+            {
+                System.IntPtr ptr = *(System.IntPtr*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_curDoingAction));
+                return ptr == System.IntPtr.Zero ? null : new DoingAction(ptr);
+            }
+        }
     }
 }

@@ -44,6 +44,10 @@ namespace SolriDor
             { BattleTeamEnum.Team2, new BattleTeam(BattleTeamEnum.Team2) },
         };
 
+        // The actors of each team, which actorNotHaveImportantAction walks.
+        private Il2CppSystem.Collections.Generic.List<BattleActor> battleTeam1Actor => BattleTeamDic[BattleTeamEnum.Team1].BattleActors;
+        private Il2CppSystem.Collections.Generic.List<BattleActor> battleTeam2Actor => BattleTeamDic[BattleTeamEnum.Team2].BattleActors;
+
 
         [field: SerializeField]
         public BattleActor ActorInAction { get; private set; }

@@ -35,7 +35,7 @@ namespace SolriDor
 		{
 			get
 			{
-				return GameManager.Instance.dataContainer.SaveData;
+				return GameManager.dataContainer.SaveData;
 			}
 		}
 
@@ -62,8 +62,8 @@ namespace SolriDor
 		private void Start()
 		{
 			Instantiate<GameObject>(AssetHelper.LoadAsset<GameObject>("UI_ROOT")).GetComponent<WindowManager>().Prepare(base.transform);
-			this.dataContainer.SetFactory(Factory);
-			this.globalDataContainer.SetFactory(StaticDataFactory);
+			GameManager.dataContainer.SetFactory(Factory);
+			GameManager.globalDataContainer.SetFactory(StaticDataFactory);
 			Application.targetFrameRate = 60;
 			ZLog.LogLevel = ZLog._LogLevel.Debug;
 			base.StartCoroutine(this.StartInternal());
@@ -173,12 +173,12 @@ namespace SolriDor
 
 		public static void ResetPrepareState()
 		{
-			GameManager.Instance.gameStartPrepareDone = false;
+			GameManager.gameStartPrepareDone = false;
 		}
 
 		public static void PrepareDone()
 		{
-			GameManager.Instance.gameStartPrepareDone = true;
+			GameManager.gameStartPrepareDone = true;
 		}
 
 		public static bool IsMainMenu()
@@ -195,7 +195,7 @@ namespace SolriDor
 		{
 			// Saving needs an existing instance, a finished start-up preparation and no movement
 			// in progress; a missing movingController counts as not moving.
-			return !(GameManager.Instance == null) && GameManager.Instance.gameStartPrepareDone && (!(GameManager.Instance.movingController != null) || GameManager.Instance.movingController.isMovingDone);
+			return !(GameManager.Instance == null) && GameManager.gameStartPrepareDone && (!(GameManager.Instance.movingController != null) || GameManager.Instance.movingController.isMovingDone);
 		}
 
 		public static int GetUniqueInteger(string key)
@@ -295,7 +295,7 @@ namespace SolriDor
 			}
 			// Any difficulty of 6 or below raises the daily completed count to 1 if it is still
 			// below 1; it is never raised past 1 here.
-			if (diff <= 6 && (int)this.dataContainer.SaveData.GetInGame("Constants.Player.FateDailyCompletedCount", 0) < 1)
+			if (diff <= 6 && (int)GameManager.dataContainer.SaveData.GetInGame("Constants.Player.FateDailyCompletedCount", 0) < 1)
 			{
 				this.SetInGameInt("Constants.Player.FateDailyCompletedCount", 1);
 			}

@@ -6,6 +6,83 @@ namespace SolriDor
     public partial class GameManager : UnityEngine.MonoBehaviour
     {
         /// <summary>
+        /// Looks up the native class, then its field handles by name and, as no token is known for
+        /// them, its method handles by name and signature.
+        /// </summary>
+        static GameManager()
+        {
+            UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WuLin", "GameManager");
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr);
+            GameManager.NativeFieldInfoPtr__Instance_k__BackingField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<Instance>k__BackingField");
+            GameManager.NativeFieldInfoPtr__IsLoadingMap_k__BackingField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<IsLoadingMap>k__BackingField");
+            GameManager.NativeFieldInfoPtr__StartFromLoadFile_k__BackingField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<StartFromLoadFile>k__BackingField");
+            GameManager.NativeFieldInfoPtr__Inited_k__BackingField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<Inited>k__BackingField");
+            GameManager.NativeFieldInfoPtr__ResolutionsSetAtStart_k__BackingField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<ResolutionsSetAtStart>k__BackingField");
+            GameManager.NativeFieldInfoPtr_gameStartPrepareDone = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "gameStartPrepareDone");
+            GameManager.NativeFieldInfoPtr__gameDiffData_k__BackingField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<gameDiffData>k__BackingField");
+            GameManager.NativeFieldInfoPtr_doTweenInited = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "doTweenInited");
+            GameManager.NativeFieldInfoPtr_autoStart = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "autoStart");
+            GameManager.NativeFieldInfoPtr_bullShitObj = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "bullShitObj");
+            GameManager.NativeFieldInfoPtr_saveFileFucker = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "saveFileFucker");
+            GameManager.NativeFieldInfoPtr_testTeamMembers = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "testTeamMembers");
+            GameManager.NativeFieldInfoPtr_useTestMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "useTestMap");
+            GameManager.NativeFieldInfoPtr_instantBattleMapId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "instantBattleMapId");
+            GameManager.NativeFieldInfoPtr_testPlayerTeamPos = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "testPlayerTeamPos");
+            GameManager.NativeFieldInfoPtr_testPlayerDir = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "testPlayerDir");
+            GameManager.NativeFieldInfoPtr_testHour = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "testHour");
+            GameManager.NativeFieldInfoPtr_preDefinedBattleEnemiesOverride = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "preDefinedBattleEnemiesOverride");
+            GameManager.NativeFieldInfoPtr__cachedPreDefinedBattle_k__BackingField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<cachedPreDefinedBattle>k__BackingField");
+            GameManager.NativeFieldInfoPtr_UIsBetweenShowAndEnable = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "UIsBetweenShowAndEnable");
+            GameManager.NativeFieldInfoPtr_dataContainer = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "dataContainer");
+            GameManager.NativeFieldInfoPtr_globalDataContainer = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "globalDataContainer");
+            GameManager.NativeFieldInfoPtr_m_CachedMapId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "m_CachedMapId");
+            GameManager.NativeFieldInfoPtr_m_CachedSafeHaborMaps = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "m_CachedSafeHaborMaps");
+            GameManager.NativeMethodInfoPtr_StartNewGameInternal_Private_ETTask_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "StartNewGameInternal", "ET.ETTask");
+            GameManager.NativeMethodInfoPtr_QuitToMenuInternal_Private_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "QuitToMenuInternal", "System.Collections.IEnumerator");
+            GameManager.NativeMethodInfoPtr_GetMapType_Public_IEnumerable_1_ValueDropdownItem_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "GetMapType", "System.Collections.Generic.IEnumerable<Sirenix.OdinInspector.ValueDropdownItem>");
+            GameManager.NativeMethodInfoPtr_DoDangerActionWithCheckmark_Public_Void_String_String_Action_Action_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "DoDangerActionWithCheckmark", "System.Void", "System.String", "System.String", "System.Action", "System.Action");
+            GameManager.NativeMethodInfoPtr_OnDangerActionConfirm_Public_Void_String_Action_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "OnDangerActionConfirm", "System.Void", "System.String", "System.Action");
+            GameManager.NativeMethodInfoPtr_UnregisterGameFunctionMask_Public_Static_Void_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "UnregisterGameFunctionMask", "System.Void", "System.String");
+            GameManager.NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        public GameManager(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__IsLoadingMap_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__StartFromLoadFile_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Inited_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ResolutionsSetAtStart_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_gameStartPrepareDone;
+        private static readonly IntPtr NativeFieldInfoPtr__gameDiffData_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_doTweenInited;
+        private static readonly IntPtr NativeFieldInfoPtr_autoStart;
+        private static readonly IntPtr NativeFieldInfoPtr_bullShitObj;
+        private static readonly IntPtr NativeFieldInfoPtr_saveFileFucker;
+        private static readonly IntPtr NativeFieldInfoPtr_testTeamMembers;
+        private static readonly IntPtr NativeFieldInfoPtr_useTestMap;
+        private static readonly IntPtr NativeFieldInfoPtr_instantBattleMapId;
+        private static readonly IntPtr NativeFieldInfoPtr_testPlayerTeamPos;
+        private static readonly IntPtr NativeFieldInfoPtr_testPlayerDir;
+        private static readonly IntPtr NativeFieldInfoPtr_testHour;
+        private static readonly IntPtr NativeFieldInfoPtr_preDefinedBattleEnemiesOverride;
+        private static readonly IntPtr NativeFieldInfoPtr__cachedPreDefinedBattle_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_UIsBetweenShowAndEnable;
+        private static readonly IntPtr NativeFieldInfoPtr_dataContainer;
+        private static readonly IntPtr NativeFieldInfoPtr_globalDataContainer;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CachedMapId;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CachedSafeHaborMaps;
+        private static readonly IntPtr NativeMethodInfoPtr_StartNewGameInternal_Private_ETTask_0;
+        private static readonly IntPtr NativeMethodInfoPtr_QuitToMenuInternal_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetMapType_Public_IEnumerable_1_ValueDropdownItem_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DoDangerActionWithCheckmark_Public_Void_String_String_Action_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnDangerActionConfirm_Public_Void_String_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UnregisterGameFunctionMask_Public_Static_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        /// <summary>
         /// Wraps the game's static instance field. A zero pointer reads back as null, and each read
         /// returns a new wrapper around the same native object, so compare instances by pointer,
         /// not by reference.
@@ -83,6 +160,11 @@ namespace SolriDor
                 bool value;
                 UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(GameManager.NativeFieldInfoPtr_gameStartPrepareDone, (void*)&value);
                 return value;
+            }
+            
+            set
+            {
+                UnhollowerBaseLib.IL2CPP.il2cpp_field_static_set_value(GameManager.NativeFieldInfoPtr_gameStartPrepareDone, (void*)(IntPtr)(value ? 1 : 0));
             }
         }
         

@@ -1,6 +1,21 @@
 namespace SolriDor {
     public partial class GameManager : UnityEngine.MonoBehaviour {
         public sealed partial class _LeavePredefinedBattleInternal_d__72 : Il2CppSystem.Object {
+            static _LeavePredefinedBattleInternal_d__72() {
+                UnhollowerBaseLib.Il2CppClassPointerStore<_LeavePredefinedBattleInternal_d__72>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, "<LeavePredefinedBattleInternal>d__72");
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<_LeavePredefinedBattleInternal_d__72>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<_LeavePredefinedBattleInternal_d__72>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<_LeavePredefinedBattleInternal_d__72>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<_LeavePredefinedBattleInternal_d__72>.NativeClassPtr, "<>4__this");
+            }
+
+            public _LeavePredefinedBattleInternal_d__72(nint pointer) : base(pointer) {
+            }
+
+            private static readonly nint NativeFieldInfoPtr___1__state;
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr___4__this;
+
             /// <summary>
             /// Enumerator behind LeavePredefinedBattleInternal. Its state, current value and owner
             /// are read and written directly at native field offsets.

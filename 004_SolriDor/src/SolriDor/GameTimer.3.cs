@@ -17,7 +17,7 @@ namespace SolriDor
         public async ETTask<bool> WaitSecondsAsync(float time, ETCancellationToken cancellationToken)
         {
             ETTask<bool> tcs = ETTask<bool>.Create(true);
-            Coroutine coroutine = StartCoroutine(IEWaitSeconds(time));
+            Coroutine coroutine = StartCoroutine(IEWaitSeconds(time, tcs));
 
             void WaitSecondsAsync()
             {
@@ -31,11 +31,12 @@ namespace SolriDor
                 tcs.SetResult(false);
             }
             
-            cancellationToken?.Register(WaitSecondsAsync);
+            Il2CppSystem.Action cancel = (Action)WaitSecondsAsync;
+            cancellationToken?.Add(cancel);
             var result = await tcs;
             // Unregistered after the await, so a later cancel on the same token does not reach
             // this finished wait.
-            cancellationToken?.Unregister(WaitSecondsAsync);
+            cancellationToken?.Remove(cancel);
 
             return result;
         }
@@ -43,7 +44,7 @@ namespace SolriDor
         public async ETTask<bool> WaitRealSecondsAsync(float time, ETCancellationToken cancellationToken)
         {
             ETTask<bool> tcs = ETTask<bool>.Create(true);
-            Coroutine coroutine = StartCoroutine(IEWaitRealSeconds(time));
+            Coroutine coroutine = StartCoroutine(IEWaitRealSeconds(time, tcs));
 
             void WaitRealSecondsAsync()
             {
@@ -56,16 +57,17 @@ namespace SolriDor
                 tcs.SetResult(false);
             }
 
-            cancellationToken?.Register(WaitRealSecondsAsync);
+            Il2CppSystem.Action cancel = (Action)WaitRealSecondsAsync;
+            cancellationToken?.Add(cancel);
             var result = await tcs;
-            cancellationToken?.Unregister(WaitRealSecondsAsync);
+            cancellationToken?.Remove(cancel);
 
             return result;
         }
         #endregion
 
         #region 私有函数
-        private System.Collections.IEnumerator IEWaitSeconds(float time)
+        private System.Collections.IEnumerator IEWaitSeconds(float time, ETTask<bool> tcs)
         {
             // Scaled by Time.timeScale, so a paused game never ends this wait.
             yield return new WaitForSeconds(time);
@@ -74,9 +76,10 @@ namespace SolriDor
                 yield break;
 
             this.time = Time.time;
+            tcs.SetResult(true);
         }
 
-        private System.Collections.IEnumerator IEWaitRealSeconds(float time)
+        private System.Collections.IEnumerator IEWaitRealSeconds(float time, ETTask<bool> tcs)
         {
             // Ignores Time.timeScale and keeps counting while the game is paused.
             yield return new WaitForSecondsRealtime(time);
@@ -88,12 +91,13 @@ namespace SolriDor
             
             // Runs only if this component is still alive and enabled once the wait ends.
             EventKit.Broadcast("GameTimer.WaitRealSecondsAsync");
+            tcs.SetResult(true);
         }
 
         private bool IsSafe()
         {
             // Unity's overloaded null check also treats a destroyed component as null.
-            return this != null && this.IsActiveAndEnabled();
+            return this != null && this.isActiveAndEnabled;
         }
         #endregion
     }

@@ -12,6 +12,26 @@ namespace SolriDor
 
         public sealed partial class _IEWaitForSecondsAndInvoke_d__23 : Il2CppSystem.Object
         {
+            static _IEWaitForSecondsAndInvoke_d__23()
+            {
+                Il2CppClassPointerStore<GameTimer._IEWaitForSecondsAndInvoke_d__23>.NativeClassPtr =
+                    IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameTimer>.NativeClassPtr, "<IEWaitForSecondsAndInvoke>d__23");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameTimer._IEWaitForSecondsAndInvoke_d__23>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameTimer._IEWaitForSecondsAndInvoke_d__23>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameTimer._IEWaitForSecondsAndInvoke_d__23>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameTimer._IEWaitForSecondsAndInvoke_d__23>.NativeClassPtr, "time");
+                NativeFieldInfoPtr_action = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameTimer._IEWaitForSecondsAndInvoke_d__23>.NativeClassPtr, "action");
+            }
+
+            public _IEWaitForSecondsAndInvoke_d__23(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr_time;
+            private static readonly IntPtr NativeFieldInfoPtr_action;
+
             /// <summary>
             /// Resolves the runtime type from the stored class pointer on every read, so it only
             /// works once that pointer has been filled in.

@@ -329,20 +329,19 @@ namespace SolriDor {
         }
 
         /// <summary>
-        /// Holds the story save data container; the getter returns null until the native field is
-        /// set.
+        /// Holds the story save data container. The container is managed code (SaveObjectContainer&lt;T&gt;
+        /// is no native object), so it is kept beside the native object, keyed by its pointer: every
+        /// wrapper of this manager sets and reads one value. Null until set.
         /// </summary>
-        public unsafe SaveObjectContainer<SaveObjectStory> dataContainer
+        public SaveObjectContainer<SaveObjectStory> dataContainer
         {
-            get
-            {
-                System.IntPtr ptr = ReadReferenceField(NativeFieldInfoPtr_dataContainer);
-                return ptr == System.IntPtr.Zero ? null : new SaveObjectContainer<SaveObjectStory>(ptr);
-            }
-            set
-            {
-                SetReferenceField(NativeFieldInfoPtr_dataContainer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
-            }
+            get => UnhollowerBaseLib.NativeRuntime.State(Pointer, () => new DataContainerSlot()).value;
+            set => UnhollowerBaseLib.NativeRuntime.State(Pointer, () => new DataContainerSlot()).value = value;
+        }
+
+        private sealed class DataContainerSlot
+        {
+            public SaveObjectContainer<SaveObjectStory> value;
         }
 
         public sealed partial class ResultBoolAction : Il2CppSystem.MulticastDelegate {

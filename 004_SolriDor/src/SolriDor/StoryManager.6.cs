@@ -291,7 +291,7 @@ public partial class StoryManager : MonoSingleton<StoryManager>
 				Node result;
 				if (intPtr != IntPtr.Zero)
 				{
-					result = new Node(intPtr);
+					result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(intPtr, false, false);
 					return result;
 				}
 				result = null;

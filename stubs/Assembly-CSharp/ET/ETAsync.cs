@@ -1,7 +1,8 @@
 // Stand-in for the ET async pieces that the files name but do not hold (the game's ET framework,
 // natively in Assembly-CSharp): the await and async-builder glue that lets managed C# await the
 // native ETTask proxies and write `async ETTask`, `async ETTask<T>` and `async ETVoid` methods, the
-// awaiter status enum, and ETTaskHelper's CoroutineBlocker. Results and continuations go through
+// proxies of ETTask.Create and of the ETTaskCompleted awaiter (their native handles are in src/ET),
+// the awaiter status enum, and ETTaskHelper's CoroutineBlocker. Results and continuations go through
 // the ETTask proxies, so a task completes when its native SetResult runs.
 using System;
 using System.Runtime.CompilerServices;
@@ -36,6 +37,73 @@ namespace ET
             // Value types are passed by address, objects by their native pointer.
             args[0] = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref result) : NativeRuntime.PointerOf(result);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetResult_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    public partial class ETTask
+    {
+        /// <summary>A new task (native Create; fromPool takes a recycled one).</summary>
+        public static unsafe ETTask Create(bool fromPool)
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&fromPool);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfo_Create_Public_Static_ETTask_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new ETTask(result);
+        }
+    }
+
+    public partial class ETTask<T>
+    {
+        /// <summary>A new task (native Create; fromPool takes a recycled one).</summary>
+        public static unsafe ETTask<T> Create(bool fromPool)
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&fromPool);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_ETTask_1_T_Boolean_0, IntPtr.Zero, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new ETTask<T>(result);
+        }
+    }
+
+    /// <summary>The awaiter of ETTask.CompletedTask (native struct methods, called on its data).</summary>
+    public partial struct ETTaskCompleted : INotifyCompletion
+    {
+        public unsafe ETTaskCompleted GetAwaiter()
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAwaiter_Public_ETTaskCompleted_0, (IntPtr)Unsafe.AsPointer(ref this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(ETTaskCompleted*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe bool IsCompleted
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCompleted_Public_Boolean_0, (IntPtr)Unsafe.AsPointer(ref this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe void GetResult()
+        {
+            IntPtr exc = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetResult_Public_Void_0, (IntPtr)Unsafe.AsPointer(ref this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void OnCompleted(Action continuation)
+        {
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action)continuation);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCompleted_Public_Virtual_Final_New_Void_Action_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

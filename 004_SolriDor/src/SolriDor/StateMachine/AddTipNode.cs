@@ -180,7 +180,7 @@ namespace SolriDor.StateMachine
             {
                 // The result is wrapped as a plain Node even when the native object is a more
                 // derived node type; cast through the interop layer to reach derived members.
-                result = new Node(nodePtr);
+                result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(nodePtr, false, false);
             }
             return result;
         }

@@ -151,7 +151,7 @@ public partial class ChoiceTextDialogNode : HappenBaseNode
 		// A zero pointer from the native side becomes null. Otherwise every call wraps the result
 		// in a new XNode.Node, so two calls that return the same native node give different
 		// managed objects. Compare these by pointer, not by reference.
-		return (!(num == IntPtr.Zero)) ? new XNode.Node(intPtr) : null;
+		return (!(num == IntPtr.Zero)) ? UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<XNode.Node>(intPtr, false, false) : null;
 	}
 
 	[UnhollowerBaseLib.Attributes.CallerCount(1)]

@@ -6,7 +6,7 @@ namespace SolriDor.StateMachine
     /// <summary>
     /// 状态机条件节点
     /// </summary>
-    public abstract class ConditionNode : Node
+    public abstract partial class ConditionNode : Node
     {
         [Input]
         public ConditionPort stateIn;

@@ -197,7 +197,7 @@ public partial class DuelFightNode : HappenBaseNode
 		{
 			// Wraps the result as the base node type, so callers must cast to reach a derived node
 			// type.
-			result = new XNode.Node(intPtr3);
+			result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<XNode.Node>(intPtr3, false, false);
 			return result;
 		}
 		result = null;

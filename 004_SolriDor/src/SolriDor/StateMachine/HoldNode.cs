@@ -243,7 +243,7 @@ public class HoldNode : HappenBaseNode
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer from native code becomes null here; otherwise the result is wrapped as a
 		// plain Node, so callers must cast to reach a derived node type.
-		return (intPtr2 == IntPtr.Zero) ? null : new Node(intPtr2);
+		return (intPtr2 == IntPtr.Zero) ? null : UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(intPtr2, false, false);
 	}
 
 	[CallerCount(0)]

@@ -54,7 +54,7 @@ namespace SolriDor.StateMachine
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero pointer maps to null. Any other pointer is wrapped as a plain Node, not as
 			// its real subclass, so a cast to a derived wrapper type will fail.
-			return (intPtr2 != (IntPtr)0) ? new Node(intPtr2) : null;
+			return (intPtr2 != (IntPtr)0) ? UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(intPtr2, false, false) : null;
 		}
 
 		/// <summary>

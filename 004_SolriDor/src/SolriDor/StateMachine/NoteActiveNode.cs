@@ -93,7 +93,7 @@ public class NoteActiveNode : HappenBaseNode
 		// node".
 		if (!(intPtr == IntPtr.Zero))
 		{
-			return new Node(intPtr2);
+			return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(intPtr2, false, false);
 		}
 		return null;
 	}

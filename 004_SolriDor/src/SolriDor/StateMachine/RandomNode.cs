@@ -142,7 +142,7 @@ public class RandomNode : HappenBaseNode
 		// nothing.
 		if (!(intPtr == IntPtr.Zero))
 		{
-			return new Node(intPtr2);
+			return UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(intPtr2, false, false);
 		}
 		return null;
 	}

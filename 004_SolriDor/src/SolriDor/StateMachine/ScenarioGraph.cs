@@ -53,7 +53,7 @@ namespace SolriDor.StateMachine
 			{
 				// The result is always wrapped as the base Node type, whatever the native runtime
 				// type is. Callers need an explicit cast to reach subclass members.
-				result = new Node(intPtr2);
+				result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(intPtr2, false, false);
 			}
 			return result;
 		}
@@ -88,7 +88,7 @@ namespace SolriDor.StateMachine
 			}
 			else
 			{
-				result = new Node(intPtr2);
+				result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<Node>(intPtr2, false, false);
 			}
 			return result;
 		}
@@ -109,7 +109,7 @@ namespace SolriDor.StateMachine
 			}
 			else
 			{
-				result = new NodeGraph(intPtr2);
+				result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<NodeGraph>(intPtr2, false, false);
 			}
 			return result;
 		}

@@ -73,7 +73,7 @@ namespace SolriDor.StateMachine {
             // The returned node is wrapped as the base XNode.Node type. A caller that needs the
             // concrete node type has to cast it through the interop layer, not with a plain C#
             // cast.
-            return __result_pointer == System.IntPtr.Zero ? null : new XNode.Node(__result_pointer);
+            return __result_pointer == System.IntPtr.Zero ? null : UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<XNode.Node>(__result_pointer, false, false);
         }
         /// <summary>
         /// Allocates a fresh native object, then runs the native constructor on it. Skipping the

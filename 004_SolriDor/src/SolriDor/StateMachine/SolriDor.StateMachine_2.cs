@@ -35,7 +35,7 @@ namespace SolriDor.StateMachine {
             System.IntPtr* __args_local = (System.IntPtr*)0;
             System.IntPtr __result_pointer = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), AuctionResetItemNode.NativeMethodInfoPtr_OnActive_Public_Virtual_Node_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args_local, ref __exception_local);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-            return __result_pointer == System.IntPtr.Zero ? null : new XNode.Node(__result_pointer);
+            return __result_pointer == System.IntPtr.Zero ? null : UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<XNode.Node>(__result_pointer, false, false);
         }
         /// <summary>
         /// Allocates the native object and then runs its native constructor. Both steps are

@@ -54,7 +54,7 @@ namespace SolriDor.StateMachine {
             } else {
                 // Wrapped as the base Node type, so callers needing a concrete node type must
                 // convert it themselves.
-                result = new XNode.Node(intPtr3);
+                result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<XNode.Node>(intPtr3, false, false);
             }
             return result;
         }

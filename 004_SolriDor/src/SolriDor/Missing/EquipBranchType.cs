@@ -1,0 +1,8 @@
+namespace SolriDor
+{
+	public enum EquipBranchType
+	{
+		None,
+		Berserk
+	}
+}
