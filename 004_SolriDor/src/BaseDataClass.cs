@@ -7,7 +7,7 @@ using GameData;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-public class BaseDataClass : Sirenix.OdinInspector.SerializedScriptableObject
+public partial class BaseDataClass : Sirenix.OdinInspector.SerializedScriptableObject
 {
 	[CallerCount(8290)]
 	public unsafe void ParseJson(string json)

@@ -19,13 +19,13 @@ public class ExampleScript : MonoBehaviour
 	}
 
 	IEnumerator StartExamples() {
-		var task = this.StartCoroutineAsync (Blocking ());
+		this.StartCoroutineAsync (Blocking (), out Task task);
 		// Each task is awaited before the next one starts, so the three examples never overlap and
 		// their log lines stay in order.
 		yield return StartCoroutine (task.Wait ());
-		task = this.StartCoroutineAsync (Cancellation ());
+		this.StartCoroutineAsync (Cancellation (), out task);
 		yield return StartCoroutine (task.Wait ());
-		task = this.StartCoroutineAsync (ErrorHandling ());
+		this.StartCoroutineAsync (ErrorHandling (), out task);
 		yield return StartCoroutine (task.Wait ());
 		// Only the last task's state is logged, after its body has thrown.
 		LogState (task);

@@ -4,6 +4,10 @@
 /// </summary>
 public partial class GatewayObject : MapTileAlign
 {
+    public GatewayObject(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     // Fields
     public int SaveID;
     public GatewayObject.WulinDirection DirectionTourist;

@@ -2,6 +2,7 @@ using Il2CppSystem.Reflection;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using SolriDor;
 using SolriDor.GameFrameworks;
 using Object = UnityEngine.Object;
 using RectTransform = UnityEngine.RectTransform;
@@ -87,10 +88,10 @@ public class SkillAudioManager : GTSingleton<SkillAudioManager>
                     switch (array3[k])
                     {
                         case 1:
-                            item.name = array4[k];
+                            item.SkillName = array4[k];
                             break;
                         case 2:
-                            item.sound = array4[k];
+                            item.Audio1 = array4[k];
                             break;
                         case 3:
                             // bool.Parse and float.Parse throw on malformed text, aborting the
@@ -106,13 +107,13 @@ public class SkillAudioManager : GTSingleton<SkillAudioManager>
             }
 
             // Rows without a name, including a trailing blank line, are dropped.
-            if (string.IsNullOrEmpty(item.name))
+            if (string.IsNullOrEmpty(item.SkillName))
             {
                 continue;
             }
             // Indexer assignment means a later row with the same name replaces an earlier one, so
             // entries in txt2 override entries in txt.
-            Dic[item.name] = item;
+            Dic[item.SkillName] = item;
         }
     }
 
@@ -124,7 +125,7 @@ public class SkillAudioManager : GTSingleton<SkillAudioManager>
         {
             SkillTxt skillTxt = this.Dic[name];
        
-            AudioManager.Instance.PlayEffect(skillTxt.sound);
+            GlobalAudioManager.Instance.globalSfxAp.PlayOneShot(skillTxt.Audio1);
         }
     }
 }

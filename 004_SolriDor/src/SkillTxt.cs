@@ -174,6 +174,18 @@ public class SkillTxt : Il2CppSystem.Object
         }
     }
 
+    public unsafe bool longTime
+    {
+        get => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillTxt.NativeFieldInfoPtr_longTime));
+        set => *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillTxt.NativeFieldInfoPtr_longTime)) = value;
+    }
+
+    public unsafe float time
+    {
+        get => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillTxt.NativeFieldInfoPtr_time));
+        set => *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SkillTxt.NativeFieldInfoPtr_time)) = value;
+    }
+
     /// <summary>
     /// Field handles are filled once by the static constructor and used by every property accessor.
     /// Each one is resolved by exact field name, so renaming a native field breaks the lookup.
@@ -195,6 +207,12 @@ public class SkillTxt : Il2CppSystem.Object
     private static readonly System.IntPtr NativeFieldInfoPtr_CouldFlip;
 
     private static readonly System.IntPtr NativeFieldInfoPtr_Speed;
+
+    // longTime and time are the skill sound table's 是否长播/播放时间 columns (SkillAudioManager);
+    // no piece declares them, so they are looked up by name.
+    private static readonly System.IntPtr NativeFieldInfoPtr_longTime;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_time;
 
     /// <summary>
     /// Native handle of the parameterless constructor, looked up by metadata token.
@@ -236,6 +254,8 @@ public class SkillTxt : Il2CppSystem.Object
         SkillTxt.NativeFieldInfoPtr_OnAttack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillTxt>.NativeClassPtr, "OnAttack");
         SkillTxt.NativeFieldInfoPtr_CouldFlip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillTxt>.NativeClassPtr, "CouldFlip");
         SkillTxt.NativeFieldInfoPtr_Speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillTxt>.NativeClassPtr, "Speed");
+        SkillTxt.NativeFieldInfoPtr_longTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillTxt>.NativeClassPtr, "longTime");
+        SkillTxt.NativeFieldInfoPtr_time = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SkillTxt>.NativeClassPtr, "time");
         // The token ties this handle to a single method in the loaded metadata. If the metadata
         // changes, the token has to be updated with it.
         SkillTxt.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillTxt>.NativeClassPtr, 100664189);

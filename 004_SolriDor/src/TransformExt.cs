@@ -3,6 +3,40 @@ using UnityEngine;
 public static class TransformExt
 {
 	/// <summary>
+	/// The first transform named name below this one, searched depth first; null when none is.
+	/// </summary>
+	public static Transform FindFromChildren(this Transform transform, string name)
+	{
+		for (int i = 0; i < transform.childCount; i++)
+		{
+			Transform child = transform.GetChild(i);
+			Transform found = child.name == name ? child : child.FindFromChildren(name);
+			if (found != null)
+			{
+				return found;
+			}
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// A copy of this transform's object under parent.
+	/// </summary>
+	public static Transform Clone(this Transform transform, Transform parent)
+	{
+		return Object.Instantiate(transform.gameObject, parent).transform;
+	}
+
+	/// <summary>
+	/// The first component of type on this transform or below it (inactive ones too when
+	/// includeInactive); with IncludingNonSignificant every object counts, else only active ones.
+	/// </summary>
+	public static Component FetchComponentInChildrenWithoutGenerics(this Transform transform, System.Type type, bool includeInactive, SolriDor.GetOrCreateComAttribute attribute)
+	{
+		return transform.GetComponentInChildren(type, includeInactive || attribute == SolriDor.GetOrCreateComAttribute.IncludingNonSignificant);
+	}
+
+	/// <summary>
 	/// Starts at this transform and walks up to the root. Returns default(T) if nothing is found.
 	/// </summary>
 	public static T GetComponentInParent<T>(this Transform transform, bool includeInactive = false)

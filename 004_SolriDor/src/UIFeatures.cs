@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using SolriDor;
 
 public class UIFeatures : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {
@@ -43,7 +44,7 @@ public class UIFeatures : MonoBehaviour, IPointerEnterHandler, IPointerExitHandl
 	{
 		// Traits with no data or an empty Id publish nothing, but the panel is still hidden and
 		// alpha restored.
-		if (this.data != null && !string.IsNullOrEmpty(this.data.Id))
+		if (this.data != null && !string.IsNullOrEmpty(this.data.fileName))
 		{
 			Message.Publish("TraitEffect_Click", new object[]
 			{
@@ -59,7 +60,7 @@ public class UIFeatures : MonoBehaviour, IPointerEnterHandler, IPointerExitHandl
 
 	public void OnPointerEnter(PointerEventData eventData)
 	{
-		if (this.data != null && !string.IsNullOrEmpty(this.data.Id))
+		if (this.data != null && !string.IsNullOrEmpty(this.data.fileName))
 		{
 			// Enter and exit publish the same three-element payload; the trailing false tells
 			// hover apart from the two-element click payload.
@@ -74,7 +75,7 @@ public class UIFeatures : MonoBehaviour, IPointerEnterHandler, IPointerExitHandl
 
 	public void OnPointerExit(PointerEventData eventData)
 	{
-		if (this.data != null && !string.IsNullOrEmpty(this.data.Id))
+		if (this.data != null && !string.IsNullOrEmpty(this.data.fileName))
 		{
 			Message.Publish("TraitEffect_Click", new object[]
 			{

@@ -414,7 +414,7 @@ public class UIRolePanel : MonoBehaviour
             IntPtr intPtr2 = (IntPtr) 0;
             // Makes one argument slot on the stack. It is only valid for the length of this call,
             // and the runtime must not keep it.
-            void** param = (void**) stackalloc IntPtr[1];
+            IntPtr* slot = stackalloc IntPtr[1]; void** param = (void**) slot;
             *param = (void*) IL2CPP.ManagedStringToIl2Cpp(value);
             // Goes through the native setter rather than the backing field. Any logic in the
             // setter therefore still runs, unlike a direct write through the backing-field
@@ -461,7 +461,7 @@ public class UIRolePanel : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr) 0;
-        void** param = (void**) stackalloc IntPtr[1];
+        IntPtr* slot = stackalloc IntPtr[1]; void** param = (void**) slot;
         *param = (void*) IL2CPP.Il2CppObjectBaseToPtr(obj);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIRolePanel.NativeMethodInfoPtr_RedUpdate_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -522,7 +522,7 @@ public class UIRolePanel : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = (IntPtr) 0;
-        void** param = (void**) stackalloc IntPtr[1];
+        IntPtr* slot = stackalloc IntPtr[1]; void** param = (void**) slot;
         *param = (void*) IL2CPP.Il2CppObjectBaseToPtr(action);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UIRolePanel.NativeMethodInfoPtr_AddListener_Public_Void_Action_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

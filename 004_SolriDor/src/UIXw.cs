@@ -179,7 +179,7 @@ public partial class UIXw : MonoBehaviour
 			Image image = gameObject2.AddComponent<Image>();
 			RectTransform component = gameObject2.GetComponent<RectTransform>();
 			component.SetParent(base.transform.parent);
-			image.sprite = LastXw.Small_Effect.Sprites[0];
+			image.sprite = LastXw.Small_Effect.sprite_list[0];
 			image.type = Image.Type.Tiled;
 			image.raycastTarget = false;
 			float num = this.GetLong(base.transform, LastXw.transform);
@@ -188,7 +188,7 @@ public partial class UIXw : MonoBehaviour
 			{
 				// Up to 7 units the line is stretched to the exact distance times 100. For
 				// example, 3.5 units gives a height of 350.
-				component.sizeDelta = new Vector2(LastXw.Small_Effect.Sprites[0].bounds.size.x * 100f, num * 100f);
+				component.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, num * 100f);
 			}
 			else
 			{
@@ -197,7 +197,7 @@ public partial class UIXw : MonoBehaviour
 				// 0. For example, 10 gives n = 2 and 280, 15 gives n = 3 and 0, and 22 gives n = 4
 				// and 600.
 				float num2 = Mathf.Ceil(num / 7f);
-				component.sizeDelta = new Vector2(LastXw.Small_Effect.Sprites[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
+				component.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
 			}
 			// This branch runs only when the distance is NaN. It builds a holder object and moves
 			// both the line and this node under it.
@@ -210,7 +210,7 @@ public partial class UIXw : MonoBehaviour
 				Image image2 = gameObject3.AddComponent<Image>();
 				RectTransform component2 = gameObject3.GetComponent<RectTransform>();
 				component2.SetParent(base.transform.parent);
-				image2.sprite = LastXw.Small_Effect.Sprites[0];
+				image2.sprite = LastXw.Small_Effect.sprite_list[0];
 				bool flag4 = LastXw.Data.layer == this.Data.layer;
 				if (flag4)
 				{
@@ -224,7 +224,7 @@ public partial class UIXw : MonoBehaviour
 				}
 				image2.type = Image.Type.Tiled;
 				image2.raycastTarget = false;
-				component2.sizeDelta = new Vector2(LastXw.Small_Effect.Sprites[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
+				component2.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
 				component2.position = base.transform.position;
 				component2.localPosition = new Vector3(component2.localPosition.x, component2.localPosition.y, 0f);
 				component2.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
@@ -265,19 +265,19 @@ public partial class UIXw : MonoBehaviour
 				Image image3 = gameObject4.AddComponent<Image>();
 				RectTransform component4 = gameObject4.GetComponent<RectTransform>();
 				component4.SetParent(base.transform.parent);
-				image3.sprite = LastXw.Big_Effect.Sprites[0];
+				image3.sprite = LastXw.Big_Effect.sprite_list[0];
 				image3.type = Image.Type.Tiled;
 				image3.raycastTarget = false;
 				float num3 = this.GetLong(base.transform, LastXw.transform);
 				bool flag10 = num3 <= 7f;
 				if (flag10)
 				{
-					component4.sizeDelta = new Vector2(LastXw.Big_Effect.Sprites[0].bounds.size.x * 100f, num3 * 100f);
+					component4.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, num3 * 100f);
 				}
 				else
 				{
 					float num2 = Mathf.Ceil(num3 / 7f);
-					component4.sizeDelta = new Vector2(LastXw.Big_Effect.Sprites[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
+					component4.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
 				}
 				bool flag11 = float.IsNaN(num3);
 				if (flag11)
@@ -288,7 +288,7 @@ public partial class UIXw : MonoBehaviour
 					Image image4 = gameObject5.AddComponent<Image>();
 					RectTransform component5 = gameObject5.GetComponent<RectTransform>();
 					component5.SetParent(base.transform.parent);
-					image4.sprite = LastXw.Big_Effect.Sprites[0];
+					image4.sprite = LastXw.Big_Effect.sprite_list[0];
 					bool flag12 = LastXw.Data.layer == this.Data.layer;
 					if (flag12)
 					{
@@ -300,7 +300,7 @@ public partial class UIXw : MonoBehaviour
 					}
 					image4.type = Image.Type.Tiled;
 					image4.raycastTarget = false;
-					component5.sizeDelta = new Vector2(LastXw.Big_Effect.Sprites[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
+					component5.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
 					component5.position = base.transform.position;
 					component5.localPosition = new Vector3(component5.localPosition.x, component5.localPosition.y, 0f);
 					component5.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));

@@ -82,14 +82,13 @@ namespace DG.Tweening
             return t;
         }
 
-        /// <summary>Plays from <paramref name="fromValue"/> to the target's current value: the
-        /// target jumps to it now.</summary>
+        /// <summary>Plays from <paramref name="fromValue"/> to the tween's end value: the target
+        /// jumps to it now.</summary>
         public static TweenerCore<T1, T2, TPlugOptions> From<T1, T2, TPlugOptions>(this TweenerCore<T1, T2, TPlugOptions> t, T2 fromValue)
             where TPlugOptions : struct
         {
             if (!Live(t) || t.S.startupDone || t.S.getter == null) return t;
             TweenState s = t.S;
-            s.endValue = s.getter();
             s.startValue = fromValue;
             s.hasStartValue = true;
             s.setter(fromValue);

@@ -190,8 +190,8 @@ namespace UnityEngine
 
         public Material sharedMaterial { get => St.Wrap<Material>(R.material); set => R.material = value?.Pointer ?? IntPtr.Zero; }
 
-        /// <summary>Setting it gives the renderer that material.</summary>
-        public Material material { set => sharedMaterial = value; }
+        /// <summary>The renderer's material (no per-renderer copy is made: nothing is drawn).</summary>
+        public Material material { get => sharedMaterial; set => sharedMaterial = value; }
 
         public int sortingLayerID { get => R.sortingLayerID; set => R.sortingLayerID = value; }
 

@@ -17,6 +17,10 @@ namespace GameData
         private static readonly nint NativeFieldInfoPtr_JMName;
         private static readonly nint NativeFieldInfoPtr_LastXw;
         private static readonly nint NativeFieldInfoPtr_XwType;
+        // jieshuo, layer and pointid are read by UIXw and declared by no piece: looked up by name.
+        private static readonly nint NativeFieldInfoPtr_jieshuo;
+        private static readonly nint NativeFieldInfoPtr_layer;
+        private static readonly nint NativeFieldInfoPtr_pointid;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
@@ -75,6 +79,31 @@ namespace GameData
             }
         }
 
+        public unsafe string jieshuo
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AcupointData.NativeFieldInfoPtr_jieshuo);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+            }
+            set
+            {
+                IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AcupointData.NativeFieldInfoPtr_jieshuo)), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+
+        public unsafe int layer
+        {
+            get => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AcupointData.NativeFieldInfoPtr_layer));
+            set => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AcupointData.NativeFieldInfoPtr_layer)) = value;
+        }
+
+        public unsafe int pointid
+        {
+            get => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AcupointData.NativeFieldInfoPtr_pointid));
+            set => *(int*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AcupointData.NativeFieldInfoPtr_pointid)) = value;
+        }
+
         /// <summary>
         /// Use Il2CppType.Of&lt;T>() instead.
         /// This will be removed in a future version of unhollower.
@@ -105,6 +134,9 @@ namespace GameData
             AcupointData.NativeFieldInfoPtr_JMName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AcupointData>.NativeClassPtr, "JMName");
             AcupointData.NativeFieldInfoPtr_LastXw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AcupointData>.NativeClassPtr, "LastXw");
             AcupointData.NativeFieldInfoPtr_XwType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AcupointData>.NativeClassPtr, "XwType");
+            AcupointData.NativeFieldInfoPtr_jieshuo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AcupointData>.NativeClassPtr, "jieshuo");
+            AcupointData.NativeFieldInfoPtr_layer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AcupointData>.NativeClassPtr, "layer");
+            AcupointData.NativeFieldInfoPtr_pointid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AcupointData>.NativeClassPtr, "pointid");
             AcupointData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AcupointData>.NativeClassPtr, 100664787);
         }
 

@@ -8,7 +8,7 @@ namespace GameData
     /// Managed view of one native buff definition. Every property reads or writes the game's own
     /// object memory, so changes are visible to the game at once.
     /// </summary>
-    public class BuffData : BaseDataStorageClass
+    public partial class BuffData : BaseDataStorageClass
     {
         [CallerCount(18)]
         [CachedScanResults(RefRangeStart = 659381, RefRangeEnd = 659399, XrefRangeStart = 659375, XrefRangeEnd = 659381, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -11,6 +11,10 @@ namespace GameData
     /// </summary>
     public class CharacterTeamMemberExtendData : BaseDataStorageClass
     {
+        public CharacterTeamMemberExtendData(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public int OverrideRelation;
 
         public Il2CppReferenceArray<KeyWithValues> JoinTeamAddReq;

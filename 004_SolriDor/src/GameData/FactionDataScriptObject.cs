@@ -41,18 +41,18 @@ namespace GameData
                     FactionData factionData = this.FactionData[i];
                     try
                     {
-                        int id = factionData.Id;
+                        int id = factionData.id;
                         // A repeated id throws before the name is added, so the record stays out
                         // of the name index. A repeated name throws after the id was added, so
                         // that record can be found by id but not by name.
                         this.data.Add(id, factionData);
-                        this.nameDict.Add(factionData.Name, factionData);
+                        this.nameDict.Add(factionData.GetName(), factionData);
                     }
                     catch
                     {
                         // The error is logged and the loop goes on, so one repeated record does
                         // not stop the rest from loading.
-                        UnityEngine.Debug.LogError("FactionData表数据重复：" + factionData.Name);
+                        UnityEngine.Debug.LogError("FactionData表数据重复：" + factionData.GetName());
                     }
                 }
             }
@@ -123,7 +123,7 @@ namespace GameData
 
         public unsafe override Il2CppSystem.Type GetDataType()
         {
-            return Il2CppType.Of<FactionData>();
+            return UnhollowerRuntimeLib.Il2CppType.Of<FactionData>();
         }
 
         public override void Clear()

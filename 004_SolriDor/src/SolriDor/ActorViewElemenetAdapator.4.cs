@@ -10,6 +10,20 @@ namespace SolriDor
 	{
 		public sealed partial class _AttackCallbackFallback_d__39 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_callbackWithFallback;
+
+			// No piece looked up the nested class or its handles; they are looked up here by name.
+			static _AttackCallbackFallback_d__39()
+			{
+				Il2CppClassPointerStore<ActorViewElemenetAdapator._AttackCallbackFallback_d__39>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ActorViewElemenetAdapator>.NativeClassPtr, "<AttackCallbackFallback>d__39");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActorViewElemenetAdapator._AttackCallbackFallback_d__39>.NativeClassPtr);
+				NativeFieldInfoPtr_callbackWithFallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActorViewElemenetAdapator._AttackCallbackFallback_d__39>.NativeClassPtr, "callbackWithFallback");
+			}
+
+			public _AttackCallbackFallback_d__39(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Reads and writes the native callbackWithFallback field directly at its runtime
 			/// offset. No native getter or setter is called.

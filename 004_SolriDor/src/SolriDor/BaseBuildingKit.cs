@@ -26,6 +26,26 @@ namespace SolriDor
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public unsafe int Index
+        {
+            get => *(int*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BaseBuildingKit.NativeFieldInfoPtr_Index));
+            set => *(int*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BaseBuildingKit.NativeFieldInfoPtr_Index)) = value;
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<GameObject> InteractionList
+        {
+            get
+            {
+                IntPtr value = *(IntPtr*) ((byte*) (IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(BaseBuildingKit.NativeFieldInfoPtr_InteractionList));
+                return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<GameObject>(value);
+            }
+            set
+            {
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(BaseBuildingKit.NativeFieldInfoPtr_InteractionList)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+            }
+        }
+
         public unsafe string name
         {
             get
@@ -79,6 +99,10 @@ namespace SolriDor
         private static readonly IntPtr NativeFieldInfoPtr_name;
         private static readonly IntPtr NativeFieldInfoPtr_mBuildingType;
         private static readonly IntPtr NativeFieldInfoPtr_mTransform;
+        // InteractionList and Index are read by MapTouristManager.RandomSeat and declared by no piece:
+        // looked up by name.
+        private static readonly IntPtr NativeFieldInfoPtr_InteractionList;
+        private static readonly IntPtr NativeFieldInfoPtr_Index;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         static BaseBuildingKit()
@@ -92,6 +116,8 @@ namespace SolriDor
             BaseBuildingKit.NativeFieldInfoPtr_name = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuildingKit>.NativeClassPtr, nameof (name));
             BaseBuildingKit.NativeFieldInfoPtr_mBuildingType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuildingKit>.NativeClassPtr, nameof (mBuildingType));
             BaseBuildingKit.NativeFieldInfoPtr_mTransform = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuildingKit>.NativeClassPtr, nameof (mTransform));
+            BaseBuildingKit.NativeFieldInfoPtr_InteractionList = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuildingKit>.NativeClassPtr, nameof (InteractionList));
+            BaseBuildingKit.NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseBuildingKit>.NativeClassPtr, nameof (Index));
             BaseBuildingKit.NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseBuildingKit>.NativeClassPtr, 100674545);
         }
 

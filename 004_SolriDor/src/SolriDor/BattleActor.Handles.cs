@@ -129,6 +129,18 @@ namespace SolriDor
         private static readonly System.IntPtr NativeMethodInfoPtr_set_hasDualStrike_Private_Void_Boolean_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_set_triggeredDualStrike_Private_Void_Boolean_0;
     
+        /// <summary>Whether the actor died in this battle (native getter; its handle is looked up in BattleActor.3.cs).</summary>
+        public unsafe bool IsDeadOnBattle
+        {
+            get
+            {
+                System.IntPtr exception = System.IntPtr.Zero;
+                System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDeadOnBattle_Public_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
         /// <summary>The action the actor is doing (read by BattleManager.actorNotHaveImportantAction).</summary>
         public unsafe DoingAction curDoingAction
         {

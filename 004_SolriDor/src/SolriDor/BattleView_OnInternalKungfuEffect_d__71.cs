@@ -9,6 +9,22 @@ namespace SolriDor
 		// BattleView+_OnInternalKungfuEffect_d__71 : Il2CppSystem.Object
 		public sealed partial class _OnInternalKungfuEffect_d__71 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_autoShowNext;
+			private static readonly IntPtr NativeFieldInfoPtr__nowPlayingEffect_5__2;
+
+			// No piece looked up the nested class or its handles; they are looked up here by name.
+			static _OnInternalKungfuEffect_d__71()
+			{
+				Il2CppClassPointerStore<BattleView._OnInternalKungfuEffect_d__71>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleView>.NativeClassPtr, "<OnInternalKungfuEffect>d__71");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BattleView._OnInternalKungfuEffect_d__71>.NativeClassPtr);
+				NativeFieldInfoPtr_autoShowNext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleView._OnInternalKungfuEffect_d__71>.NativeClassPtr, "autoShowNext");
+				NativeFieldInfoPtr__nowPlayingEffect_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleView._OnInternalKungfuEffect_d__71>.NativeClassPtr, "<nowPlayingEffect>5__2");
+			}
+
+			public _OnInternalKungfuEffect_d__71(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public unsafe bool autoShowNext
 			{
 				get

@@ -4,8 +4,8 @@ using UnityEngine;
 namespace SolriDor
 {
     /// <summary>
-    /// Packs small integers into a row of int words, DataBitNum bits per word; every read and write
-    /// works on the last word(s) of mBitData.
+    /// Packs small integers into a row of int words, DataBitNum bits per word; a read or write works
+    /// on the word that holds its index (and the word after it when the value runs over).
     /// </summary>
     public class BitData : Il2CppSystem.Object
     {
@@ -66,23 +66,23 @@ namespace SolriDor
             // Only offset 0 leaves 32 bits free, so data replaces the whole word.
             if (Remainder >= 32)
             {
-                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] & 0;
-                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] | data;
+                mBitData[num] = mBitData[num] & 0;
+                mBitData[num] = mBitData[num] | data;
             }
             else
             {
-                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] & 0;
+                mBitData[num] = mBitData[num] & 0;
                 int val = (1 << (index + 1)) - 1;
-                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] & (~val);
+                mBitData[num] = mBitData[num] & (~val);
                 val = val & data;
-                mBitData[mArraySize - 1] = mBitData[mArraySize - 1] | val;
-                mBitData[mArraySize] = mBitData[mArraySize] & 0;
+                mBitData[num] = mBitData[num] | val;
+                mBitData[num + 1] = mBitData[num + 1] & 0;
                 val = Remainder << (int)(data / (Remainder + 1));
-                mBitData[mArraySize] = mBitData[mArraySize] | val;
+                mBitData[num + 1] = mBitData[num + 1] | val;
 
             }
 
-            return mBitData[mArraySize - 1];
+            return mBitData[num];
         }
 
         public int GetBitData(int index, int len)
@@ -91,7 +91,7 @@ namespace SolriDor
             // For non-negative index this is DataBitNum minus the in-word offset; index 40 gives
             // 24.
             int shiftLeak = this.DataBitNum - index + num * this.DataBitNum;
-            int val = mBitData[mArraySize - 1] >> shiftLeak;
+            int val = mBitData[num] >> shiftLeak;
             if (len <= shiftLeak)
             {
                 return val;
@@ -105,7 +105,7 @@ namespace SolriDor
                 val = val & open;
                 val = val & closeoff;
                 val = val << shiftLeak;
-                val = val | mBitData[mArraySize];
+                val = val | mBitData[num + 1];
 
 
                 return val;

@@ -42,14 +42,14 @@ namespace SolriDor
 
                 if (notLoaded)
                 {
-                    BuffData buffData = BuffMgr.Instance.GetBuffData(dataId);
+                    BuffData buffData = GameConfig.Instance.BuffDataScriptObject.GetData(dataId);
 
                     if (buffData != null)
                         templete = buffData;
                     else
                     {
                         isValid = false;
-                        LogWrapper.LogErrorFormat("BuffInstance:GetBuffData with dataId:{0} not found.", new object[]
+                        UnityEngine.Debug.LogErrorFormat("BuffInstance:GetBuffData with dataId:{0} not found.", new object[]
                         {
                             dataId
                         });
@@ -134,7 +134,7 @@ namespace SolriDor
         }
         public bool CheckTag(string tag)
         {
-            return Templete.tags.Contains(tag);
+            return Templete.Tags.Contains(tag);
         }
 
         #endregion
@@ -175,9 +175,18 @@ namespace SolriDor
             }
         }
 
+        /// <summary>
+        /// Value i of the continuous effect: the override when set, else entry 4 + i of the first
+        /// effectSequence row (after its four leading entries).
+        /// </summary>
+        public decimal GetContinousEffectValue(int i)
+        {
+            return overrideValues != null ? overrideValues[i] : Templete.effectSequence[0][i + 4];
+        }
+
         public void OnPostLoad()
         {
-            if (templete != null)
+            if (templete == null)
                 templete = Templete;
         }
 

@@ -21,22 +21,24 @@ namespace SolriDor
 		public override void InvokeEffect(BattleActor sourceActor, Dictionary<BattleActor, float> eftList, ref BattleFieldEvent evt)
 		{
 			DrawBack.DealerComparer dealerComparer = new DrawBack.DealerComparer();
-			dealerComparer.dealerActor = evt.dealerActor;
+			// The dealer is held by the action event the effect runs in.
+			dealerComparer.dealerActor = evt.Cast<ActorActionBattleFieldEvent>().dealerActor;
 			// Nothing moves when there is no dealer, the dealer is dead, or IsRepel is false.
-			bool flag = dealerComparer.dealerActor == null || dealerComparer.dealerActor.IsDead || !this.IsRepel;
+			bool flag = dealerComparer.dealerActor == null || dealerComparer.dealerActor.IsDeadOnBattle || !this.IsRepel;
 			if (!flag)
 			{
-				List<BattleActor> list = new List<BattleActor>(eftList.Keys);
+				// A local managed list: it is only sorted and read here.
+				System.Collections.Generic.List<BattleActor> list = new System.Collections.Generic.List<BattleActor>(eftList.Keys);
 				// Targets are ordered by DealerComparer relative to the dealer, and that order
 				// decides which listed tile each target receives.
-				list.Sort(new Func<BattleActor, BattleActor, int>(dealerComparer.Compare));
+				list.Sort(new Comparison<BattleActor>(dealerComparer.Compare));
 				int i = 0;
 				int count = list.Count;
 				while (i < count)
 				{
 					// Target i goes to RolePosList[i], so the list needs at least as many entries
 					// as there are targets, or indexing past its end throws.
-					list[i].curPos = this.RolePosList[i];
+					list[i].actorPositionInt = this.RolePosList[i];
 					i++;
 				}
 			}

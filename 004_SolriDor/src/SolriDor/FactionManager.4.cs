@@ -377,6 +377,11 @@ namespace SolriDor
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
+            public __c__DisplayClass13_3(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             private static readonly IntPtr NativeFieldInfoPtr_punishData;
 
             private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass13_2_0;

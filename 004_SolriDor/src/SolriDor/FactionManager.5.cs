@@ -34,6 +34,7 @@ public partial class FactionManager : MonoSingleton<FactionManager>
         private static readonly System.IntPtr NativeFieldInfoPtr_buffName;
         private static readonly System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass18_0_0;
         private static readonly System.IntPtr NativeFieldInfoPtr_sele;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly System.IntPtr NativeMethodInfoPtr__GetLeaderSelections_b__13_Internal_Void_0;
         static __c__DisplayClass18_2()
         {

@@ -20,14 +20,15 @@ namespace SolriDor
 			{
 				return;
 			}
-			// Level 0 uses the current map's name; level n uses entry n-1's lockingMapObj name.
-			string mapName = this.diffLevel == 0 ? HelpLittleDemon.instance.currentMapInfo.mapName : HelpLittleDemon.instance.diffLockingStateList[this.diffLevel-1].lockingMapObj.name;
+			// Level 0 uses the current map's name; level n uses entry n's lockingMapObj name, the
+			// same entry that gives its lock flag.
+			string mapName = this.diffLevel == 0 ? HelpLittleDemon.instance.currentMapInfo.mapName : HelpLittleDemon.instance.diffLockingStateList[this.diffLevel].lockingMapObj.name;
 			bool diffLock = HelpLittleDemon.instance.diffLockingStateList[this.diffLevel].diffLock;
 			// Level 0 always gets a title; others only when diffLock is set, which SetDiffLock
 			// pairs with a hidden lockPic.
 			if (this.diffLevel == 0 || diffLock)
 			{
-				string @string = AssetsContainer.I.Locate<Language>("Language").GetString(mapName);
+				string @string = GameLoc.Instance.GetLocString(mapName);
 				if (@string.StartsWith("Normal,"))
 				{
 					// Each "X" becomes the sprite name's second character, e.g. "s4" gives "4";

@@ -19,8 +19,8 @@ namespace SolriDor
 				if ((result = this.mLocDataScriptObject) == null)
 				{
 					// The table is loaded only on the first access and cached afterwards. If
-					// Res.Load returns null, the next access tries again.
-					result = (this.mLocDataScriptObject = (Res.Load<LocDataScriptObject>("Config/LocDataScriptObject")));
+					// Resources.Load returns null, the next access tries again.
+					result = (this.mLocDataScriptObject = (Resources.Load<LocDataScriptObject>("Config/LocDataScriptObject")));
 				}
 				return result;
 			}
@@ -34,19 +34,19 @@ namespace SolriDor
 		public bool HasLocString(string key)
 		{
 			// A key counts as present when its entry is non-null.
-			return this.LocDataScriptObject.GetLocData(key) != null;
+			return this.LocDataScriptObject.TryGetData(key) != null;
 		}
 
 		public LocData GetLocData(string key)
 		{
-			return this.LocDataScriptObject.GetLocData(key);
+			return this.LocDataScriptObject.TryGetData(key);
 		}
 
 		public string GetLocString(string key, bool doubleNewLine = false)
 		{
 			// Replaces escaped "\\n" in the result with real line breaks. doubleNewLine is not
 			// used.
-			return "LocString".ToInput<string, string>(key).OnResult((string str) => str.Replace("\\n", "\n"));
+			return this.GetLocData(key).SChinese.Replace("\\n", "\n");
 		}
 
 		public UnityAction onLanguageChange;

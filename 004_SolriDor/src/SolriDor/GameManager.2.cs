@@ -43,12 +43,40 @@ namespace SolriDor
 		{
 			get
 			{
-				return GameManager.Instance._isOnWorldMap;
+				return GameManager.SaveData.isOnWorldMap;
 			}
 			set
 			{
-				GameManager.Instance._isOnWorldMap = value;
+				GameManager.SaveData.isOnWorldMap = value;
 			}
+		}
+
+		public List<int> HaveCompletedGameDiffs = new List<int>();
+
+		public MovingController movingController;
+
+		private static SaveObjectGame Factory()
+		{
+			return new SaveObjectGame();
+		}
+
+		private static SaveObjectGameGlobal StaticDataFactory()
+		{
+			return new SaveObjectGameGlobal();
+		}
+
+		/// <summary>
+		/// The save's loose ints (difficulty, game type, unique integers...) live in its miscIntDict.
+		/// </summary>
+		public int GetInGameInt(string key, int defaultValue)
+		{
+			int value;
+			return GameManager.SaveData.miscIntDict.TryGetValue(key, out value) ? value : defaultValue;
+		}
+
+		public void SetInGameInt(string key, int value)
+		{
+			GameManager.SaveData.miscIntDict[key] = value;
 		}
 
 		private void Awake()
@@ -127,7 +155,7 @@ namespace SolriDor
 		{
 			// A gameDiff of 0 is treated as not yet chosen; only in that case is a difficulty
 			// picked, and otherwise the stored one selects its diffDatas entry.
-			if (SaveData.gameDiff == 0)
+			if (GameManager.Instance.GetInGameInt("SaveData.gameDiff", 0) == 0)
 			{
 				if (PathName.IsWeekly)
 				{
@@ -136,7 +164,7 @@ namespace SolriDor
 					// the in-game ints.
 					int gameTypeId = 3;
 					int todaysDailyGameModeDifficulty = TimeHelper.GetTodaysDailyGameModeDifficulty();
-					saveData.gameDiff = todaysDailyGameModeDifficulty;
+					GameManager.Instance.SetInGameInt("SaveData.gameDiff", todaysDailyGameModeDifficulty);
 					GameManager.Instance.SetInGameInt("SaveData.gameDiff", todaysDailyGameModeDifficulty);
 					GameManager.Instance.SetInGameInt("SaveData.gameType", gameTypeId);
 				}
@@ -158,7 +186,7 @@ namespace SolriDor
 						default:
 							return;
 						}
-						SaveData.gameDiff = num2;
+						GameManager.Instance.SetInGameInt("SaveData.gameDiff", num2);
 						GameManager.Instance.SetInGameInt("SaveData.gameDiff", num2);
 					}
 				}
@@ -167,7 +195,7 @@ namespace SolriDor
 			{
 				// gameDiff is used directly as an index, so it must be within
 				// StaticData.diffDatas.
-				GameManager.gameDiffData = StaticData.diffDatas[SaveData.gameDiff];
+				GameManager.gameDiffData = StaticData.diffDatas[GameManager.GetGameDiff()];
 			}
 		}
 
@@ -183,7 +211,7 @@ namespace SolriDor
 
 		public static bool IsMainMenu()
 		{
-			return SaveData.gameTypeId == -1;
+			return GameManager.Instance.GetInGameInt("SaveData.gameType", -1) == -1;
 		}
 
 		public static bool CouldGameTimeGoesByDeltaTime()
@@ -233,10 +261,8 @@ namespace SolriDor
 				// int.MaxValue so the loop always runs at least once.
 				while (num == 2147483647 || num == -1 || num == inGameInt || MathHelper.IsIntegerSquare(num))
 				{
-					// Random.Next(int.MaxValue) returns 0..int.MaxValue-1, so adding 738 can
-					// overflow; for example a draw of int.MaxValue-1 wraps to a negative number,
-					// so results are not guaranteed positive.
-					num = 738 + Game.Random.Next(int.MaxValue);
+					// The draw stays below int.MaxValue - 738, so adding 738 cannot overflow.
+					num = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
 				}
 				ZLog.Log(string.Concat(new string[]
 				{
@@ -263,7 +289,7 @@ namespace SolriDor
 				int num2 = int.MaxValue;
 				while (num2 == 2147483647 || num2 == -1 || MathHelper.IsIntegerSquare(num2))
 				{
-					num2 = 738 + Game.Random.Next(int.MaxValue);
+					num2 = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
 				}
 				ZLog.Log("用新随机值 新随机值:" + num2.ToString() + "key:" + key + "GenerateUniqueInteger:" + key);
 				if (text != null)
@@ -277,14 +303,14 @@ namespace SolriDor
 
 		public static void SetGameDiff(int gameDiff)
 		{
-			SaveData.gameDiff = gameDiff;
+			GameManager.Instance.SetInGameInt("SaveData.gameDiff", gameDiff);
 			GameManager.gameDiffData = StaticData.diffDatas[gameDiff];
 			ZLog.Log(string.Format("Current Diff {0}", gameDiff));
 		}
 
 		public static int GetGameDiff()
 		{
-			return SaveData.gameDiff;
+			return GameManager.Instance.GetInGameInt("SaveData.gameDiff", 0);
 		}
 
 		public void SetGameDiffComplete(int diff)
@@ -295,7 +321,7 @@ namespace SolriDor
 			}
 			// Any difficulty of 6 or below raises the daily completed count to 1 if it is still
 			// below 1; it is never raised past 1 here.
-			if (diff <= 6 && (int)GameManager.dataContainer.SaveData.GetInGame("Constants.Player.FateDailyCompletedCount", 0) < 1)
+			if (diff <= 6 && this.GetInGameInt("Constants.Player.FateDailyCompletedCount", 0) < 1)
 			{
 				this.SetInGameInt("Constants.Player.FateDailyCompletedCount", 1);
 			}
@@ -317,7 +343,7 @@ namespace SolriDor
 			{
 				// Reads the enemies from the current DuelMap and ignores the argument; a map that
 				// is not a DuelMap makes the cast null and the access throws.
-				GameManager.preDefinedBattleEnemiesOverride = (current.map as DuelMap).enemyHeroData;
+				this.preDefinedBattleEnemiesOverride = (current.map as DuelMap).enemyHeroData;
 			}
 		}
 
@@ -333,7 +359,7 @@ namespace SolriDor
 				{
 					Constants.Player.exploredMapIds.Add((int)Constants.Player.Hour);
 				}
-				this.CreatePlayer();
+				RoamingManager.Instance.CreatePlayer();
 			}
 			base.StartCoroutine(this.StartPredefinedBattleInternal(battleFieldData));
 		}

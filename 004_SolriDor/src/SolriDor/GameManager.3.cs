@@ -43,6 +43,10 @@ namespace SolriDor
             GameManager.NativeMethodInfoPtr_DoDangerActionWithCheckmark_Public_Void_String_String_Action_Action_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "DoDangerActionWithCheckmark", "System.Void", "System.String", "System.String", "System.Action", "System.Action");
             GameManager.NativeMethodInfoPtr_OnDangerActionConfirm_Public_Void_String_Action_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "OnDangerActionConfirm", "System.Void", "System.String", "System.Action");
             GameManager.NativeMethodInfoPtr_UnregisterGameFunctionMask_Public_Static_Void_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "UnregisterGameFunctionMask", "System.Void", "System.String");
+            GameManager.NativeMethodInfoPtr_CreateWorldAndStartRoaming_Private_IEnumerator_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "CreateWorldAndStartRoaming", "System.Collections.IEnumerator");
+            GameManager.NativeMethodInfoPtr_StartPredefinedBattleInternal_Private_IEnumerator_BattleFieldData_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "StartPredefinedBattleInternal", "System.Collections.IEnumerator", "GameData.BattleFieldData");
+            GameManager.NativeMethodInfoPtr_SwitchInstantBattleInternal_Private_IEnumerator_Boolean_Boolean_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "SwitchInstantBattleInternal", "System.Collections.IEnumerator", "System.Boolean", "System.Boolean", "System.Boolean");
+            GameManager.NativeMethodInfoPtr_StartDuelCorotine_Private_IEnumerator_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, "StartDuelCorotine", "System.Collections.IEnumerator", "System.Boolean");
             GameManager.NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameManager>.NativeClassPtr, false, ".ctor", "System.Void");
         }
 
@@ -81,6 +85,10 @@ namespace SolriDor
         private static readonly IntPtr NativeMethodInfoPtr_OnDangerActionConfirm_Public_Void_String_Action_0;
         private static readonly IntPtr NativeMethodInfoPtr_UnregisterGameFunctionMask_Public_Static_Void_String_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateWorldAndStartRoaming_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartPredefinedBattleInternal_Private_IEnumerator_BattleFieldData_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SwitchInstantBattleInternal_Private_IEnumerator_Boolean_Boolean_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StartDuelCorotine_Private_IEnumerator_Boolean_0;
 
         /// <summary>
         /// Wraps the game's static instance field. A zero pointer reads back as null, and each read

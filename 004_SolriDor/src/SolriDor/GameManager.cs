@@ -86,6 +86,51 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
+    public unsafe Il2CppSystem.Collections.IEnumerator CreateWorldAndStartRoaming()
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = default;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWorldAndStartRoaming_Private_IEnumerator_0, self, null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
+    }
+    
+    public unsafe Il2CppSystem.Collections.IEnumerator StartPredefinedBattleInternal(GameData.BattleFieldData battleFieldData)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = default;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(battleFieldData);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartPredefinedBattleInternal_Private_IEnumerator_BattleFieldData_0, self, (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
+    }
+    
+    public unsafe Il2CppSystem.Collections.IEnumerator SwitchInstantBattleInternal(bool toBattle, bool isFromStory, bool isDuel)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = default;
+        // Value arguments are passed as pointers to the values, in the native parameter order.
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&toBattle);
+        args[1] = (IntPtr)(&isFromStory);
+        args[2] = (IntPtr)(&isDuel);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchInstantBattleInternal_Private_IEnumerator_Boolean_Boolean_Boolean_0, self, (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
+    }
+    
+    public unsafe Il2CppSystem.Collections.IEnumerator StartDuelCorotine(bool overrideEnemies)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = default;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&overrideEnemies);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDuelCorotine_Private_IEnumerator_Boolean_0, self, (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
+    }
+    
     /// <summary>
     /// Allocates the native object first, then runs its native constructor on it.
     /// </summary>

@@ -39,10 +39,10 @@ namespace SolriDor
             // The enum name is the prefab file name, so renaming a value needs the prefab renamed
             // too.
             var resPath = "Prefabs/Widgets/" + widgetType;
-            var go = ResourceManager.Inst.CreateObject(OriginalResIDType.Bundle, resPath);
+            var go = Instantiate(Resources.Load<GameObject>(resPath));
             go.name = widgetType.ToString();
             var uiView = go.GetComponent<UIView>();
-            var canvas = GameFieldManager.GetWidgetParent(uiView.CanvasID);
+            var canvas = UIRoot.Instance.GetRoot(UIRoot.GameUiLayer.PanelLayer);
             // Passing false keeps the prefab's own layout values instead of keeping its world
             // position.
             uiView.transform.SetParent(canvas, false);
@@ -66,9 +66,9 @@ namespace SolriDor
         {
             if (blackMask == null)
             {
-                var go = ResourceManager.Inst.CreateObject(OriginalResIDType.Bundle, "Prefabs/Widgets/BlackMaskView");
+                var go = Instantiate(Resources.Load<GameObject>("Prefabs/Widgets/BlackMaskView"));
                 var uiView = go.GetComponent<UIView>();
-                var canvas = GameFieldManager.instance.BackUI;
+                var canvas = UIRoot.Instance.GetRoot(UIRoot.GameUiLayer.PanelLayer);
                 uiView.transform.SetParent(canvas, false);
                 uiView.transform.localScale = Vector3.one;
                 blackMask = uiView;

@@ -74,9 +74,9 @@ namespace SolriDor
 
         private void OnDisable()
         {
-            if (MonoSingleton<UIForeGroundPanel>.Instance != null)
+            if (UIItemTIps.instance != null)
             {
-                MonoSingleton<UIForeGroundPanel>.Instance.CloseItemTip();
+                UIItemTIps.instance.Hide(false);
             }
         }
 
@@ -87,19 +87,24 @@ namespace SolriDor
 
         public void InitAsEmpty()
         {
-            this.Init(Items.Empty);
+            this.Info = null;
+            this.RefreshIcon();
         }
 
         public void Init(GameItemInstance gameItemInstance)
         {
-            this.Init(gameItemInstance.ItemData, gameItemInstance.Num);
+            this.Info = new ItemButtonInfo
+            {
+                GameItemInstance = gameItemInstance
+            };
+            this.RefreshIcon();
         }
 
         public void Init(KungfuInstance kungfuInstance)
         {
             this.Info = new ItemButtonInfo
             {
-                kungfuInstance = kungfuInstance
+                DisplayingObject = kungfuInstance
             };
             this.RefreshIcon();
         }
@@ -117,55 +122,55 @@ namespace SolriDor
             // This resets any press in progress, so a long press started before the refresh cannot
             // fire onHolding against the new content.
             this.OnPointerUp();
-            // The flag marks item data that exists but is empty. A null itemData (for example a
+            // The flag marks an item that exists but is not valid. A null item (for example a
             // kungfu-only Info) is not treated as empty here.
-            bool flag = this.Info.itemData != null && this.Info.itemData.IsEmpty();
+            bool flag = this.Info.GameItemInstance != null && !this.Info.GameItemInstance.IsValid;
             if (this.rarity != null)
             {
                 this.rarity.enabled = true;
-                this.rarity.sprite = this.Info.rarity;
+                this.rarity.sprite = this.Info.GameItemInstance.GetIconRarity();
             }
             this.icon.enabled = true;
             // The icon sprite is only replaced for a real, non-empty item with a nonzero id.
             // Otherwise the previous sprite stays, even though the icon is enabled.
-            if (this.Info.itemData != null && this.Info.itemData.ItemId != 0 && !flag)
+            if (this.Info.GameItemInstance != null && this.Info.GameItemInstance.TempleteId != 0 && !flag)
             {
-                this.icon.sprite = this.Info.icon;
+                this.icon.sprite = this.Info.GameItemInstance.GetIcon();
             }
-            this.SetIconGray(this.Info.gray);
+            this.SetIconGray(this.Info.GameItemInstance != null && this.Info.GameItemInstance.IsForbidden);
             if (flag)
             {
                 this.amount.text = "";
                 this.SetStar(false);
             }
-            else if (this.Info.itemData != null && this.Info.itemData.ItemType == ItemDataType.Kungfu)
+            else if (this.Info.DisplayingObject != null && this.Info.DisplayingObject.TryCast<KungfuInstance>() != null)
             {
-                // For kungfu items this overrides the grey state set above. Whether the player can
-                // equip the skill takes precedence over Info.gray.
-                this.SetIconGray(!Singleton<KungfuManager>.Instance.CanEquip(this.Info.kungfuInstance, PlayerEx.Player));
+                // For kungfu this overrides the grey state set above: a kungfu whose property
+                // requirements are not met is greyed.
+                this.SetIconGray(!this.Info.DisplayingObject.TryCast<KungfuInstance>().IsPropMatched);
             }
-            // A count of zero always clears the text, even when itemString is set.
-            if (this.Info.num == 0L)
+            // No item or a count of zero clears the text.
+            if (this.Info.GameItemInstance == null || this.Info.GameItemInstance.Stack == 0)
             {
                 this.amount.text = "";
             }
             else
             {
-                this.RefreshText(this.Info.itemString);
+                this.RefreshText(this.Info.GameItemInstance.Stack.ToString());
             }
-            if (this.Info.itemData != null)
+            if (this.Info.GameItemInstance != null)
             {
-                if (this.Info.itemData.ItemData.tipSetup.HasValue)
+                if (this.Info.GameItemInstance.ItemInfo != null)
                 {
-                    // An explicit tip setup needs both a title and content to count as having a
-                    // tip. Without a setup, any non-empty item with a nonzero id has one.
-                    this.m_HasTip = (this.Info.itemData.ItemData.tipSetup.Value.title != null && this.Info.itemData.ItemData.tipSetup.Value.content != null);
+                    // An item with a description needs both a name and that description to count
+                    // as having a tip. Without one, any valid item with a nonzero id has one.
+                    this.m_HasTip = (this.Info.GameItemInstance.ItemName != null && this.Info.GameItemInstance.ItemInfo != null);
                 }
                 else
                 {
-                    this.m_HasTip = (!this.Info.itemData.IsEmpty() && this.Info.itemData.ItemId != 0);
+                    this.m_HasTip = (this.Info.GameItemInstance.IsValid && this.Info.GameItemInstance.TempleteId != 0);
                 }
-                if (this.Info.itemData.ItemData.Type == "test_character_shard")
+                if (this.Info.GameItemInstance.Templete.UnitName == "test_character_shard")
                 {
                     this.SetStar(false);
                     // The check prevents a second TutorialInteraction from being added when the
@@ -184,6 +189,41 @@ namespace SolriDor
             {
                 this.m_HasTip = false;
             }
+        }
+
+        /// <summary>
+        /// Clears the slot: no icon, no count, no star, no tip; the rarity frame stays shown only
+        /// when asked.
+        /// </summary>
+        public void SetEmpty(bool showRarity)
+        {
+            if (this.rarity != null)
+            {
+                this.rarity.enabled = showRarity;
+            }
+            this.icon.enabled = false;
+            this.amount.text = "";
+            this.SetStar(false);
+            this.m_HasTip = false;
+        }
+
+        public void SetIconGray(bool gray)
+        {
+            this.icon.material = gray ? this.MaterialGray : null;
+        }
+
+        public void SetStar(bool show)
+        {
+            this.starImg.transform.parent.gameObject.SetActive(show);
+        }
+
+        /// <summary>
+        /// Drops the click and hold handlers, so a destroyed button calls nobody back.
+        /// </summary>
+        public void DestroyHandles()
+        {
+            this.onClick = null;
+            this.onHolding = null;
         }
 
         public void RefreshText(string text)
@@ -266,11 +306,11 @@ namespace SolriDor
                 this.m_CancelClick = false;
                 return;
             }
-            if (!this.m_HasTip || this.Info == null || this.icon == null || !this.icon.enabled || UIForeGroundPanel.Instance == null)
+            if (!this.m_HasTip || this.Info == null || this.icon == null || !this.icon.enabled || UIItemTIps.instance == null)
             {
                 return;
             }
-            UIForeGroundPanel.Instance.ShowItemTip(this.icon, this.Info.tipType);
+            UIItemTIps.instance.ItemInit(this.Info.GameItemInstance, this.icon.transform);
         }
 
         private void TryHideTip()
@@ -280,9 +320,9 @@ namespace SolriDor
             {
                 return;
             }
-            if (this.m_HasTip && this.icon.enabled && UIForeGroundPanel.Instance != null)
+            if (this.m_HasTip && this.icon.enabled && UIItemTIps.instance != null)
             {
-                UIForeGroundPanel.Instance.HideItemTip(this.icon.gameObject);
+                UIItemTIps.instance.Hide(false);
             }
         }
 
@@ -300,11 +340,11 @@ namespace SolriDor
                 // TaskManager reports the resource, and fall back to a null sprite otherwise.
                 if (this.type == CurrencyType.Silver || this.type == CurrencyType.Gold || this.type == CurrencyType.Food || this.type == CurrencyType.KungfuExp || this.type == CurrencyType.PlayerExp || this.type == CurrencyType.Wood || this.type == CurrencyType.PurchasePoint)
                 {
-                    result = Singleton<ItemTemplateManager>.Instance.GetItemResourceByName(this.type.ToString(), "persist");
+                    result = AssetsMgr.LoadAssetOnce<Sprite>("persist/" + this.type.ToString());
                 }
                 else if (this.type == CurrencyType.ReputationWanderingKnight || this.type == CurrencyType.ReputationMusicGod || this.type == CurrencyType.ReputationStarCoin || this.type == CurrencyType.ReputationStickWine || this.type == CurrencyType.ReputationPowerLever || this.type == CurrencyType.GsCompanyDrink || this.type == CurrencyType.XhFriendship || this.type == CurrencyType.ReputationJinyanSheng || this.type == CurrencyType.ReputationJudgeServer || this.type == CurrencyType.ReputationRuquSisters || this.type == CurrencyType.ReputationDiningMaster || this.type == CurrencyType.CookBadplace || this.type == CurrencyType.ReputationBwzj)
                 {
-                    result = GameUtil.LoadInUIResources(this.type.ToString(), "Icons/Reputation", PathConsts.S_Main);
+                    result = AssetsMgr.LoadAssetOnce<Sprite>("Icons/Reputation/" + this.type.ToString());
                 }
                 else
                 {
@@ -315,10 +355,10 @@ namespace SolriDor
                         // looks up the name "StartingPoint3".
                         text += this.amount.ToString();
                     }
-                    string alresName = PathConsts.GetICONIconPath(text);
-                    if (MonoSingleton<TaskManager>.Instance.CheckRes(alresName))
+                    string alresName = "Icons/Exp_GoldCoin/" + text;
+                    if (AssetsMgr.LoadAssetOnce<Sprite>(alresName) != null)
                     {
-                        result = GameUtil.LoadInUIResources(text, "Icons/Exp_GoldCoin", PathConsts.S_Main);
+                        result = AssetsMgr.LoadAssetOnce<Sprite>(alresName);
                     }
                 }
                 return result;

@@ -105,6 +105,7 @@ namespace SolriDor
 					HotKeyEntity hotKey = region.GetHotKey(conflictHotkey.HotKeyType);
 					this.hotKey.KeyCode = keyCode;
 					hotKey.Save();
+					this.hotKey.Save();
 				}
 			}
 			else if (keyCode != KeyCode.Escape)

@@ -229,5 +229,17 @@ namespace SolriDor
     public partial class SaveObjectStory
     {
         public enum StoryState { }
+
+        /// <summary>The saved stories and the time stamp StoryManager keeps, per native save object.</summary>
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<Story>> storyLists = new System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<Story>>();
+        private static readonly System.Collections.Generic.Dictionary<IntPtr, string> timeStemps = new System.Collections.Generic.Dictionary<IntPtr, string>();
+
+        public System.Collections.Generic.List<Story> storyList => storyLists.TryGetValue(Pointer, out var list) ? list : storyLists[Pointer] = new System.Collections.Generic.List<Story>();
+
+        public string timeStemp
+        {
+            get => timeStemps.TryGetValue(Pointer, out string stamp) ? stamp : null;
+            set => timeStemps[Pointer] = value;
+        }
     }
 }

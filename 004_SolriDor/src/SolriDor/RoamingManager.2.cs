@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Profiling;
 using UnityEngine.Tilemaps;
+using UnityEngine.Experimental.Rendering.Universal;
 using SolriDor.StateMachine;
 using Color = UnityEngine.Color;
 using FancyText = FancyTextRendering.FancyText;
@@ -25,9 +26,11 @@ using Vector3 = UnityEngine.Vector3;
 namespace SolriDor; 
 
 public partial class RoamingManager : MonoSingleton<RoamingManager> {
-    public Player player { get; private set; } = null!;
-    public Npc? pet { get; set; }
-    public ViewElemenetAdapator? CurrentInteractiveTarget { get; private set; } = null;
+    // player, pet and CurrentInteractiveTarget are the native auto-properties whose backing fields
+    // the proxy piece (RoamingManager.3.cs) reads and writes: one value, kept in the runtime.
+    public Player player { get => _player_k__BackingField; private set => _player_k__BackingField = value; }
+    public Npc? pet { get => _pet_k__BackingField; set => _pet_k__BackingField = value; }
+    public ViewElemenetAdapator? CurrentInteractiveTarget { get => _CurrentInteractiveTarget_k__BackingField; private set => _CurrentInteractiveTarget_k__BackingField = value; }
     public List<Npc> CachedNpcsSightWithPlayer { get; set; } = new List<Npc>(0);
     public List<InteractiveOptionContainer> CachedStorySelectionParas { get; private set; } = new List<InteractiveOptionContainer>(0);
     public List<InteractiveOptionContainer> CachedFactionLeaderFunctionsParas { get; private set; } = new List<InteractiveOptionContainer>(0);
@@ -122,18 +125,19 @@ public partial class RoamingManager : MonoSingleton<RoamingManager> {
             .FindFromChildren(StringDefinitions.buffHudText)
             .Clone(transform)
             .GetComponent<FancyText>();
+        // Sorting layer 84 by name: the project's sorting layer list (no GameData.allSortingLayerNames exists).
         player.transform
             .FindFromChildren(StringDefinitions.statusHudTexts.A)
             .GetComponent<MeshRenderer>()
-            .sortingLayerName = GameData.allSortingLayerNames[84];
+            .sortingLayerName = SortingLayer.layers[84].name;
         player.transform
             .FindFromChildren(StringDefinitions.statusHudTexts.B)
             .GetComponent<MeshRenderer>()
-            .sortingLayerName = GameData.allSortingLayerNames[84];
+            .sortingLayerName = SortingLayer.layers[84].name;
         player.transform
             .FindFromChildren(StringDefinitions.statusHudTexts.C)
             .GetComponent<MeshRenderer>()
-            .sortingLayerName = GameData.allSortingLayerNames[84];
+            .sortingLayerName = SortingLayer.layers[84].name;
     }
 
     public void SetPet(Npc pet) {
@@ -161,7 +165,8 @@ public partial class RoamingManager : MonoSingleton<RoamingManager> {
         var minDistance = 10000;
         foreach (var position in CurrentMap.roadMapManager.dynamicTileMaps[NavAreaMask.Combat].GetInteractiveTiles(viewElemenetAdapator)) {
             // The interaction distance is divided by 10, so a setting of 15 is passed as 1.5.
-            var dist = CurrentMap.roadMapManager.dynamicSpaceGraph.Distance(Vector3Int.right, position, GameObjectManager.Instance.playerInteractionDistance / 10f, NavAreaMask.Combat, player);
+            // Measured from the player's cell (the native m_cachedPlayerPos), not from Vector3Int.right.
+            var dist = CurrentMap.roadMapManager.dynamicSpaceGraph.Distance(m_cachedPlayerPos, position, GameObjectManager.Instance.playerInteractionDistance / 10f, NavAreaMask.Combat, player);
             if (dist < minDistance) {
                 min = position;
                 minDistance = dist;

@@ -15,4 +15,9 @@ public class SaveFileCopier : MonoBehaviour
     public SaveFileCopier()
     {
     }
+
+    /// <summary>Wraps a native object that a proxy hands back (GameManager.saveFileFucker).</summary>
+    public SaveFileCopier(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

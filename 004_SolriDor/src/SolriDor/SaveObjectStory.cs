@@ -34,6 +34,11 @@ namespace SolriDor
         /// </summary>
         public class GraphData : Il2CppSystem.Object
         {
+            public GraphData() { }
+
+            /// <summary>Wraps a native object that a proxy hands back (UIStorySubTitle, GraphUIData).</summary>
+            public GraphData(IntPtr pointer) : base(pointer) { }
+
             public SolriDor.SaveObjectStory.StoryState State { get; set; }
             public Il2CppSystem.Collections.Generic.List<string> note { get; set; }
             public bool noteActive { get; set; }

@@ -10,6 +10,22 @@ namespace SolriDor
         [ObfuscatedName("WuLin.BattleUI/<BattleResultPerform>d__83")]
         public sealed partial class _BattleResultPerform_d__83 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr__banner_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr__onBannerClicked_5__3;
+
+            // No piece looked up the nested class or its handles; they are looked up here by name.
+            static _BattleResultPerform_d__83()
+            {
+                Il2CppClassPointerStore<BattleUI._BattleResultPerform_d__83>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BattleUI>.NativeClassPtr, "<BattleResultPerform>d__83");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BattleUI._BattleResultPerform_d__83>.NativeClassPtr);
+                NativeFieldInfoPtr__banner_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleUI._BattleResultPerform_d__83>.NativeClassPtr, "<banner>5__2");
+                NativeFieldInfoPtr__onBannerClicked_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BattleUI._BattleResultPerform_d__83>.NativeClassPtr, "<onBannerClicked>5__3");
+            }
+
+            public _BattleResultPerform_d__83(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Banner object held by the battle-result coroutine, read and written in native memory
             /// at the field's offset.

@@ -9,7 +9,7 @@ namespace SolriDor
 	/// Wraps a native WuLin.StoryGroup object; every member reads or writes the native instance's
 	/// memory through IL2CPP, so this wrapper holds no state of its own.
 	/// </summary>
-	public class StoryGroup : Il2CppSystem.Object
+	public partial class StoryGroup : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Wraps an existing native object without running the game's constructor; the pointer must

@@ -46,6 +46,7 @@ namespace SolriDor {
             UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, FieldAddress(fieldInfo), valuePtr);
         }
 
+#if REPEATED_ELSEWHERE // built copy: the managed StoryConfigData in StoryManager.8.cs
         public unsafe GameData.StoryConfigScriptObject StoryConfigData
         {
             get
@@ -62,7 +63,9 @@ namespace SolriDor {
                 SetReferenceField(NativeFieldInfoPtr_StoryConfigData, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+#endif
 
+#if REPEATED_ELSEWHERE // built copy: the managed StoryGroupConfigList in StoryManager.8.cs
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, StoryGroup> StoryGroupConfigList
         {
             get
@@ -77,6 +80,7 @@ namespace SolriDor {
                 SetReferenceField(NativeFieldInfoPtr_StoryGroupConfigList, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+#endif
 
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, SolriDor.StateMachine.StoryGraph> GraphList
         {
@@ -148,6 +152,7 @@ namespace SolriDor {
             }
         }
 
+#if REPEATED_ELSEWHERE // built copy: the managed HoldNodes in StoryManager.8.cs
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.List<XNode.NodePort>> HoldNodes
         {
             get
@@ -160,6 +165,7 @@ namespace SolriDor {
                 SetReferenceField(NativeFieldInfoPtr_HoldNodes, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+#endif
 
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.List<XNode.NodePort>> RepeatStoryForceFinishNodes
         {
@@ -221,6 +227,7 @@ namespace SolriDor {
         /// The getter returns null when no delegate is set, so check for null before calling Invoke
         /// on it.
         /// </summary>
+#if REPEATED_ELSEWHERE // built copy: the managed CheckQuarterAtStoryOut in StoryManager.8.cs
         public unsafe StoryManager.ResultBoolAction CheckQuarterAtStoryOut
         {
             get
@@ -233,6 +240,7 @@ namespace SolriDor {
                 SetReferenceField(NativeFieldInfoPtr_CheckQuarterAtStoryOut, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+#endif
 
         public unsafe bool StealthAtStoryOut
         {
@@ -329,19 +337,20 @@ namespace SolriDor {
         }
 
         /// <summary>
-        /// Holds the story save data container. The container is managed code (SaveObjectContainer&lt;T&gt;
-        /// is no native object), so it is kept beside the native object, keyed by its pointer: every
-        /// wrapper of this manager sets and reads one value. Null until set.
+        /// Holds the story save data container; the getter returns null until the native field is
+        /// set.
         /// </summary>
-        public SaveObjectContainer<SaveObjectStory> dataContainer
+        public unsafe SaveObjectContainer<SaveObjectStory> dataContainer
         {
-            get => UnhollowerBaseLib.NativeRuntime.State(Pointer, () => new DataContainerSlot()).value;
-            set => UnhollowerBaseLib.NativeRuntime.State(Pointer, () => new DataContainerSlot()).value = value;
-        }
-
-        private sealed class DataContainerSlot
-        {
-            public SaveObjectContainer<SaveObjectStory> value;
+            get
+            {
+                System.IntPtr ptr = ReadReferenceField(NativeFieldInfoPtr_dataContainer);
+                return ptr == System.IntPtr.Zero ? null : new SaveObjectContainer<SaveObjectStory>(ptr);
+            }
+            set
+            {
+                SetReferenceField(NativeFieldInfoPtr_dataContainer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
         }
 
         public sealed partial class ResultBoolAction : Il2CppSystem.MulticastDelegate {

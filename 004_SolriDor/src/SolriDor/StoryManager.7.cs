@@ -1,5 +1,6 @@
-// The native handles of StoryManager's proxy pieces (StoryManager.2/3/4.cs), looked up by name
-// in the neighbours' style, since no token is known for them.
+// The native handles of StoryManager's proxy pieces (StoryManager.2/3/4.cs) and of the native
+// calls of its managed piece (StoryManager.8.cs), looked up by name in the neighbours' style, since
+// no token is known for them.
 using System;
 using UnhollowerBaseLib;
 
@@ -7,13 +8,11 @@ namespace SolriDor;
 
 public partial class StoryManager
 {
-	private static readonly IntPtr NativeFieldInfoPtr_CheckQuarterAtStoryOut;
 	private static readonly IntPtr NativeFieldInfoPtr_CheckTypeToWait;
 	private static readonly IntPtr NativeFieldInfoPtr_CloseConditionNodes;
 	private static readonly IntPtr NativeFieldInfoPtr_CloseStartedConditionNodes;
 	private static readonly IntPtr NativeFieldInfoPtr_ExistTimeLimitNodeGraphList;
 	private static readonly IntPtr NativeFieldInfoPtr_GraphList;
-	private static readonly IntPtr NativeFieldInfoPtr_HoldNodes;
 	private static readonly IntPtr NativeFieldInfoPtr_IsGameEnding;
 	private static readonly IntPtr NativeFieldInfoPtr_ListCheckAtStoryOut;
 	private static readonly IntPtr NativeFieldInfoPtr_NewNoteList;
@@ -21,13 +20,15 @@ public partial class StoryManager
 	private static readonly IntPtr NativeFieldInfoPtr_RepeatStoryForceFinishNodes;
 	private static readonly IntPtr NativeFieldInfoPtr_StartConditionNodes;
 	private static readonly IntPtr NativeFieldInfoPtr_StealthAtStoryOut;
-	private static readonly IntPtr NativeFieldInfoPtr_StoryConfigData;
-	private static readonly IntPtr NativeFieldInfoPtr_StoryGroupConfigList;
 	private static readonly IntPtr NativeFieldInfoPtr_TalkingNpcAtMap;
 	private static readonly IntPtr NativeFieldInfoPtr_TalkingToNpc;
+	private static readonly IntPtr NativeFieldInfoPtr_dataContainer;
 	private static readonly IntPtr NativeFieldInfoPtr_isInStory;
 	private static readonly IntPtr NativeFieldInfoPtr_musicPath;
-
+	private static readonly IntPtr NativeMethodInfoPtr_Continue_Public_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnQuarterChanged_Public_Void_ArrayOf_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDayChange_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddNoteTip_Public_Void_String_NoteDetailType_0;
 	private static readonly IntPtr NativeMethodInfoPtr_AddCheckNote_Public_Void_String_0;
 	private static readonly IntPtr NativeMethodInfoPtr_AddHoldSaveData_Public_Boolean_NodePort_0;
 	private static readonly IntPtr NativeMethodInfoPtr_AddResult_Public_Void_ResultBaseNode_0;
@@ -77,13 +78,11 @@ public partial class StoryManager
 	{
 		Il2CppClassPointerStore<StoryManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WuLin", "StoryManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StoryManager>.NativeClassPtr);
-		NativeFieldInfoPtr_CheckQuarterAtStoryOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "CheckQuarterAtStoryOut");
 		NativeFieldInfoPtr_CheckTypeToWait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "CheckTypeToWait");
 		NativeFieldInfoPtr_CloseConditionNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "CloseConditionNodes");
 		NativeFieldInfoPtr_CloseStartedConditionNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "CloseStartedConditionNodes");
 		NativeFieldInfoPtr_ExistTimeLimitNodeGraphList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "ExistTimeLimitNodeGraphList");
 		NativeFieldInfoPtr_GraphList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "GraphList");
-		NativeFieldInfoPtr_HoldNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "HoldNodes");
 		NativeFieldInfoPtr_IsGameEnding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "IsGameEnding");
 		NativeFieldInfoPtr_ListCheckAtStoryOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "ListCheckAtStoryOut");
 		NativeFieldInfoPtr_NewNoteList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "NewNoteList");
@@ -91,12 +90,15 @@ public partial class StoryManager
 		NativeFieldInfoPtr_RepeatStoryForceFinishNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "RepeatStoryForceFinishNodes");
 		NativeFieldInfoPtr_StartConditionNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "StartConditionNodes");
 		NativeFieldInfoPtr_StealthAtStoryOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "StealthAtStoryOut");
-		NativeFieldInfoPtr_StoryConfigData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "StoryConfigData");
-		NativeFieldInfoPtr_StoryGroupConfigList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "StoryGroupConfigList");
 		NativeFieldInfoPtr_TalkingNpcAtMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "TalkingNpcAtMap");
 		NativeFieldInfoPtr_TalkingToNpc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "TalkingToNpc");
+		NativeFieldInfoPtr_dataContainer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "dataContainer");
 		NativeFieldInfoPtr_isInStory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "isInStory");
 		NativeFieldInfoPtr_musicPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, "musicPath");
+		NativeMethodInfoPtr_Continue_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, false, "Continue", "System.Void", "System.String");
+		NativeMethodInfoPtr_OnQuarterChanged_Public_Void_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, false, "OnQuarterChanged", "System.Void", "System.Object[]");
+		NativeMethodInfoPtr_OnDayChange_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, false, "OnDayChange", "System.Void");
+		NativeMethodInfoPtr_AddNoteTip_Public_Void_String_NoteDetailType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, false, "AddNoteTip", "System.Void", "System.String", "WuLin.NoteDetailType");
 		NativeMethodInfoPtr_AddCheckNote_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, false, "AddCheckNote", "System.Void", "System.String");
 		NativeMethodInfoPtr_AddHoldSaveData_Public_Boolean_NodePort_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, false, "AddHoldSaveData", "System.Boolean", "XNode.NodePort");
 		NativeMethodInfoPtr_AddResult_Public_Void_ResultBaseNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryManager>.NativeClassPtr, false, "AddResult", "System.Void", "WuLin.StateMachine.ResultBaseNode");

@@ -24,11 +24,11 @@ namespace SolriDor
             {
                 foreach (var e in excutes)
                 {
-                    // When the minutes already passed plus the minutes still to run reach exactly
-                    // one day (60 * 24 = 1440), the remaining step is set to the rest of the day
-                    // and OnDayChange is raised once. For example, with totalPassTime 1000,
-                    // executePassTime becomes 440.
-                    if (e.executePassTime + e.totalPassTime == 60 * 24)
+                    // When the minutes already passed plus the minutes still to run reach or cross
+                    // one day (60 * 24 = 1440), the remaining step is clipped to the rest of the day
+                    // and OnDayChange is raised once. For example, with totalPassTime 1000 and
+                    // executePassTime 500, executePassTime becomes 440.
+                    if (e.executePassTime + e.totalPassTime >= 60 * 24)
                     {
                         e.executePassTime = 60 * 24 - e.totalPassTime;
                         OnDayChange();
@@ -41,7 +41,7 @@ namespace SolriDor
                 {
                     // This is the same day-boundary rule as the per-minute handler, applied to
                     // hour steps. The sum is still checked in minutes against 1440.
-                    if (e.executePassTime + e.totalPassTime == 60 * 24)
+                    if (e.executePassTime + e.totalPassTime >= 60 * 24)
                     {
                         e.executePassTime = 60 * 24 - e.totalPassTime;
                         OnDayChange();
@@ -169,13 +169,13 @@ namespace SolriDor
             //用id兼容旧存档
             foreach (KeyValuePair<string, List<Node>> character in eventNodeDic)
             {
-                // When a character is absent from the new graph, its old nodes are serialized back
+                // When a character is absent from the new graph, its old nodes are copied back
                 // into the graph so that their records are kept.
                 if (!replaceEventNodeDic.ContainsKey(character.Key))
                 {
                     foreach (var node in character.Value)
                     {
-                        graph.nodes.Add(node.ToJson());
+                        graph.CopyNode(node);
                     }
                     continue;
                 }
@@ -215,7 +215,7 @@ namespace SolriDor
                         continue;
                     }
 
-                    string tag = StoryConfig.FindEventTag(node.GetId(), node.gameObject.name);
+                    string tag = StoryConfig.FindEventTag(node.GetId(), node.graph.name);
                     if (tag.IsEmpty())
                     {
                         //通过eventTag找不到对应StoryConfig时，统一入库等待检查
@@ -334,9 +334,8 @@ namespace SolriDor
 
                 var nodeCloseList = new List<KeyValuePair<Node, KeyValuePair<NodePort, NodePort>>>();
                 var conditionOutPort = nodes[i].GetOutputPort("nextNode");
-                // ConnectionCount and GetConnection(j) are read again on every pass while
-                // Disconnect removes links from the same port, so the index and the count shift
-                // together as the loop runs.
+                // Disconnect removes link j from the port, so j steps back after it and every
+                // link is taken in turn.
                 for (var j = 0; j < conditionOutPort.ConnectionCount; j++)
                 {
                     var nextNode = conditionOutPort.GetConnection(j).node as Node;
@@ -369,6 +368,7 @@ namespace SolriDor
                     // node does not advance on its own; storyCloseContinueDic holds the pairs
                     // needed to reconnect it later.
                     conditionOutPort.Disconnect(conditionOutPort.GetConnection(j));
+                    j--;
 
                     (nodeCloseList.Find(node => node.Key.name.Equals(nextNode.name)).Value.Value?.node as Node)?.SetPort();
 
@@ -478,14 +478,14 @@ namespace SolriDor
                     var holdData = dataContainer.GetValue<HashSet<string>>(SaveKeys.HoldDontTalkNpcTimed);
                     holdData.Add(storyName);
 
-                    FindTalkingNpc(conditionsPort, condition =>
+                    FindTalkingNpc(conditionsPort, (System.Action<TalkToNpcCondition>)(condition =>
                     {
                         // The note tip is added only when the condition asks for it and the story
                         // name was still held. Remove makes this happen at most once for each
                         // story name.
                         if (((TalkToNpcCondition)condition).talkToNpcThirdyWhenDontGot && holdData.Remove(storyName))
                             AddNoteTip(((TalkToNpcCondition)condition).npcCharacter, NoteDetailType.DEPARTMENT);
-                    });
+                    }));
                     break;
                 case GraphConditionType.GirlInPrison:
                     dataContainer.SaveData.timeStemp = TimeSystem.Instance.GetCurTime();

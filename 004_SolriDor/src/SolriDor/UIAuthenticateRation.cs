@@ -40,7 +40,8 @@ namespace SolriDor
         public virtual void Hide(bool isShow = true)
         {
             gameObject.SetActive(false);
-            IsShow = isShow;
+            // A hidden prompt is not shown, whatever the argument.
+            IsShow = false;
         }
         public async ETTask<int> WaitRation(int max,string title)
         {
@@ -50,7 +51,7 @@ namespace SolriDor
             this.max = max;
             // Until a toggle changes, confirming returns max.
             count = max;
-            MaxCountText.SetTextFormat(max.ToString());
+            MaxCountText.SetText(max.ToString());
             int ret = await tcs;
             
            // Runs after either button, so both confirm and cancel close the dialog.

@@ -56,5 +56,28 @@ namespace SolriDor
 		public Vector3 resultVector3_0;
 
 		public Vector3 resultVector3_1;
+
+		public void Start()
+		{
+			this.Update();
+		}
+
+		/// <summary>
+		/// The reason is the toggle's state, or without a toggle whether ReasonObj is active; the
+		/// result object is active when that state equals ActiveSame's, and the result text takes
+		/// colour 1 for a true reason and colour 0 otherwise.
+		/// </summary>
+		public void Update()
+		{
+			bool reason = this.reasonToggle != null ? this.reasonToggle.isOn : this.ReasonObj.activeSelf;
+			if (this.ResultObj != null)
+			{
+				this.ResultObj.SetActive(reason == this.ActiveSame);
+			}
+			if (this.resultText != null)
+			{
+				this.resultText.color = reason ? this.resultColor1 : this.resultColor0;
+			}
+		}
 	}
 }

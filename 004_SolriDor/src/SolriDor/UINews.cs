@@ -122,9 +122,9 @@ namespace SolriDor
 
         private async ETTask SwitchToNextPage()
         {
-           // Awaiting the removal of the UINews entry from the main zone scene means this task
-           // completes only after that removal finishes.
-           await UIHelper.Remove(ZoneScene.Main, UIType.UINews);
+           // Hiding the UINews panel ends this task.
+           this.Hide(true);
+           await ETTask.CompletedTask;
         }
 
         private void OnClickPreviewsPage()

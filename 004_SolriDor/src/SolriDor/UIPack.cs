@@ -130,27 +130,26 @@ namespace SolriDor
 
 		private string GetRigthString(KeyWithValues[] data)
 		{
-			// The second label receives the literal 0, not a value taken from data; data must hold
-			// at least one element.
-			return $"#1 type:TMP_Text\n{data[0].key} {data[0].value}\n#2 type:TMP_Text\n{0}";
+			// The second label takes the second datum; data must hold at least two elements.
+			return $"#1 type:TMP_Text\n{data[0].key} {data[0].value}\n#2 type:TMP_Text\n{data[1].key} {data[1].value}";
 		}
 
 		private string RightString<T, K>(Dictionary<T, K> Dic)
 		{
 			string text = "";
-			// Odd slots take keys and even slots take values, both read at index i - 1, so each
-			// pair mixes the key and value of neighbouring entries. With three entries: #1 key0,
-			// #2 value1, #3 key2.
-			for (int i = 1; i < Dic.Count + 1; i++)
+			// Odd slots take keys and even slots take values, both of entry (i - 1) / 2, so each
+			// entry fills a key slot and the value slot after it. With two entries: #1 key0,
+			// #2 value0, #3 key1, #4 value1.
+			for (int i = 1; i < Dic.Count * 2 + 1; i++)
 			{
 				bool isEven = i % 2 == 0;
 				if (isEven)
 				{
-					text += $"\n#{i} type:TMP_Text\n{Dic.Values.ToList<K>()[i - 1]}";
+					text += $"\n#{i} type:TMP_Text\n{Dic.Values.ToList<K>()[(i - 1) / 2]}";
 				}
 				else
 				{
-					text += $"#{i} type:TMP_Text\n{Dic.Keys.ToList<T>()[i - 1].Resx()} ";
+					text += $"#{i} type:TMP_Text\n{Dic.Keys.ToList<T>()[(i - 1) / 2].Resx()} ";
 				}
 			}
 			return text;

@@ -33,6 +33,16 @@ namespace SolriDor
             this.SubTitleList.Clear();
             this.SetOn(false);
         }
+        /// <summary>
+        /// Expands (true) or collapses the header: the show or hide image, and the sub-entry box.
+        /// </summary>
+        public void SetOn(bool isOn)
+        {
+            this.imgShow.SetActive(isOn);
+            this.imgHide.SetActive(!isOn);
+            this.SubTitleBox.SetActive(isOn);
+        }
+
         public bool IsOn() 
         {
             return false;

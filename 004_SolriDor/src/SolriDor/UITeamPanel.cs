@@ -50,6 +50,14 @@ namespace SolriDor{
         }
 
         /// <summary>
+        /// A click on the bar folds or unfolds the role slots.
+        /// </summary>
+        public void OnRolePanelClick(GameObject go)
+        {
+            this.Pellet.gameObject.SetActive(!this.Pellet.gameObject.activeSelf);
+        }
+
+        /// <summary>
         /// This function is called when the object becomes enabled and active.
         /// </summary>
         public void OnEnable()
@@ -82,18 +90,18 @@ namespace SolriDor{
         /// </summary>
         public void AddRole()
         {
-            int num = 0;
             UIRolePanel uiRolePanel = Il2CppObjectPool.Get(OriginalRolePanel).GetComponent<UIRolePanel>();
             uiRolePanel.transform.SetParent(Pellet,false);
             RoleChild.Add(uiRolePanel);
-            // The click handler captures num, which stays 0, so every slot passes 0 to AddWTudi
-            // regardless of its position in RoleChild.
-            new UIEventListener(uiRolePanel.RoleTouch).onClick = (EventManager.onClick)delegate
+            // The click handler captures the new slot's index in RoleChild and passes it to
+            // AddWTudi.
+            int num = RoleChild.Count - 1;
+            new UIEventListener(uiRolePanel.SelectBtn.gameObject).onClick = (EventManager.onClick)delegate
             {
                 UIRolePanel uirolePanel = UIManager.instance.GetUI<UIRolePanel>(UIConfig.WU_LIN_TU_DI_LIST, true, null, true);
-                uirolePanel.ResetUI();
-                // Closing the dialog opened from a slot is what opens the vouchers panel.
-                uirolePanel.onDialogFinished = new Action(() => UIManager.instance.ui.uiwulinMenu.OpenVouchersPanel());
+                uirolePanel.OnNoRole();
+                // Choosing a role in the list opened from a slot is what opens the vouchers panel.
+                uirolePanel.onClick = new Action<int>(_ => UIManager.instance.ui.uiwulinMenu.OpenVouchersPanel());
                 UIManager.instance.ui.uiwulinMenu.AddWTudi(uirolePanel, num);
             };
         }

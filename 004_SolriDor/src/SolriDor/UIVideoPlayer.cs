@@ -47,21 +47,21 @@ namespace SolriDor
 			}
 			else
 			{
-				this.ScreenVideoPlayer = UiGo.FindChild("VideoPlayer").GetComponent<VideoPlayer>();
+				this.ScreenVideoPlayer = transform.Find("VideoPlayer").GetComponent<VideoPlayer>();
 			}
 
 			if (this.ScreenRawImage == null)
 			{
-				this.ScreenRawImage = UiGo.FindChild("ScreenRawImage").GetComponent<RawImage>();
+				this.ScreenRawImage = transform.Find("ScreenRawImage").GetComponent<RawImage>();
 			}
 
 			// Backslashes become forward slashes because the result is used as a URL path.
 			var pp = Path.Combine(PublicClass.Instance.BasePath, path).Replace('\\','/');
 			var GetResourcesUrl = RandomHelper.RandomElement(PublicClass.Instance.ResourcesUrl);
-			Log.Warning(pp);
+			Debug.LogWarning(pp);
 			
 			var url = GetResourcesUrl + "/Bundles/WebGL/Video/" + pp;
-			Log.Warning("视频路径 : "+url);
+			Debug.LogWarning("视频路径 : "+url);
 			
 			ScreenVideoPlayer.source = VideoSource.Url;
 			ScreenVideoPlayer.url = url;

@@ -11,7 +11,7 @@ using static SolriDor.MapView;
 
 namespace SolriDor
 {
-	public class ViewElemenetAdapator : SerializedMonoBehaviour
+	public partial class ViewElemenetAdapator : SerializedMonoBehaviour
 	{
 		public bool isInteractiveable;
 		public bool ignoreNoEffectRendererWhenClick;
@@ -38,6 +38,15 @@ namespace SolriDor
 		public bool m_IsOnTop;
 
 		public bool m_Inited;
+
+		public ViewElemenetAdapator()
+		{
+		}
+
+		/// <summary>Wraps a native adapter (the proxy subclass ActorViewElemenetAdapator).</summary>
+		public ViewElemenetAdapator(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		private void LateUpdate()
 		{

@@ -369,6 +369,8 @@ namespace SolriDor.Defines
         public static readonly int onlineTime;
         public static readonly int RECOVER_COST_ITEM_ID;
         public static readonly int RECOVER_COST_ITEM_NUM;
+        public static readonly int RELATION_LEVEL_NORM;
+        public static readonly int RELATION_LEVEL_HATE;
         public static readonly Color Color_Gold;
         public static readonly Color Color_Shishi;
         public static readonly Color Color_white;

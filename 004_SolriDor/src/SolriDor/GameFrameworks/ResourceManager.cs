@@ -204,5 +204,26 @@ namespace SolriDor.GameFrameworks
         private Il2CppSystem.Collections.Generic.Dictionary<string, Sprite> locSpritesDict = new Il2CppSystem.Collections.Generic.Dictionary<string, Sprite>();
 
         public SystemLanguage lastLanguage = SystemLanguage.Unknown;
+
+        /// <summary>
+        /// Called with every asset of a label once all of them have loaded.
+        /// </summary>
+        public Action<object, AllData.LoadMode> onAllDataLoaded;
+
+        /// <summary>
+        /// Runs an Addressables request; the catalogue is ready from the start, so it runs at once.
+        /// </summary>
+        public void AddressableAction(Action action)
+        {
+            action();
+        }
+
+        public void AllDataLoadComplatedCall<T>(T allData, AllData.LoadMode loadMode)
+        {
+            if (this.onAllDataLoaded != null)
+            {
+                this.onAllDataLoaded(allData, loadMode);
+            }
+        }
     }
 }

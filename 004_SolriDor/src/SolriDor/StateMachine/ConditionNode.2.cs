@@ -27,14 +27,15 @@ namespace SolriDor.StateMachine
         public int limitTime;
 
         /// <summary>
-        /// Walks the links leaving <paramref name="node"/> ("nextNode", or "state" for a condition):
+        /// Walks the links leaving <paramref name="node"/> ("nextNode", or "state" for a condition or
+        /// a condition root, which is walked through):
         /// each condition reached has its input port added under its type in
         /// <paramref name="conditions"/> and is walked on; each story step reached gets the port
         /// that leads to it in <paramref name="happens"/>.
         /// </summary>
         public static void FindAllConditions(Node node, Dictionary<Type, List<NodePort>> conditions, Dictionary<HappenBaseNode, List<NodePort>> happens)
         {
-            NodePort output = node.GetOutputPort(node is ConditionNode ? "state" : "nextNode");
+            NodePort output = node.GetOutputPort(node is ConditionNode || node is ConditionRootNodeManager ? "state" : "nextNode");
             if (output == null)
             {
                 return;
@@ -49,6 +50,10 @@ namespace SolriDor.StateMachine
                     }
                     ports.Add(input);
                     FindAllConditions(condition, conditions, happens);
+                }
+                else if (input.node is ConditionRootNodeManager root)
+                {
+                    FindAllConditions(root, conditions, happens);
                 }
                 else if (input.node is HappenBaseNode happen)
                 {

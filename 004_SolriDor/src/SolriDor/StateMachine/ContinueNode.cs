@@ -12,6 +12,8 @@ namespace SolriDor.StateMachine
     [Serializable]
     public class ContinueNode : Node
     {
+        private static readonly IntPtr NativeFieldInfoPtr_saveID;
+
         private static readonly IntPtr NativeMethodInfoPtr_Init_Protected_Virtual_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_OnActive_Public_Virtual_Node_0;
@@ -22,6 +24,7 @@ namespace SolriDor.StateMachine
         {
             Il2CppClassPointerStore<ContinueNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WuLin.StateMachine", "ContinueNode");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContinueNode>.NativeClassPtr);
+            NativeFieldInfoPtr_saveID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ContinueNode>.NativeClassPtr, "saveID");
             NativeMethodInfoPtr_Init_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContinueNode>.NativeClassPtr, false, "Init", "System.Void");
             NativeMethodInfoPtr_OnActive_Public_Virtual_Node_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContinueNode>.NativeClassPtr, false, "OnActive", "XNode.Node");
             NativeMethodInfoPtr_Continue_Public_Virtual_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ContinueNode>.NativeClassPtr, false, "Continue", "System.Void", "System.String");
@@ -34,6 +37,13 @@ namespace SolriDor.StateMachine
         /// <summary>Managed steps (HappenBaseNode's subclasses) get a native object of their own class.</summary>
         protected ContinueNode()
         {
+        }
+
+        /// <summary>The id a step's record is saved under (StoryGraph finds steps by it).</summary>
+        public unsafe int saveID
+        {
+            get => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveID));
+            set => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_saveID)) = value;
         }
 
         public unsafe override void Init()

@@ -103,7 +103,7 @@ namespace SolriDor.StateMachine
             // A zero pointer from the runtime means the native method returned null; any other
             // value is wrapped in a fresh managed Node, so two calls can return distinct wrappers
             // around the same native object.
-            return (intPtr == (IntPtr)0) ? null : new global::XNode.Node(intPtr);
+            return (intPtr == (IntPtr)0) ? null : UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<global::XNode.Node>(intPtr, false, false);
         }
 
         [CallerCount(0)]

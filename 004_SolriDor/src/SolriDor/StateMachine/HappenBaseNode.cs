@@ -9,5 +9,12 @@ namespace SolriDor.StateMachine
 	[Serializable]
 	public class HappenBaseNode : ContinueNode
 	{
+		public HappenBaseNode(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected HappenBaseNode()
+		{
+		}
 	}
 }

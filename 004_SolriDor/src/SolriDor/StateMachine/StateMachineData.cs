@@ -10,7 +10,7 @@ namespace SolriDor.StateMachine
     /// Base managed handle for state-machine data; subclasses can wrap native pointers through the
     /// pointer constructor.
     /// </summary>
-    public class StateMachineData : Il2CppSystem.Object
+    public partial class StateMachineData : Il2CppSystem.Object
     {
         [CallerCount(2306)]
         public unsafe StateMachineData() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StateMachineData>.NativeClassPtr))

@@ -10,7 +10,7 @@ namespace SolriDor.StateMachine
     /// Scene graph for one branching story; init expects exactly one head, opening and start node
     /// to be assigned.
     /// </summary>
-    public class StoryGraph : NodeGraph
+    public partial class StoryGraph : NodeGraph
     {
         public StoryHeadInfoNode headnode;
         public StoryOpenNode opennode;
@@ -43,9 +43,7 @@ namespace SolriDor.StateMachine
         public override NodeGraph Copy()
         {
             var graph = base.Copy() as StoryGraph;
-                // The chained assignment also renames this source graph, not just the copy, so
-                // both end up with "(Instance)" in place of "(Clone)".
-                graph.name = name = name.Replace("(Clone)", "(Instance)");
+                graph.name = graph.name.Replace("(Clone)", "(Instance)");
             // Each copy is rechecked because base.Copy rebuilds the node list.
             graph.init();
             return graph;

@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace SolriDor.StateMachine {
     [Serializable]
-    public class TalkToNpcCondition : ConditionNode {
+    public partial class TalkToNpcCondition : ConditionNode {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869785, XrefRangeEnd = 869789, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe void Init() {

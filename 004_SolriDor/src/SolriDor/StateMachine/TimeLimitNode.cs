@@ -113,7 +113,7 @@ namespace SolriDor.StateMachine
             }
             else
             {
-                result = new global::XNode.Node(intPtr3);
+                result = UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<global::XNode.Node>(intPtr3, false, false);
             }
             return result;
         }

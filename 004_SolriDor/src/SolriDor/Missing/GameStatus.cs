@@ -1,0 +1,8 @@
+namespace SolriDor
+{
+	public enum GameStatus
+	{
+		None,
+		HALL
+	}
+}

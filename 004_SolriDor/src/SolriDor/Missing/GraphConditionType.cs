@@ -1,0 +1,11 @@
+namespace SolriDor
+{
+	/// <summary>The kind of hold a story condition stands for (StoryManager.RecordHold).</summary>
+	public enum GraphConditionType
+	{
+		None,
+		PlayerTalkTimes,
+		TalkToNpc,
+		GirlInPrison
+	}
+}

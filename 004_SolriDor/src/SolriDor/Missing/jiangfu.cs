@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace SolriDor
+{
+    /// <summary>
+    /// Damage reduction by points (ActorZhenjingbaili): a table of point thresholds and their
+    /// rates; a point gets the rate of the highest threshold it reaches, 0 below the first.
+    /// </summary>
+    public static class jiangfu
+    {
+        public static readonly SortedDictionary<int, double> rateByPoint = new SortedDictionary<int, double>();
+
+        public static double GetDamageRateByPoint(int point)
+        {
+            double rate = 0;
+            foreach (KeyValuePair<int, double> step in rateByPoint)
+            {
+                if (step.Key > point) break;
+                rate = step.Value;
+            }
+            return rate;
+        }
+    }
+}

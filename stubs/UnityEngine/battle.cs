@@ -1,0 +1,9 @@
+// Stand-in for Unity members that part 004's battle and buff code calls (helper "battle"):
+// Debug.LogErrorFormat formats its message as Unity does and logs it as an error.
+namespace UnityEngine
+{
+    public static partial class Debug
+    {
+        public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));
+    }
+}
