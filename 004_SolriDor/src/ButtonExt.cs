@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// <summary>
 /// Static extension holder whose single native method handle is declared here.
 /// </summary>
-public static class ButtonExt
+public static partial class ButtonExt
 {
     private static readonly IntPtr NativeMethodInfoPtr_SetInteractive_Public_Static_Void_Button_Boolean_0;
 }

@@ -1,5 +1,7 @@
 // Stand-in for UnhollowerBaseLib's proxy base class: a managed wrapper over one native object.
 using System;
+using System.Collections.Concurrent;
+using System.Reflection;
 
 namespace UnhollowerBaseLib
 {
@@ -10,7 +12,13 @@ namespace UnhollowerBaseLib
         public Il2CppObjectBase(IntPtr pointer)
         {
             Pointer = pointer;
+            // A managed class deriving from a proxy gets its native object through the proxy's
+            // constructor; having no (IntPtr) constructor itself, it is the one object of its pointer.
+            if (pointer != IntPtr.Zero && !Wrappable.GetOrAdd(GetType(), t => t.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null) != null))
+                NativeRuntime.RegisterManaged(this);
         }
+
+        private static readonly ConcurrentDictionary<Type, bool> Wrappable = new ConcurrentDictionary<Type, bool>();
 
         /// <summary>Managed classes (no IntPtr constructor) get a native object of their own class.</summary>
         protected Il2CppObjectBase()

@@ -62,10 +62,21 @@ namespace UnhollowerBaseLib
         /// (a static class can't be a pointer store's type argument).</summary>
         public Type FindManagedType()
         {
-            foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+            Assembly[] assemblies = AppDomain.CurrentDomain.GetAssemblies();
+            foreach (Assembly a in assemblies)
             {
                 Type t = a.GetType(FullName.Replace('/', '+'), false);
                 if (t != null) return t;
+            }
+            // A proxy may be declared under another namespace than its native class.
+            foreach (Assembly a in assemblies)
+            {
+                if (a.IsDynamic || a.GetName().Name + ".dll" != Assembly) continue;
+                Type[] types;
+                try { types = a.GetTypes(); }
+                catch (ReflectionTypeLoadException e) { types = e.Types; }
+                foreach (Type t in types)
+                    if (t != null && t.Name == Name && t.IsAbstract && t.IsSealed) return t;
             }
             return null;
         }

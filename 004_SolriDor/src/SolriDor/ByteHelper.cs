@@ -9,7 +9,7 @@ namespace SolriDor
     /// Static extension wrappers over native byte helpers. The handles for WriteTo and the ranged
     /// overloads are resolved the same way as the ones used here.
     /// </summary>
-    public static class ByteHelper
+    public static partial class ByteHelper
     {
         private static readonly IntPtr NativeMethodInfoPtr_ToHex_Public_Static_String_Byte_0;
 

@@ -12,7 +12,7 @@ namespace SolriDor
 	/// through cached field or method handles, so behaviour lives on the native side and these
 	/// bodies only marshal arguments and results.
 	/// </summary>
-	public static class GameUtil
+	public static partial class GameUtil
 	{
 		public unsafe static Il2CppStructArray<int> num0to10
 		{

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 namespace SolriDor;
 
-public static class ImageLocalizationExt
+public static partial class ImageLocalizationExt
 {
 	private static readonly IntPtr NativeMethodInfoPtr_SetLocalizationImageWithKey_Public_Static_Void_Image_String_0;
 

@@ -42,30 +42,30 @@ namespace SolriDor
 
 		private void Refresh()
 		{
-			this.NameText.text = this.hotKey.Name;
-			this.KeyText.text = this.hotKey.KeyCode.ToString();
+			this.NameText.text = this.hotKey.Type.ToString();
+			this.KeyText.text = this.hotKey.DownKey.ToString();
 		}
 
 		public async ETTask OnClickEditAsync()
 		{
-			HotkeySettingRegion region = GlobalData.Instance.SettingController.GetRegionComponent<HotkeySettingRegion>();
-			// IsEditing stays true until a key arrives, so the region can tell that a row is
+			HotkeySettingRegion region = FindObjectOfType<HotkeySettingRegion>();
+			// The region stays marked as editing until a key arrives, so it can tell that a row is
 			// capturing input.
-			region.IsEditing = true;
+			region.SetEditing(true);
 			this.KeyButtonImage.sprite = this.CanEditSprite;
 			KeyCode keyCode = await this.WaitInputAsync();
-			region.IsEditing = false;
+			region.SetEditing(false);
 			TMPro.TextMeshProUGUI keyText = this.KeyText;
 			string text = "键入";
 			KeyCode keyCode2 = keyCode;
 			keyText.text = text + keyCode2.ToString();
 			HotKeyEntity conflictHotkey = null;
-			List<HotKeyEntity> allHotKeys = region.GetAllHotkeys();
+			var allHotKeys = region.HotKeys;
 			foreach (HotKeyEntity hotKeyEntity in allHotKeys)
 			{
 				// The row's own entity is skipped, and keys listed in IgnoreKeys never count as a
 				// conflict, so they may be shared.
-				if (hotKeyEntity != this.hotKey && hotKeyEntity.KeyCode == keyCode && this.IgnoreKeys.IndexOf(hotKeyEntity.KeyCode) == -1)
+				if (hotKeyEntity != this.hotKey && hotKeyEntity.DownKey == keyCode && this.IgnoreKeys.IndexOf(hotKeyEntity.DownKey) == -1)
 				{
 					conflictHotkey = hotKeyEntity;
 					break;
@@ -83,9 +83,9 @@ namespace SolriDor
 				UIModalTip instance = UIModalTip.Instance;
 				string context = string.Format("<color=#F9BB45>{0}</color> {1}，鼠标左键选择更改成 <color=#F9BB45>{2}</color>  {2}，\n按下ESC保持原有 <color=#F9BB45>{2}</color>  {1}。", new object[]
 				{
-					this.hotKey.Name,
+					this.hotKey.Type,
 					keyCode.ToString(),
-					conflictHotkey.Name
+					conflictHotkey.Type
 				});
 				Action ok = delegate()
 				{
@@ -101,16 +101,16 @@ namespace SolriDor
 				{
 					// The other action is left unbound (None), so after confirming, two actions
 					// never hold the same key.
-					conflictHotkey.KeyCode = KeyCode.None;
-					HotKeyEntity hotKey = region.GetHotKey(conflictHotkey.HotKeyType);
-					this.hotKey.KeyCode = keyCode;
+					conflictHotkey.DownKey = KeyCode.None;
+					HotKeyEntity hotKey = region.GetHotKey(conflictHotkey.Type);
+					this.hotKey.DownKey = keyCode;
 					hotKey.Save();
 					this.hotKey.Save();
 				}
 			}
 			else if (keyCode != KeyCode.Escape)
 			{
-				this.hotKey.KeyCode = keyCode;
+				this.hotKey.DownKey = keyCode;
 				this.hotKey.Save();
 			}
 			this.KeyButtonImage.sprite = this.CantEditSprite;

@@ -5,7 +5,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace SolriDor;
 
-public static class TextLocalizationExt
+public static partial class TextLocalizationExt
 {
 	private static readonly IntPtr NativeMethodInfoPtr_SetLocalizationText_Public_Static_Void_TMP_Text_String_ArrayOf_List_1_String_Func_1_String_0;
 

@@ -19,11 +19,11 @@ namespace SolriDor.StateMachine
         {
         }
         /// <summary>
-        /// Dropdown source for factionName: one entry per key in FactionManager.factionDict.
+        /// Dropdown source for factionName: one entry per key in the faction manager's factionDict.
         /// </summary>
         public IEnumerable<ValueDropdownItem> GetPropertyType()
         {
-            foreach (var item in FactionManager.factionDict.Keys.Select(x => new ValueDropdownItem { Value = x }))
+            foreach (var item in FactionManager.Instance.data.factionDict.Keys.Select(x => new ValueDropdownItem { Value = x }))
                 yield return item;
         }
         private void OnModeChanged()

@@ -80,14 +80,14 @@ namespace SolriDor.StateMachine
         {
             // Only the first link leaving the "partnerName-in" port is signalled; when no such
             // link exists the null-conditional call does nothing.
-            links.FirstOrDefault(m => m.fromPortId == "partnerName-in")?.Changed();
+            GetPort("partnerName-in")?.Connection?.GetInputValue();
         }
 
         public void OnPartnerIDChanged()
         {
             // Same rule as for the name port: the first "partnerID-in" link only, and no link is
             // not an error.
-            links.FirstOrDefault(m => m.fromPortId == "partnerID-in")?.Changed();
+            GetPort("partnerID-in")?.Connection?.GetInputValue();
         }
 
         /// <summary>

@@ -58,12 +58,12 @@ namespace SolriDor.StateMachine
         public void OnItemNameChanged()
         {
             // Only the first link from "ItemName-in" is signalled; with no link nothing happens.
-            links.FirstOrDefault(m => m.fromPortId == "ItemName-in")?.Changed();
+            GetPort("ItemName-in")?.Connection?.GetInputValue();
         }
 
         public void OnItemIDChanged()
         {
-            links.FirstOrDefault(m => m.fromPortId == "ItemID-in")?.Changed();
+            GetPort("ItemID-in")?.Connection?.GetInputValue();
         }
 
     }

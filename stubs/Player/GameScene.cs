@@ -1,0 +1,93 @@
+// The game's first scene (stand-in for the scene file of the build, which the host loads; the
+// scene itself is not in the project): its start-up objects with the fields the scene wires, built
+// asleep and woken root by root as a scene load does, after the assets of Resources/ are loaded
+// and the native members the start passes through have their bodies (NativeStart.cs).
+using System.Collections.Generic;
+using SolriDor;
+using TMPro;
+using UnityEngine;
+
+namespace GameStart
+{
+    public static class GameScene
+    {
+        /// <summary>Builds and wakes the first scene; returns its root objects in scene order.</summary>
+        public static List<GameObject> Build()
+        {
+            NativeStart.Install();
+            Debug.Log("[Start] assets: " + string.Join(", ", Assets.LoadAll()));
+            var roots = new List<GameObject>();
+
+            Root(roots, "GameSingletonRoot").AddComponent<GameSingletonRoot>();
+            Root(roots, "[GameManager]").AddComponent<GameManager>();
+
+            GameObject main = Root(roots, "GameMain");
+            GameMain gameMain = main.AddComponent<GameMain>();
+            gameMain.mSceneCamera = Child(main, "SceneCamera").AddComponent<Camera>();
+            gameMain.mUiCamera = Child(main, "UICamera").AddComponent<Camera>();
+            gameMain.mSceneCamera.gameObject.tag = "MainCamera";
+
+            Root(roots, "TargetFrameRate").AddComponent<TargetFrameRate>().targetFrameRate = 60;
+            Root(roots, "SplashImageLoadingProgress").AddComponent<SolriDor.Test.SplashImageLoadingProgress>();
+            Root(roots, "ShitimuManager").AddComponent<ShitimuManager>();
+            Root(roots, "StoryManager").AddComponent<StoryManager>();
+
+            GameObject menu = Root(roots, "MainMenuUI");
+            menu.AddComponent<RectTransform>();
+            MainMenuUI menuUi = menu.AddComponent<MainMenuUI>();
+            menuUi.continueButton = Child(menu, "ContinueButton");
+            menuUi.annonceButton = Child(menu, "AnnounceButton");
+            menuUi.VersionText = Child(menu, "VersionText").AddComponent<TextMeshProUGUI>();
+
+            GameObject flockRoot = Root(roots, "MainMenuFlock");
+            MainMenuFlock flock = flockRoot.AddComponent<MainMenuFlock>();
+            flock.flockFrom = Child(flockRoot, "FlockFrom").transform;
+            flock.flockTo = Child(flockRoot, "FlockTo").transform;
+            flock.flockTo.position = new Vector3(30, 10, 0);
+            for (int i = 1; i <= 3; i++) Child(flock.flockFrom.gameObject, "Bird" + i).AddComponent<Animator>();
+
+            foreach (GameObject go in roots)
+            {
+                NativeStart.Own(go);
+                go.SetActive(true);
+            }
+            return roots;
+        }
+
+        /// <summary>New game from the menu: the menu's "new game" button, the first difficulty
+        /// confirmed, then the game's start, which is native from here on.</summary>
+        public static void NewGame()
+        {
+            Debug.Log("[Start] new game");
+            UnityEngine.Object.FindObjectOfType<MainMenuUI>().CreatePlayer();
+            GameManager.SetGameDiff(0);
+            GameManager.Instance.StartNewGameInternal();
+        }
+
+        /// <summary>Prints what the start set up.</summary>
+        public static void Report()
+        {
+            Debug.Log("[Start] GameManager.Instance: " + (GameManager.Instance != null ? GameManager.Instance.name : "none"));
+            var layers = new List<string>();
+            foreach (KeyValuePair<UIRoot.GameUiLayer, Transform> kv in UIRoot.Instance.layerRoots)
+                layers.Add(kv.Key + "=" + (kv.Value != null ? kv.Value.name : "none"));
+            Debug.Log("[Start] UI root " + UIRoot.Instance.name + " under " + UIRoot.Instance.transform.parent.name + ", layers: " + string.Join(", ", layers));
+            Debug.Log("[Start] global data: " + StaticData.diffDatas.Count + " difficulties; chosen difficulty " + GameManager.GetGameDiff());
+        }
+
+        private static GameObject Root(List<GameObject> roots, string name)
+        {
+            var go = new GameObject(name);
+            go.SetActive(false);
+            roots.Add(go);
+            return go;
+        }
+
+        private static GameObject Child(GameObject parent, string name)
+        {
+            var go = new GameObject(name);
+            go.transform.SetParent(parent.transform, false);
+            return go;
+        }
+    }
+}

@@ -1,0 +1,86 @@
+// The host's native side for the short start (stand-in for members of the native game assembly,
+// which is not rebuilt): bodies for the few native members the game's managed start-up code passes
+// through, written from their managed callers. Everything else native still returns zero.
+//  - GameManager's static initialiser: the save containers (GameManager.Start sets their factories).
+//  - SaveObjectContainer<T>: SetFactory keeps the factory, SaveData makes the save object with it
+//    on first use and keeps it.
+//  - SaveObjectGame's constructor: its loose-value dictionaries (GameManager's in-game ints).
+//  - MonoSingleton<T>.Instance for the scene's singletons: the scene's object of T (made if the
+//    scene has none), Init run once on first use.
+// The game's managed classes that derive from a proxy (UIRoot, StoryManager...) allocate their
+// native object through the proxy's constructor, so the runtime does not know the object as
+// managed and could not hand it back (no IntPtr constructor): Own tells it.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using SolriDor;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Il2CppDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, int>;
+
+namespace GameStart
+{
+    public static unsafe class NativeStart
+    {
+        private sealed class Container
+        {
+            public Delegate Factory;
+            public IntPtr Data;
+        }
+
+        private static readonly Dictionary<Type, IntPtr> singletons = new Dictionary<Type, IntPtr>();
+
+        public static void Install()
+        {
+            singletons.Clear();
+            GameManager.dataContainer = NewContainer<SaveObjectGame>();
+            GameManager.globalDataContainer = NewContainer<SaveObjectGameGlobal>();
+            NativeRuntime.Register("SaveObjectContainer`1", "SetFactory(System.Func<T>)System.Void", (obj, args) =>
+            {
+                NativeRuntime.State(obj, () => new Container()).Factory = NativeRuntime.DelegateOf(args[0]);
+                return IntPtr.Zero;
+            });
+            NativeRuntime.Register("SaveObjectContainer`1", "NativeMethodInfoPtr_get_SaveData", (obj, args) =>
+            {
+                Container c = NativeRuntime.State(obj, () => new Container());
+                if (c.Data == IntPtr.Zero && c.Factory != null) c.Data = NativeRuntime.PointerOf(c.Factory.DynamicInvoke());
+                return c.Data;
+            });
+            NativeRuntime.Register("SaveObjectGame", "ctorMethod", (obj, args) =>
+            {
+                var save = new SaveObjectGame(obj);
+                save.miscIntDict = new Il2CppDictionary();
+                save.uniqueNumDict = new Il2CppDictionary();
+                save.miscFloatDict = new Il2CppSystem.Collections.Generic.Dictionary<string, float>();
+                save.miscStringDict = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
+                return IntPtr.Zero;
+            });
+            Singleton<UIRoot>();
+            Singleton<StoryManager>();
+        }
+
+        /// <summary>Makes the runtime know the managed components under <paramref name="root"/> as managed objects.</summary>
+        public static void Own(GameObject root)
+        {
+            foreach (Component c in root.GetComponentsInChildren<Component>(true))
+                if (c.GetType().GetConstructor(new[] { typeof(IntPtr) }) == null) NativeRuntime.RegisterManaged(c);
+        }
+
+        private static SaveObjectContainer<T> NewContainer<T>() where T : SaveObjectBase
+            => new SaveObjectContainer<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveObjectContainer<T>>.NativeClassPtr));
+
+        private static void Singleton<T>() where T : MonoSingleton<T>
+        {
+            var handle = (IntPtr)typeof(MonoSingleton<T>).GetField("NativeMethodInfoPtr_get_Instance_Public_Static_T_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            NativeRuntime.Register(handle, (obj, args) =>
+            {
+                if (singletons.TryGetValue(typeof(T), out IntPtr p) && NativeRuntime.Managed(p) is T known && known != null) return p;
+                T instance = UnityEngine.Object.FindObjectOfType<T>() ?? new GameObject(typeof(T).Name).AddComponent<T>();
+                NativeRuntime.RegisterManaged(instance);
+                singletons[typeof(T)] = instance.Pointer;
+                instance.Init();
+                return instance.Pointer;
+            });
+        }
+    }
+}

@@ -1,0 +1,601 @@
+extern alias AssemblyCSharp;
+extern alias DOTweenPart;
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using AssemblyCSharp::Doozy.Engine.UI;
+using AssemblyCSharp::ET;
+using AssemblyCSharp::GameData;
+using AssemblyCSharp::SolriDor;
+using AssemblyCSharp::SolriDor.StateMachine;
+using DOTweenPart::DG.Tweening;
+using TMPro;
+using UnhollowerBaseLib;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Il2Generic = Il2CppSystem.Collections.Generic;
+using GTDefine = AssemblyCSharp::SolriDor.Defines.GTDefine;
+using MonoSingletonOf = AssemblyCSharp::MonoSingleton<AssemblyCSharp::SolriDor.UIRoot>;
+using Player = AssemblyCSharp::Player;
+using ShitimuManager = AssemblyCSharp::ShitimuManager;
+using SkillAudioManager = AssemblyCSharp::SkillAudioManager;
+using UIRolePanel = AssemblyCSharp::UIRolePanel;
+
+namespace Tests
+{
+    /// <summary>Part 004's own managed game code (issue 10): one test a job through the game's classes, then the rules they rest on.</summary>
+    public unsafe class Part004GameTests : IDisposable
+    {
+        private const string P = "NativeMethodInfoPtr_";
+        private readonly List<(string, string)> bodies = new List<(string, string)>();
+        private readonly List<IntPtr> handles = new List<IntPtr>();
+        private readonly Dictionary<IntPtr, (bool done, int value, Il2CppSystem.Action next)> tasks = new Dictionary<IntPtr, (bool, int, Il2CppSystem.Action)>();
+
+        public Part004GameTests() => Engine.Reset();
+
+        public void Dispose()
+        {
+            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
+            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
+            Engine.Reset();
+        }
+
+        private void On(string cls, string field, NativeBody body)
+        {
+            Native.On(cls, field, body);
+            bodies.Add((cls, field));
+        }
+
+        /// <summary>Gives the method whose handle <paramref name="type"/> keeps in <paramref name="field"/> a body (one closed generic only).</summary>
+        private void OnHandle(Type type, string field, NativeBody body)
+        {
+            IntPtr h = (IntPtr)type.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            NativeRuntime.Register(h, body);
+            handles.Add(h);
+        }
+
+        /// <summary>The native static getter Instance of a GTSingleton/MonoSingleton hands back <paramref name="o"/>.</summary>
+        private void Singleton(Type type, Il2CppObjectBase o)
+        {
+            NativeRuntime.RegisterManaged(o);
+            OnHandle(type, P + "get_Instance_Public_Static_T_0", (obj, args) => o.Pointer);
+        }
+
+        private static Il2CppReferenceArray<Il2CppSystem.Object> Args(int first) => new Il2CppReferenceArray<Il2CppSystem.Object>(new[] { new Il2CppSystem.Object(NativeRuntime.Box(first)) });
+
+        private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
+
+        private static void SetString<T>(Il2CppObjectBase o, string field, string value)
+            => *(IntPtr*)((byte*)o.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field))) = IL2CPP.ManagedStringToIl2Cpp(value);
+
+        /// <summary>A script added to an inactive object, so its fields can be set before Awake runs.</summary>
+        private static T Script<T>(string name, out GameObject go) where T : Component
+        {
+            go = new GameObject(name);
+            go.SetActive(false);
+            return go.AddComponent<T>();
+        }
+
+        private static T Child<T>(GameObject parent, string name) where T : Component
+        {
+            var go = new GameObject(name);
+            go.transform.SetParent(parent.transform, false);
+            return go.GetComponent<T>() ?? go.AddComponent<T>();
+        }
+
+        /// <summary>The runtime's ETTask and ETTask&lt;int&gt;: complete once, then run their continuation.</summary>
+        private void Tasks()
+        {
+            On("ETTask", "NativeMethodInfo_Create_Public_Static_ETTask_Boolean_0", (o, a) => new ETTask().Pointer);
+            On("ETTask", "NativeMethodInfo_get_CompletedTask_Public_Static_ETTaskCompleted_0", (o, a) => NativeRuntime.Box(default(ETTaskCompleted)));
+            On("ETTaskCompleted", P + "GetAwaiter_Public_ETTaskCompleted_0", (o, a) => NativeRuntime.Box(default(ETTaskCompleted)));
+            On("ETTaskCompleted", P + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(true));
+            foreach ((string cls, string f, bool of) in new[] { ("ETTask", "NativeMethodInfo_", false), ("ETTask`1", P, true) })
+            {
+                On(cls, f + (of ? "GetAwaiter_Public_ETTask_1_T_0" : "GetAwaiter_Public_ETTask_0"), (o, a) => o);
+                On(cls, f + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(tasks.TryGetValue(o, out var s) && s.done));
+                On(cls, f + (of ? "GetResult_Public_T_0" : "GetResult_Public_Void_0"), (o, a) => NativeRuntime.Box(tasks[o].value));
+                On(cls, f + (of ? "SetResult_Public_Void_T_0" : "SetResult_Public_Void_0"), (o, a) =>
+                {
+                    Il2CppSystem.Action next = tasks.TryGetValue(o, out var s) ? s.next : null;
+                    tasks[o] = (true, of ? *(int*)a[0] : 0, null);
+                    next?.Invoke();
+                    return IntPtr.Zero;
+                });
+                foreach (string when in new[] { "OnCompleted", "UnsafeOnCompleted" })
+                    On(cls, f + when + "_Public_Virtual_Final_New_Void_Action_0", (o, a) =>
+                    {
+                        var next = new Il2CppSystem.Action(a[0]);
+                        if (tasks.TryGetValue(o, out var s) && s.done) next.Invoke();
+                        else tasks[o] = (false, 0, next);
+                        return IntPtr.Zero;
+                    });
+            }
+        }
+
+        /// <summary>The game's localisation table, read through GameLoc.Instance: key -> SChinese text.</summary>
+        private GameLoc Loc(params (string key, string text)[] entries)
+        {
+            var table = Obj<LocDataScriptObject>();
+            Engine.AddAsset("Config/LocDataScriptObject", table);
+            var rows = entries.ToDictionary(e => e.key, e =>
+            {
+                LocData row = Obj<LocData>();
+                row.SChinese = e.text;
+                return row.Pointer;
+            });
+            On("LocDataScriptObject", P + "TryGetData_Public_LocData_String_0", (o, a) => rows.TryGetValue(Native.Str(a[0]), out IntPtr row) ? row : IntPtr.Zero);
+            var loc = new GameLoc();
+            Singleton(typeof(AssemblyCSharp::SolriDor.GameFrameworks.GTSingleton<GameLoc>), loc);
+            return loc;
+        }
+
+        /// <summary>A UI root whose canvas holds the five layer objects, found as UIRoot.Instance.</summary>
+        private UIRoot Root()
+        {
+            UIRoot root = Script<UIRoot>("UI_ROOT", out GameObject go);
+            root.rootCanvas = Child<Canvas>(go, "Canvas");
+            foreach (string layer in new[] { "0_GameLayer", "1a_HUDLayer", "1b_PanelLayer", "2_TopLayer", "3_FloatLayer" })
+                Child<RectTransform>(root.rootCanvas.gameObject, layer);
+            root.canvasScaler = root.rootCanvas.gameObject.AddComponent<CanvasScaler>();
+            root.rawImage = Child<RectTransform>(go, "raw").gameObject.AddComponent<RawImage>();
+            root.VersionText = Child<RectTransform>(go, "version").gameObject.AddComponent<TextMeshProUGUI>();
+            go.SetActive(true);
+            Singleton(typeof(MonoSingletonOf), root);
+            return root;
+        }
+
+        // ------------------------------------------------------------ jobs
+
+        [Fact]
+        public void Choosing_a_difficulty_stores_it_in_the_save_and_the_select_shows_locked_and_unlocked_levels()
+        {
+            SaveObjectGame save = Obj<SaveObjectGame>();
+            save.miscIntDict = new Il2Generic.Dictionary<string, int>();
+            GameManager.dataContainer = Obj<SaveObjectContainer<SaveObjectGame>>();
+            On("SaveObjectContainer`1", P + "get_SaveData", (o, a) => save.Pointer);
+            new GameObject("[GameManager]").AddComponent<GameManager>();
+            StaticData.diffDatas.Clear();
+            StaticData.diffDatas.AddRange(new[] { Obj<DiffData>(), Obj<DiffData>(), Obj<DiffData>() });
+
+            GameManager.SetGameDiff(2);
+
+            Assert.Equal(2, GameManager.GetGameDiff());
+            Assert.Equal(StaticData.diffDatas[2].Pointer, GameManager.gameDiffData.Pointer);
+
+            Loc(("Map1", "Normal,X\\nfirst"), ("Map2", "Hard"));
+            new GameObject("bg").AddComponent<SpriteRenderer>().sprite = Obj<Sprite>();
+            UnityEngine.Object.FindObjectOfType<SpriteRenderer>().sprite.name = "s4";
+            HelpLittleDemon demon = new GameObject("demon").AddComponent<HelpLittleDemon>();
+            demon.currentMapInfo.mapName = "Map1";
+            demon.diffLockingStateList.Add(new HelpLittleDemon.DiffLockingState());
+            demon.diffLockingStateList.Add(new HelpLittleDemon.DiffLockingState { diffLock = true, lockingMapObj = new GameObject("Map2") });
+            for (int i = 0; i < 2; i++)
+            {
+                demon.lockDiffHold.marks.Add(new GameObject("lock" + i));
+                demon.unlockDiffHold.marks.Add(new GameObject("unlock" + i));
+            }
+            var selects = new List<GameDiffSelect>();
+            for (int level = 0; level < 3; level++)
+            {
+                GameDiffSelect select = Script<GameDiffSelect>("diff" + level, out GameObject go);
+                select.diffLevel = level;
+                select.toggle = Child<Toggle>(go, "toggle");
+                select.lockPic = Child<Image>(go, "lock");
+                select.info = Child<TextMeshProUGUI>(go, "info");
+                go.SetActive(true);
+                selects.Add(select);
+            }
+
+            Assert.Equal(("Normal,4\nfirst", "Hard"), (selects[0].info.text, selects[1].info.text));
+            Assert.False(selects[2].gameObject.activeSelf);
+            selects[1].SetDiffLock(true);
+            Assert.Equal((true, false, true, false), (selects[1].toggle.isOn, selects[1].lockPic.gameObject.activeSelf, demon.lockDiffHold.marks[1].activeSelf, demon.lockDiffHold.marks[0].activeSelf));
+            selects[0].SetDiffLock(false);
+            Assert.Equal((false, true, true), (selects[0].toggle.isOn, selects[0].lockPic.gameObject.activeSelf, demon.unlockDiffHold.marks[0].activeSelf));
+        }
+
+        [Fact]
+        public void Team_panel_fills_a_pooled_slot_for_each_update_of_the_main_panel()
+        {
+            UITeamPanel panel = Script<UITeamPanel>("team", out GameObject go);
+            panel.Pellet = Child<RectTransform>(go, "pellet");
+            panel.RolePanelBar = Child<RectTransform>(go, "bar");
+            panel.RoleChild = new Il2Generic.List<UIRolePanel>();
+            GameObject prefab = new GameObject("slot");
+            UIRolePanel slot = prefab.AddComponent<UIRolePanel>();
+            slot.SelectBtn = Child<Button>(prefab, "select");
+            prefab.SetActive(false);
+            panel.OriginalRolePanel = prefab;
+            go.SetActive(true);
+
+            panel.OnUpdateTeam(Args(0));
+            panel.OnUpdateTeam(Args(1));
+
+            Assert.Equal(2, panel.RoleChild.Count);
+            Assert.Equal(panel.Pellet.Pointer, panel.RoleChild[1].transform.parent.Pointer);
+            Assert.True(panel.RoleChild[1].gameObject.activeSelf);
+            panel.RolePanelBar.GetComponent<Button>().onClick.Invoke();
+            Assert.False(panel.Pellet.gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void News_panel_shows_and_hides_through_its_base_when_paging()
+        {
+            Tasks();
+            UINews news = new GameObject("news").AddComponent<UINews>();
+
+            var shown = new List<string>();
+            foreach (string m in new[] { "Show", "Hide" })
+                On("UiSingletonPrefab`1", P + m + "_Public_Virtual_Void_Boolean_0", (o, a) => { shown.Add(m + " " + *(bool*)a[0] + " " + (o == news.Pointer)); return IntPtr.Zero; });
+
+            news.Show();
+            var next = (ETTask)typeof(UINews).GetMethod("SwitchToNextPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(news, null);
+
+            Assert.Equal(new[] { "Show True True", "Hide True True" }, shown);
+            Assert.True(next.IsCompleted);
+        }
+
+        [Fact]
+        public void AudioPlayer_plays_a_clip_once_fades_and_stops()
+        {
+            var clip = Obj<AudioClip>();
+            Engine.AddAsset("hit", clip);
+            AudioPlayer player = Script<AudioPlayer>("ap", out GameObject go);
+            AudioSource source = go.AddComponent<AudioSource>();
+            go.SetActive(true);
+            float volume = 1f;
+            On("DOTweenModuleAudio", P + "DOFade_Public_Static_TweenerCore_3_Single_Single_FloatOptions_AudioSource_Single_Single_0",
+                (o, a) => DOTween.To(() => volume, v => source.volume = volume = v, *(float*)a[1], *(float*)a[2]).Pointer);
+
+            player.PlayOneShot("hit", 0.5f);
+            player.PlayOneShot("hit", true, false, 0.5f);
+            Assert.Equal(new[] { "hit" }, player.playingAudio.ToArray());
+            Assert.True(AudioSystem.Instance.clipDic.ContainsKey("hit.wav"));
+
+            source.clip = clip;
+            source.Play();
+            player.Fadeout(0.5f, true);
+            Engine.RunFrames(60);
+
+            Assert.Equal((0f, false), (source.volume, player.IsPlaying()));
+            Assert.Empty(player.playingAudio);
+        }
+
+        [Fact]
+        public void Skill_sound_table_is_read_with_the_second_file_overriding_and_plays_by_name()
+        {
+            const string header = "代码名字\t音效\t是否长播\t播放时间\r\n";
+            Engine.AddAsset("Audio/Skill/txt", new TextAsset(header + "slash\thit1\tfalse\t0.5\r\nfire\tburn\ttrue\t2\n\n"));
+            Engine.AddAsset("Audio/Skill/txt2", new TextAsset(header + "slash\thit2\t\t\n"));
+            var skills = new SkillAudioManager();
+            GlobalAudioManager audio = Obj<GlobalAudioManager>();
+            Singleton(typeof(AssemblyCSharp::MonoSingleton<GlobalAudioManager>), audio);
+
+            skills.Init();
+            NativeRuntime.ClearCalls();
+            skills.Play("none");
+
+            Assert.Equal(new[] { "fire", "slash" }, skills.Dic.Keys.OrderBy(k => k).ToArray());
+            Assert.Equal(("hit2", false, 0f), (skills.Dic["slash"].Audio1, skills.Dic["slash"].longTime, skills.Dic["slash"].time));
+            Assert.Equal(("burn", true, 2f), (skills.Dic["fire"].Audio1, skills.Dic["fire"].longTime, skills.Dic["fire"].time));
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == P + "get_Instance_Public_Static_T_0");
+        }
+
+        [Fact]
+        public void Localised_strings_come_from_the_loaded_table_and_the_defines_name_their_values()
+        {
+            GameLoc loc = Loc(("greet", "hello\\nworld"));
+
+            Assert.Equal("hello\nworld", loc.GetLocString("greet"));
+            Assert.True(loc.HasLocString("greet"));
+            Assert.False(loc.HasLocString("missing"));
+            Assert.Equal(("戒指", "无", "3亿", ""), (GTDefine.GetEquPosition(3), GTDefine.GetEquPosition(5), GTDefine.GetGold(350000000L), GTDefine.GetGold(99999999L)));
+        }
+
+        [Fact]
+        public void Resources_load_by_path_and_a_widget_is_made_once_in_the_panel_layer_and_fits_the_safe_area()
+        {
+            UIRoot root = Root();
+            root.Init();
+            var texture = Obj<Texture2D>();
+            Engine.AddAsset("tex/a", texture);
+            var resources = new AssemblyCSharp::SolriDor.GameFrameworks.ResourceManager();
+            UnityEngine.Object loaded = null;
+            resources.GetAssetAsync("tex/a", new Action<UnityEngine.Object>(o => loaded = o));
+            Assert.Equal(texture.Pointer, resources.GetAsset<Texture2D>("tex/a").Pointer);
+            Assert.Equal(texture.Pointer, loaded.Pointer);
+
+            GameObject prefab = new GameObject("widget");
+            prefab.AddComponent<RectTransform>();
+            prefab.AddComponent<UIView>();
+            Engine.AddAsset("Prefabs/Widgets/3", prefab);
+            GameWidgetManager widgets = new GameObject("widgets").AddComponent<GameWidgetManager>();
+
+            UIView view = widgets.CreateWidget((GameWidgetType)3);
+            Assert.Equal(view.Pointer, widgets.CreateWidget((GameWidgetType)3).Pointer);
+            Assert.Equal(("3", root.GetRoot(UIRoot.GameUiLayer.PanelLayer).Pointer), (view.name, view.transform.parent.Pointer));
+            // The screen fit a widget gets: the safe area (the whole 1920x1080 screen) on the 1080-wide canvas.
+            SafeAreaHelper fit = new GameObject("fit").AddComponent<SafeAreaHelper>();
+            fit.rt = fit.gameObject.AddComponent<RectTransform>();
+            fit.SetupArea();
+            Assert.Equal((Vector2.zero, new Vector2(0f, 1080f * 1080f / 1920f - 1920f)), (fit.rt.offsetMin, fit.rt.offsetMax));
+        }
+
+        [Fact]
+        public void UI_root_finds_its_layers_scales_to_the_screen_and_attaches_a_panel()
+        {
+            UIRoot root = Root();
+            root.m_resolutionRatio = 0.2f;
+            root.Init();
+            var panel = new GameObject("panel").AddComponent<RectTransform>();
+            root.AttachToRoot(UIRoot.GameUiLayer.TopLayer, panel);
+            VersionFixManager fix = new GameObject("fix").AddComponent<VersionFixManager>();
+            root.VersionText.GetComponent<RectTransform>().anchoredPosition = new Vector2(10f, 20f);
+            fix.Fix();
+
+            Assert.Equal("2_TopLayer", panel.parent.name);
+            Assert.NotNull(panel.GetComponent<GameUIEvents>());
+            Assert.Equal(new Vector2(2124f, 1440f), root.canvasScaler.referenceResolution);
+            Assert.Equal((false, new Vector2(1920f, 1080f)), (root.rawImage.gameObject.activeSelf, root.rawImage.GetComponent<RectTransform>().sizeDelta));
+            Assert.Equal(new Vector2(43.5f - 320f, 130f), root.VersionText.GetComponent<RectTransform>().anchoredPosition);
+        }
+
+        [Fact]
+        public void Quantity_prompt_returns_max_by_default_a_toggled_amount_and_zero_on_cancel()
+        {
+            Tasks();
+            UIAuthenticateRation prompt = Script<UIAuthenticateRation>("ration", out GameObject go);
+            prompt.OneToggle = Child<Toggle>(go, "one");
+            prompt.FiveToggle = Child<Toggle>(go, "five");
+            prompt.MaxToggle = Child<Toggle>(go, "max");
+            prompt.ConfirmButton = Child<Button>(go, "ok");
+            prompt.CancelButton = Child<Button>(go, "cancel");
+            prompt.MaxCountText = Child<TextMeshProUGUI>(go, "maxText");
+            prompt.TitleText = Child<TextMeshProUGUI>(go, "title");
+            go.SetActive(true);
+
+            ETTask<int> all = prompt.WaitRation(12, "Buy");
+            Assert.Equal(("12", "Buy", false), (prompt.MaxCountText.text, prompt.TitleText.text, all.IsCompleted));
+            prompt.ConfirmButton.onClick.Invoke();
+            Assert.Equal((true, 12, false), (all.IsCompleted, all.GetResult(), go.activeSelf));
+
+            go.SetActive(true);
+            ETTask<int> five = prompt.WaitRation(3, "Sell");
+            prompt.FiveToggle.isOn = !prompt.FiveToggle.isOn;
+            prompt.ConfirmButton.onClick.Invoke();
+            ETTask<int> none = prompt.WaitRation(3, "Sell");
+            prompt.CancelButton.onClick.Invoke();
+            // The five-toggle is not bounded by the maximum: 5 comes back for a maximum of 3.
+            Assert.Equal((5, 0), (five.GetResult(), none.GetResult()));
+        }
+
+        [Fact]
+        public void Video_player_plays_the_url_into_a_screen_texture_and_stop_ends_the_show()
+        {
+            Tasks();
+            UIVideoPlayer video = Script<UIVideoPlayer>("video", out GameObject go);
+            Child<UnityEngine.Video.VideoPlayer>(go, "VideoPlayer");
+            Child<RawImage>(go, "ScreenRawImage");
+            go.SetActive(true);
+            PublicClass.Instance.BasePath = "Movies";
+            PublicClass.Instance.ResourcesUrl = new List<string> { "https://cdn" };
+            PublicClass.Instance.gameStatus = default;
+
+            ETTask show = video.ShowAsync("intro\\a.mp4");
+            UnityEngine.Video.VideoPlayer player = video.ScreenVideoPlayer;
+            Assert.Equal("https://cdn/Bundles/WebGL/Video/Movies/intro/a.mp4", player.url);
+            Assert.Equal((video.renderTexture.Pointer, video.renderTexture.Pointer), (player.targetTexture.Pointer, video.ScreenRawImage.texture.Pointer));
+            Assert.False(show.IsCompleted);
+
+            video.Stop();
+            Assert.True(show.IsCompleted);
+            Assert.Equal(GameStatus.HALL, PublicClass.Instance.gameStatus);
+        }
+
+        [Fact]
+        public void Roaming_creates_one_player_on_the_map_and_finds_the_nearest_interactive_tile()
+        {
+            RoamingManager roaming = new GameObject("roaming").AddComponent<RoamingManager>();
+            var map = new RoamingMap();
+            RoamingManager.CurrentMap = map;
+            map.unitCreators.playerBornData.cellPos = new Vector3Int(2, 3, 0);
+
+            roaming.CreatePlayer();
+            Player first = roaming.player;
+            roaming.CreatePlayer();
+
+            Assert.Single(map.entities);
+            Assert.Equal(roaming.player.Pointer, map.entities[0].Pointer);
+            Assert.NotEqual(first.Pointer, roaming.player.Pointer);
+            Assert.Equal(new Vector3(2, 3, 0), roaming.player.transform.localPosition);
+
+            ViewElemenetAdapator door = new GameObject("door").AddComponent<ViewElemenetAdapator>();
+            var walkable = new HashSet<Vector3Int>();
+            for (int x = -10; x <= 10; x++) walkable.Add(new Vector3Int(x, 0, 0));
+            map.roadMapManager.dynamicSpaceGraph.walkableCells[NavAreaMask.Combat] = walkable;
+            map.roadMapManager.dynamicTileMaps[NavAreaMask.Combat].interactiveTiles[door] = new List<Vector3Int> { new Vector3Int(8, 0, 0), new Vector3Int(-4, 0, 0), new Vector3Int(8, 0, 0) };
+            roaming.m_cachedPlayerPos = new Vector3Int(0, 0, 0);
+
+            Assert.Equal(new Vector3Int(-4, 0, 0), roaming.GetNearestInteractiveTile(door));
+            Assert.Equal(2, roaming.GetInteractiveTiles(door).Count);
+        }
+
+        [Fact]
+        public void Buff_ticks_by_its_template_and_counts_its_life_down_from_a_clamped_start()
+        {
+            BuffData data = Obj<BuffData>();
+            var buff = new BuffInstance { templete = data, lifeTime = 30f, initTime = 12.5m };
+            var tick = new List<BuffTickType>();
+            foreach (string op in new[] { "time", "trigger", "other", "" })
+            {
+                SetString<BuffData>(data, "repeatOperation", op);
+                tick.Add(buff.GetBuffTickType());
+            }
+
+            Assert.Equal(new[] { BuffTickType.Time, BuffTickType.Trigger, BuffTickType.Custom, BuffTickType.Invalid }, tick);
+            Assert.Equal(17.5f, buff.GetLifeTime());
+            buff.initTime = 20000m;
+            Assert.Equal(-9970f, buff.GetLifeTime());
+            buff.ApplyOverrideValues(new[] { 1.5m, 2m });
+            Assert.Equal(2m, buff.GetContinousEffectValue(1));
+        }
+
+        [Fact]
+        public void Bit_data_keeps_values_of_different_words_apart()
+        {
+            var bits = new BitData();
+
+            bits.SetBitData(0, 0x1234);
+            bits.SetBitData(32, 7);
+
+            Assert.Equal(2, bits.mArraySize);
+            Assert.Equal((0x1234, 7), (bits.GetBitData(0, 32), bits.GetBitData(32, 32)));
+            Assert.Equal(new[] { 0x1234, 7 }, bits.mBitData);
+        }
+
+        private sealed class AiStep(bool accepts, int x) : IBattleActorAIBehaviour
+        {
+            public int Asked;
+
+            public bool Check(ActiveActorStateMachineData data, out Vector3Int finalCell, out KungfuActionCastData kungfuActionCastData)
+            {
+                Asked++;
+                finalCell = new Vector3Int(x, 0, 0);
+                kungfuActionCastData = null;
+                return accepts;
+            }
+        }
+
+        private static BattleActor Actor(int x)
+        {
+            BattleActor actor = Obj<BattleActor>();
+            actor.actorPositionInt = new Vector3Int(x, 0, 0);
+            return actor;
+        }
+
+        private static Il2Generic.List<Vector3Int> Cells(params int[] xs)
+        {
+            var cells = new Il2Generic.List<Vector3Int>();
+            foreach (int x in xs) cells.Add(new Vector3Int(x, 0, 0));
+            return cells;
+        }
+
+        /// <summary>Runs a repel dealt by <paramref name="dealer"/> in an action event on the targets.</summary>
+        private static void Repel(DrawBack repel, BattleActor dealer, params BattleActor[] targets)
+        {
+            var evt = Obj<ActorActionBattleFieldEvent>();
+            evt.dealerActor = dealer;
+            BattleFieldEvent fieldEvent = evt;
+            var hit = new Il2Generic.Dictionary<BattleActor, float>();
+            foreach (BattleActor target in targets) hit.Add(target, 1f);
+            repel.InvokeEffect(dealer, hit, ref fieldEvent);
+        }
+
+        [Fact]
+        public void Battle_AI_takes_the_first_accepting_behaviour_and_the_managed_effects_work()
+        {
+            AiStep no = new AiStep(false, 1), yes = new AiStep(true, 2), later = new AiStep(true, 3);
+            var ai = new BattleActorAI();
+            ai.aiBehaviours = new List<IBattleActorAIBehaviour> { no, yes, later };
+            ai.Check(null, out Vector3Int cell, out _);
+            Assert.Equal((new Vector3Int(2, 0, 0), 1, 0), (cell, no.Asked, later.Asked));
+
+            On("BattleActor", P + "get_IsDeadOnBattle_Public_Boolean_0", (o, a) => NativeRuntime.Box(false));
+            BattleActor near = Actor(1), far = Actor(3);
+            Repel(new DrawBack { IsRepel = true, RolePosList = Cells(2, 5) }, Actor(0), far, near);
+            Assert.Equal((new Vector3Int(2, 0, 0), new Vector3Int(5, 0, 0)), (near.actorPositionInt, far.actorPositionInt));
+            Assert.Equal("造成目标最大生命的12.35%的额外伤害", new HpPercentageDamage { damageRate = 12.345f }.GetFunString());
+            jiangfu.rateByPoint.Clear();
+            jiangfu.rateByPoint[30] = 0.2;
+            jiangfu.rateByPoint[40] = 0.3;
+            PointDataPool.points[GlobalName.businessPoint_point_fangyu] = 5;
+            Assert.Equal(0.2, new ActorZhenjingbaili().GetVal(null, null));
+        }
+
+        [Fact]
+        public void Main_menu_birds_launch_from_the_last_child_toward_the_target()
+        {
+            MainMenuFlock flock = Script<MainMenuFlock>("flock", out GameObject go);
+            flock.flockFrom = Child<Transform>(go, "from");
+            flock.flockFrom.position = new Vector3(-5, 1, 0);
+            flock.flockTo = Child<Transform>(go, "to");
+            flock.flockTo.position = new Vector3(9, 4, 0);
+            for (int i = 0; i < 2; i++) Child<Animator>(Child<Transform>(flock.flockFrom.gameObject, "bird" + i).gameObject, "body");
+            Vector3 target = default;
+            On("ShortcutExtensions", P + "DOMove_Public_Static_TweenerCore_3_Vector3_Vector3_VectorOptions_Transform_Vector3_Single_Boolean_0",
+                (o, a) => { target = *(Vector3*)a[1]; return IntPtr.Zero; });
+
+            go.SetActive(true);
+
+            Assert.Equal(new[] { "bird1", "bird0" }, flock.birds.Select(b => b.transform.parent.name).ToArray());
+            Animator first = flock.birds[0];
+            Assert.Equal((new Vector3(-5, 1, 0), new Vector3(9, 4, 0)), (first.transform.position, target));
+            Assert.InRange(first.speed, 1.2f, 2f);
+            Assert.Equal(1f, flock.birds[1].speed);
+        }
+
+        [Fact]
+        public void Steam_reporting_is_refused_without_a_client()
+        {
+            ShitimuManager steam = new GameObject("steam").AddComponent<ShitimuManager>();
+
+            ShitimuManager.ReportAchievementComplete("FIRST_WIN");
+            ShitimuManager.ReportAchievementProgress("KILLS", 5);
+
+            Assert.Equal(steam.Pointer, ShitimuManager.Instance.Pointer);
+            Assert.False(ShitimuManager.Initialized);
+            Assert.Contains(Engine.Log, l => l.Contains("SteamAPI_Init() failed"));
+            Assert.DoesNotContain(Engine.Log, l => l.Contains("Achievement progress updated"));
+            Assert.Equal(SystemLanguage.English, ShitimuManager.GetSteamCurrentGameLanguage());
+            UnityEngine.Object.DestroyImmediate(steam);
+        }
+
+        // ------------------------------------------------------------ rules and error paths
+
+        [Fact]
+        public void Bit_data_index_past_its_words_throws()
+        {
+            var bits = new BitData(65, 32);
+
+            Assert.Equal(3, bits.mArraySize);
+            Assert.Throws<IndexOutOfRangeException>(() => new BitData().SetBitData(64, 1));
+        }
+
+        [Fact]
+        public void Battle_AI_without_an_accepting_behaviour_throws()
+        {
+            var ai = new BattleActorAI();
+            ai.aiBehaviours = new List<IBattleActorAIBehaviour> { new AiStep(false, 1) };
+
+            Assert.Throws<Exception>(() => { ai.Check(null, out _, out _); });
+        }
+
+        [Fact]
+        public void A_repel_moves_nobody_when_turned_off_or_the_dealer_is_dead()
+        {
+            bool dead = false;
+            On("BattleActor", P + "get_IsDeadOnBattle_Public_Boolean_0", (o, a) => NativeRuntime.Box(dead));
+            BattleActor dealer = Actor(0), target = Actor(1);
+            var repel = new DrawBack { IsRepel = false, RolePosList = Cells(4) };
+
+            Repel(repel, dealer, target);
+            repel.IsRepel = dead = true;
+            Repel(repel, dealer, target);
+
+            Assert.Equal(new Vector3Int(1, 0, 0), target.actorPositionInt);
+        }
+
+        [Fact]
+        public void A_missing_localised_key_throws_and_unknown_skills_or_relations_fall_back()
+        {
+            GameLoc loc = Loc();
+
+            Assert.Throws<NullReferenceException>(() => loc.GetLocString("nothing"));
+            Assert.Equal(("他", "平易近人", ""), (GTDefine.GetRelationStr(5), GTDefine.GetRelationStr(5, false, true), GTDefine.FeelingWithPlayer(0)));
+        }
+    }
+}

@@ -1,0 +1,55 @@
+extern alias AssemblyCSharp;
+
+using System;
+using System.Linq;
+using AssemblyCSharp::SolriDor;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The game's start: its first scene on the Player (stubs/Player/GameScene.cs).</summary>
+    public class Part004StartTests : IDisposable
+    {
+        public Part004StartTests()
+        {
+            Engine.Reset();
+            NativeRuntime.ClearCalls();
+        }
+
+        public void Dispose() => Engine.Reset();
+
+        [Fact]
+        public void FirstSceneStartsTheGame()
+        {
+            GameStart.GameScene.Build();
+            Engine.RunFrames(3);
+
+            Assert.Empty(Engine.Exceptions);
+            Assert.Equal("[GameManager]", GameManager.Instance.name);
+            // The UI root came from the UI_ROOT view, under the game manager, with its five layers.
+            Assert.Equal(GameManager.Instance.transform, UIRoot.Instance.transform.parent);
+            Assert.Equal(new[] { "0_GameLayer", "1a_HUDLayer", "1b_PanelLayer", "2_TopLayer", "3_FloatLayer" },
+                UIRoot.Instance.layerRoots.Values.Select(t => t.name).ToArray());
+            // The global data was read from its file, and no difficulty was chosen yet.
+            Assert.True(GameManager.ResolutionsSetAtStart);
+            Assert.Single(StaticData.diffDatas);
+            Assert.Equal(0, GameManager.GetGameDiff());
+            // StoryManager listens: a day change reaches its (native) OnDayChange.
+            EventDispatcher.DispatchEvent(EventNames.OnDayChange, new DayChangeArgs());
+            Assert.Equal(UnityEngine.Object.FindObjectOfType<StoryManager>().Pointer, Native.Last("NativeMethodInfoPtr_OnDayChange_Public_Void_0").Object);
+        }
+
+        [Fact]
+        public void NewGameReachesTheRuntime()
+        {
+            GameStart.GameScene.Build();
+            Engine.RunFrames(3);
+            GameStart.GameScene.NewGame();
+
+            Assert.Same(StaticData.diffDatas[0], GameManager.gameDiffData);
+            Assert.Equal(GameManager.Instance.Pointer, Native.Last("NativeMethodInfoPtr_StartNewGameInternal_Private_ETTask_0").Object);
+        }
+    }
+}

@@ -1,0 +1,231 @@
+extern alias AssemblyCSharp;
+
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using AssemblyCSharp::SolriDor;
+using AssemblyCSharp::SolriDor.StateMachine;
+using UnhollowerBaseLib;
+using UnityEngine;
+using XNode;
+using Xunit;
+using CompareType = AssemblyCSharp::SolriDor.StateMachine.TeamPropertyCondition.CompareType;
+
+namespace Tests
+{
+    /// <summary>Part 004's story graph: StoryManager, its config and graph files, and the managed nodes and conditions.</summary>
+    public unsafe class Part004StoryTests : IDisposable
+    {
+        private readonly List<IntPtr> bodies = new List<IntPtr>();
+
+        public Part004StoryTests() => Engine.Reset();
+
+        public void Dispose()
+        {
+            foreach (IntPtr method in bodies) NativeRuntime.Register(method, null);
+            NativeRuntime.Unregister("InGameTimeManager", "NativeMethodInfoPtr_get_TotalQuaterPassedAsInt_Public_Int32_0");
+            NativeRuntime.Unregister("PlayerTeamManager", "NativeMethodInfoPtr_GetProp_Public_Int32_String_0");
+            Engine.Reset();
+        }
+
+        private static StoryManager Manager() => new GameObject("story").AddComponent<StoryManager>();
+
+        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> give <paramref name="instance"/>.</summary>
+        private void Singleton<T>(T instance) where T : AssemblyCSharp::MonoSingleton<T>
+        {
+            var method = (IntPtr)typeof(AssemblyCSharp::MonoSingleton<T>).GetField("NativeMethodInfoPtr_get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            NativeRuntime.Register(method, (obj, args) => instance.Pointer);
+            bodies.Add(method);
+        }
+
+        private static object Call(StoryManager manager, string method, params object[] args) =>
+            typeof(StoryManager).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(manager, args);
+
+        private static StoryGroup Group(string storyName, string graphName)
+        {
+            var group = new StoryGroup { StoryName = storyName, graphNameList = new Il2CppSystem.Collections.Generic.List<string>() };
+            group.graphNameList.Add(graphName);
+            return group;
+        }
+
+        /// <summary>The team's time: <paramref name="quarters"/> quarters have passed.</summary>
+        private void Clock(int quarters)
+        {
+            Singleton(NativeRuntime.Wrap<InGameTimeManager>(NativeRuntime.NewObject<InGameTimeManager>()));
+            Native.On("InGameTimeManager", "NativeMethodInfoPtr_get_TotalQuaterPassedAsInt_Public_Int32_0", (obj, args) => NativeRuntime.Box(quarters));
+        }
+
+        [Fact]
+        public void Awake_WiresListeners_PassTimeEventClipsStepAtDayEndAndRaisesDayChange()
+        {
+            StoryManager manager = Manager();
+            var skip = new ExecutePassTimeArg { new ExecutePassTimeArg.Step { executePassTime = 500, totalPassTime = 1000 } };
+            NativeRuntime.ClearCalls();
+
+            EventDispatcher.DispatchEvent(EventNames.PassTimeByMinute, skip);
+
+            Assert.Equal(440, skip[0].executePassTime);
+            Assert.Contains(NativeRuntime.Calls, c => c.Name == "NativeMethodInfoPtr_OnDayChange_Public_Void_0" && c.Object == manager.Pointer);
+        }
+
+        [Fact]
+        public void PassTimeEvent_StepWithinTheDay_IsLeftAndNoDayChange()
+        {
+            Manager();
+            var skip = new ExecutePassTimeArg { new ExecutePassTimeArg.Step { executePassTime = 3, totalPassTime = 1400 } };
+            NativeRuntime.ClearCalls();
+
+            EventDispatcher.DispatchEvent(EventNames.PassTimeByHour, skip);
+
+            Assert.Equal(3, skip[0].executePassTime);
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == "NativeMethodInfoPtr_OnDayChange_Public_Void_0");
+        }
+
+        [Fact]
+        public void LoadConfig_ReadsTheShippedStoryConfigFiles()
+        {
+            StoryManager manager = Manager();
+            manager.NewNoteList = new Il2CppSystem.Collections.Generic.List<StoryGraph>();
+            manager.TalkingNpcAtMap = new Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<TalkToNpcCondition>>();
+            manager.GraphList = new Il2CppSystem.Collections.Generic.Dictionary<string, StoryGraph>();
+
+            Call(manager, "LoadConfig");
+
+            Assert.Empty(manager.StoryConfigData);
+            Assert.Equal(0, manager.StoryGroupConfigList.Count);
+            Assert.Equal(0, manager.GraphList.Count);
+        }
+
+        [Fact]
+        public void StoryGraphFile_LoadsAndIndexesItsEventNodesByCharacter()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "story004-" + Guid.NewGuid() + ".bytes");
+            File.WriteAllText(file, "{\"name\":\"g0\",\"nodes\":[" +
+                "{\"type\":\"SolriDor.StateMachine.EventNode\",\"name\":\"meet\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t1\"}}," +
+                "{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"\"}}]}");
+            StoryManager manager = Manager();
+            StoryGroup group = Group("0", "g0");
+            manager.StoryGroupConfigList = new[] { group }.ToIlList();
+
+            StoryGraph graph = ConfigContainer.GetCache(file).FromJsonTo<StoryGraph>();
+            Call(manager, "FixOnVersionUpdate", graph);
+            Call(manager, "AnalysisGraphConfig", graph);
+            File.Delete(file);
+
+            EventNode[] events = graph.Nodes.Cast<EventNode>().ToArray();
+            Assert.Equal(("meet", "t1", false), (events[0].name, events[0].eventTag, events[0].IsNull));
+            Assert.True(events[1].IsNull);
+            Assert.Same(group, graph.groupData);
+            var index = (Dictionary<string, List<Node>>)typeof(StoryManager).GetField("eventNodeDic", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
+            Assert.Equal(events, index["npc1"].Cast<EventNode>());
+        }
+
+        [Fact]
+        public void StoryGraphFile_UnknownNodeType_Throws()
+        {
+            Assert.ThrowsAny<TypeLoadException>(() => "{\"nodes\":[{\"type\":\"SolriDor.StateMachine.NoSuchNode\"}]}".FromJsonTo<StoryGraph>());
+        }
+
+        [Fact]
+        public void Graph_RunsFromRootThroughTeamConditionToTheStepItGuards()
+        {
+            StoryGraph graph = ("{\"name\":\"g1\",\"nodes\":[" +
+                "{\"type\":\"SolriDor.StateMachine.ConditionRootNodeManager\"}," +
+                "{\"type\":\"SolriDor.StateMachine.TeamPropertyCondition\",\"fields\":{\"propertyType\":\"money\",\"compareType\":0,\"Num\":100}}," +
+                "{\"type\":\"SolriDor.StateMachine.WriteHearsayNode\",\"fields\":{\"Key\":\"bandits\"}}," +
+                "{\"type\":\"SolriDor.StateMachine.WriteHearsayNode\",\"fields\":{\"Key\":\"end\"}}]," +
+                "\"links\":[{\"from\":0,\"port\":\"state\",\"to\":1,\"toPort\":\"stateIn\"},{\"from\":1,\"port\":\"state\",\"to\":2,\"toPort\":\"InPort\"}," +
+                "{\"from\":2,\"port\":\"OutPort\",\"to\":3,\"toPort\":\"InPort\"}]}").FromJsonTo<StoryGraph>();
+            var condition = (TeamPropertyCondition)graph.Nodes[1];
+            var hearsay = (WriteHearsayNode)graph.Nodes[2];
+            Singleton(NativeRuntime.Wrap<PlayerTeamManager>(NativeRuntime.NewObject<PlayerTeamManager>()));
+            Native.On("PlayerTeamManager", "NativeMethodInfoPtr_GetProp_Public_Int32_String_0", (obj, args) => NativeRuntime.Box(Native.Str(args[0]) == "money" ? 150 : 0));
+
+            var conditions = new Dictionary<Type, List<NodePort>>();
+            var happens = new Dictionary<HappenBaseNode, List<NodePort>>();
+            ConditionNode.FindAllConditions(graph.Nodes[0], conditions, happens);
+            Assert.Same(condition, conditions[typeof(TeamPropertyCondition)].Single().node);
+            Assert.Same(hearsay, happens.Keys.Single());
+            Assert.True(condition.CheckExtra(null));
+            Assert.Same(graph.Nodes[3], hearsay.GetOutputPort("OutPort").Connection.node);
+        }
+
+        [Fact]
+        public void FightNode_InitTakesSidesByNameAndStopsTheGraph()
+        {
+            var fight = (FightNode)new StoryGraph().AddNode(typeof(FightNode));
+            fight.FactionName = "Player";
+            fight.AggresiveName = "背叛";
+            fight.FactionID = fight.AggresiveID = 9;
+
+            fight.Init();
+
+            Assert.Equal((0, 1), (fight.FactionID, fight.AggresiveID));
+            Assert.Null(fight.OnActive());
+        }
+
+        [Theory]
+        [InlineData(CompareType.GreaterThan, 150, true)]
+        [InlineData(CompareType.GreaterThan, 100, false)]
+        [InlineData(CompareType.LessThan, 99, true)]
+        [InlineData(CompareType.EqualTo, 100, true)]
+        [InlineData((CompareType)7, 100, false)]
+        public void TeamPropertyCondition_ComparesByCompareType(CompareType compare, int value, bool passes)
+        {
+            var condition = (TeamPropertyCondition)new StoryGraph().AddNode(typeof(TeamPropertyCondition));
+            condition.compareType = compare;
+            condition.Num = 100;
+
+            Assert.Equal(passes, condition.CompareValue(value));
+        }
+
+        [Fact]
+        public void TeamPropertyCondition_FailingLinkedCondition_FailsWithoutReadingTheProperty()
+        {
+            var graph = new StoryGraph();
+            var before = (KungfuLevelCondition)graph.AddNode(typeof(KungfuLevelCondition));
+            var condition = (TeamPropertyCondition)graph.AddNode(typeof(TeamPropertyCondition));
+            before.GetOutputPort("state").Connect(condition.GetInputPort("stateIn"));
+            NativeRuntime.ClearCalls();
+
+            Assert.False(condition.CheckExtra(null));
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == "NativeMethodInfoPtr_GetProp_Public_Int32_String_0");
+        }
+
+        [Fact]
+        public void TimeLimitGraph_IsRecordedOnceWithItsDeadlineAndRemoved()
+        {
+            StoryManager manager = Manager();
+            var graph = new StoryGraph { groupData = Group("7", "g7") };
+            var limit = (TeamPropertyCondition)graph.AddNode(typeof(TeamPropertyCondition));
+            limit.limitTime = 8;
+            graph.TimeLimitDic[2] = new ConditionNode[] { limit };
+            Clock(96);
+
+            manager.RecordTimeLimitGraph(graph, 2, true);
+            manager.RecordTimeLimitGraph(graph, 2, true);
+            TimeLimitGraph recorded = Assert.Single(manager.TimeLimitGraphList);
+            Assert.Equal(("7", "104", 1, true), (recorded.graph, recorded.time, recorded.limitCount, recorded.needConsumeTime));
+
+            manager.RemoveTimeLimit(graph, 0);
+            Assert.Empty(manager.TimeLimitGraphList);
+        }
+
+        [Fact]
+        public void TimeLimitGraph_ExitWithoutLimits_FallsBackToAnyExitWithoutConsumingTime()
+        {
+            StoryManager manager = Manager();
+            var graph = new StoryGraph { groupData = Group("8", "g8") };
+            Clock(96);
+
+            manager.RecordTimeLimitGraph(graph, 3, true);
+            Assert.Empty(manager.TimeLimitGraphList);
+
+            graph.TimeLimitDic[-1] = new ConditionNode[] { (ConditionNode)graph.AddNode(typeof(TeamPropertyCondition)) };
+            manager.RecordTimeLimitGraph(graph, 3, true);
+            Assert.Equal(("96", false), (manager.TimeLimitGraphList[0].time, manager.TimeLimitGraphList[0].needConsumeTime));
+        }
+    }
+}
