@@ -218,6 +218,7 @@ namespace Tests
             Assert.Equal(2, panel.RoleChild.Count);
             Assert.Equal(panel.Pellet.Pointer, panel.RoleChild[1].transform.parent.Pointer);
             Assert.True(panel.RoleChild[1].gameObject.activeSelf);
+            Assert.Equal(panel.RoleChild[1].transform.Pointer, panel.RoleChild[1].SelectBtn.transform.parent.Pointer);
             panel.RolePanelBar.GetComponent<Button>().onClick.Invoke();
             Assert.False(panel.Pellet.gameObject.activeSelf);
         }
@@ -312,12 +313,14 @@ namespace Tests
             GameObject prefab = new GameObject("widget");
             prefab.AddComponent<RectTransform>();
             prefab.AddComponent<UIView>();
+            prefab.AddComponent<SafeAreaHelper>().rt = prefab.GetComponent<RectTransform>();
             Engine.AddAsset("Prefabs/Widgets/3", prefab);
             GameWidgetManager widgets = new GameObject("widgets").AddComponent<GameWidgetManager>();
 
             UIView view = widgets.CreateWidget((GameWidgetType)3);
             Assert.Equal(view.Pointer, widgets.CreateWidget((GameWidgetType)3).Pointer);
             Assert.Equal(("3", root.GetRoot(UIRoot.GameUiLayer.PanelLayer).Pointer), (view.name, view.transform.parent.Pointer));
+            Assert.Equal((view.transform.Pointer, new Vector2(0f, 1080f * 1080f / 1920f - 1920f)), (view.GetComponent<SafeAreaHelper>().rt.Pointer, view.GetComponent<RectTransform>().offsetMax));
             // The screen fit a widget gets: the safe area (the whole 1920x1080 screen) on the 1080-wide canvas.
             SafeAreaHelper fit = new GameObject("fit").AddComponent<SafeAreaHelper>();
             fit.rt = fit.gameObject.AddComponent<RectTransform>();

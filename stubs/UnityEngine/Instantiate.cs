@@ -1,6 +1,6 @@
 // Stand-in for Unity (host engine, not rebuilt): Instantiate. A clone gets the original's
 // hierarchy, components, native fields, engine state and serialized script fields (references
-// into the copied hierarchy point at the copies), then wakes like a new object.
+// into the copied hierarchy point at the copies, see InstantiateRemap.cs), then wakes like a new object.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -25,7 +25,11 @@ namespace UnityEngine
             var scripts = new List<(Object from, Object to)>();
             GameObject root = CloneTree(source, map, scripts);
             root.name = source.name + "(Clone)";
-            foreach ((Object from, Object to) in scripts) CopyFields(from, to, map);
+            foreach ((Object from, Object to) in scripts)
+            {
+                CopyFields(from, to, map);
+                Remap(to, map);
+            }
             Transform t = root.transform, s = source.transform;
             if (pose == null && (parent == null || worldPositionStays))
             {
@@ -96,7 +100,6 @@ namespace UnityEngine
         /// <summary>Copies a script's serialized fields (public or [SerializeField]).</summary>
         private static void CopyFields(Object from, Object to, Dictionary<IntPtr, Object> map)
         {
-            if (!ReferenceEquals(NativeRuntime.Managed(from.Pointer), from)) return;
             for (Type t = from.GetType(); t != null && t.Assembly != typeof(Engine).Assembly; t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
