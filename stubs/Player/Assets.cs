@@ -51,7 +51,6 @@ namespace GameStart
             var wiring = new List<(Component, JsonElement)>();
             GameObject root = Node(e, holder.transform, wiring);
             foreach ((Component c, JsonElement fields) in wiring) SetFields(c, fields, root.transform);
-            NativeStart.Own(root);
             return root;
         }
 

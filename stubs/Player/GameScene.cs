@@ -46,11 +46,7 @@ namespace GameStart
             flock.flockTo.position = new Vector3(30, 10, 0);
             for (int i = 1; i <= 3; i++) Child(flock.flockFrom.gameObject, "Bird" + i).AddComponent<Animator>();
 
-            foreach (GameObject go in roots)
-            {
-                NativeStart.Own(go);
-                go.SetActive(true);
-            }
+            foreach (GameObject go in roots) go.SetActive(true);
             return roots;
         }
 

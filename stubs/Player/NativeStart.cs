@@ -7,9 +7,6 @@
 //  - SaveObjectGame's constructor: its loose-value dictionaries (GameManager's in-game ints).
 //  - MonoSingleton<T>.Instance for the scene's singletons: the scene's object of T (made if the
 //    scene has none), Init run once on first use.
-// The game's managed classes that derive from a proxy (UIRoot, StoryManager...) allocate their
-// native object through the proxy's constructor, so the runtime does not know the object as
-// managed and could not hand it back (no IntPtr constructor): Own tells it.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -59,13 +56,6 @@ namespace GameStart
             Singleton<StoryManager>();
         }
 
-        /// <summary>Makes the runtime know the managed components under <paramref name="root"/> as managed objects.</summary>
-        public static void Own(GameObject root)
-        {
-            foreach (Component c in root.GetComponentsInChildren<Component>(true))
-                if (c.GetType().GetConstructor(new[] { typeof(IntPtr) }) == null) NativeRuntime.RegisterManaged(c);
-        }
-
         private static SaveObjectContainer<T> NewContainer<T>() where T : SaveObjectBase
             => new SaveObjectContainer<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveObjectContainer<T>>.NativeClassPtr));
 
@@ -76,7 +66,6 @@ namespace GameStart
             {
                 if (singletons.TryGetValue(typeof(T), out IntPtr p) && NativeRuntime.Managed(p) is T known && known != null) return p;
                 T instance = UnityEngine.Object.FindObjectOfType<T>() ?? new GameObject(typeof(T).Name).AddComponent<T>();
-                NativeRuntime.RegisterManaged(instance);
                 singletons[typeof(T)] = instance.Pointer;
                 instance.Init();
                 return instance.Pointer;
