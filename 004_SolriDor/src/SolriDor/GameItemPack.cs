@@ -411,6 +411,23 @@ namespace SolriDor
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
+		/// <summary>
+		/// Adds <paramref name="count"/> of the item whose template id is <paramref name="templeteId"/>;
+		/// the handle gives no name for the last argument.
+		/// </summary>
+		public unsafe bool AddItem(int templeteId, int count, bool flag)
+		{
+			Il2CppObjectBase.AssertNotNull(this);
+			IntPtr zero = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = (IntPtr)(&templeteId);
+			ptr[1] = (IntPtr)(&count);
+			ptr[2] = (IntPtr)(&flag);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GameItemPack.NativeMethodInfoPtr_AddItem_Public_Boolean_Int32_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+			return *(sbyte*)((void*)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
+		}
+
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 751402, RefRangeEnd = 751404, XrefRangeStart = 751393, XrefRangeEnd = 751402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool AddItemAsIndependent(GameItemInstance gameItemInstance)

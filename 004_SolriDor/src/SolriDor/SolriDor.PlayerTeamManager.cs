@@ -822,6 +822,24 @@ namespace SolriDor
         }
 
         /// <summary>
+        /// Changes the team's property <paramref name="key"/> by <paramref name="value"/> and returns
+        /// the value it then has; the handle gives no names for the two flags.
+        /// </summary>
+        public unsafe Il2CppSystem.Decimal ModifyProp(string key, Il2CppSystem.Decimal value, bool flag1, bool flag2)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[4];
+            *args = IL2CPP.ManagedStringToIl2Cpp(key);
+            args[1] = (IntPtr)(&value);
+            args[2] = (IntPtr)(&flag1);
+            args[3] = (IntPtr)(&flag2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerTeamManager.NativeMethodInfoPtr_ModifyProp_Public_Decimal_String_Decimal_Boolean_Boolean_0, base.Pointer, (void**)args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(Il2CppSystem.Decimal*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        /// <summary>
         /// GetPropThresholdMax and GetPropThresholdMin give the bounds for a property key. Values
         /// from ModifyProp are expected to stay inside them.
         /// </summary>

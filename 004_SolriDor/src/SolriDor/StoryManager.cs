@@ -333,10 +333,11 @@ namespace SolriDor
                 }
 
                 var nodeCloseList = new List<KeyValuePair<Node, KeyValuePair<NodePort, NodePort>>>();
-                var conditionOutPort = nodes[i].GetOutputPort("nextNode");
+                // The step's conditions hang from its "conditionPort"; a node without one has none.
+                var conditionOutPort = nodes[i].GetOutputPort("conditionPort");
                 // Disconnect removes link j from the port, so j steps back after it and every
                 // link is taken in turn.
-                for (var j = 0; j < conditionOutPort.ConnectionCount; j++)
+                for (var j = 0; j < conditionOutPort?.ConnectionCount; j++)
                 {
                     var nextNode = conditionOutPort.GetConnection(j).node as Node;
                     if (nextNode is ConditionNode || nextNode is ConditionRootNodeManager)
@@ -364,7 +365,7 @@ namespace SolriDor
 
                     var dic = new KeyValuePair<NodePort, NodePort>(
                         conditionOutPort, conditionOutPort.GetConnection(j));
-                    // Each link leaving "nextNode" is cut here and kept in nodeCloseList, so this
+                    // Each link leaving "conditionPort" is cut here and kept in nodeCloseList, so this
                     // node does not advance on its own; storyCloseContinueDic holds the pairs
                     // needed to reconnect it later.
                     conditionOutPort.Disconnect(conditionOutPort.GetConnection(j));
@@ -465,10 +466,10 @@ namespace SolriDor
             {
                 case GraphConditionType.PlayerTalkTimes:
                     dataContainer.GetValue<HashSet<string>>(SaveKeys.HoldPlayerTalkTimes).Add(
-                        conditionNode.GetOutputPort("nextNode").Connection.node.GetString("storyName"));
+                        conditionNode.GetOutputPort("state").Connection.node.GetString("storyName"));
                     break;
                 case GraphConditionType.TalkToNpc:
-                    var connection = conditionNode.GetOutputPort("nextNode").Connection;
+                    var connection = conditionNode.GetOutputPort("state").Connection;
                     if (connection == null)
                     {
                         return;

@@ -13,7 +13,9 @@ namespace SolriDor
 	/// The helpers StoryManager calls on collections, strings and nodes, and the reading of a story
 	/// graph file: a JSON object with the graph's "name", its "nodes" (each a "type" — the node
 	/// class's full name —, a "name" and the "fields" to set) and its "links" (output port "port" of
-	/// node "from" to input port "toPort" of node "to", by index in "nodes").
+	/// node "from" to input port "toPort" of node "to", by index in "nodes"). A port a native node
+	/// declares (its proxy holds no [Input]/[Output] field) is made as the file's link names it, as
+	/// xNode keeps a node's ports in the saved graph.
 	/// </summary>
 	public static class StoryExtensions
 	{
@@ -97,8 +99,10 @@ namespace SolriDor
 			{
 				foreach (JsonElement link in links.EnumerateArray())
 				{
-					NodePort from = nodes[link.GetProperty("from").GetInt32()].GetOutputPort(link.GetProperty("port").GetString());
-					from.Connect(nodes[link.GetProperty("to").GetInt32()].GetInputPort(link.GetProperty("toPort").GetString()));
+					Node fromNode = nodes[link.GetProperty("from").GetInt32()], toNode = nodes[link.GetProperty("to").GetInt32()];
+					string port = link.GetProperty("port").GetString(), toPort = link.GetProperty("toPort").GetString();
+					NodePort from = fromNode.GetOutputPort(port) ?? fromNode.AddDynamicOutput(typeof(object), port);
+					from.Connect(toNode.GetInputPort(toPort) ?? toNode.AddDynamicInput(typeof(object), toPort));
 				}
 			}
 			if (graph is StoryGraph storyGraph)

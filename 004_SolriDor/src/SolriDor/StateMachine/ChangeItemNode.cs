@@ -6,7 +6,8 @@ using UnityEngine;
 namespace SolriDor.StateMachine
 {
     /// <summary>
-    /// Sets an item's name, frame colour, ID and quantity; its result step currently does nothing.
+    /// Sets an item's name, frame colour, ID and quantity; its result puts ItemNum of item ItemID into
+    /// the player team's pack.
     /// </summary>
     [Serializable]
     public class ChangeItemNode : ResultBaseNode
@@ -51,6 +52,7 @@ namespace SolriDor.StateMachine
 
         public override void OnResult()
         {
+            PlayerTeamManager.Instance.TeamInventory.AddItem(ItemID, ItemNum, false);
         }
 
 

@@ -35,8 +35,13 @@ namespace SolriDor.StateMachine
 			}
 		}
 
+		/// <summary>
+		/// Changes the team's propertyType by Num, or with usePercent by Per of its current value.
+		/// </summary>
 		public override void OnResult()
 		{
+			PlayerTeamManager team = PlayerTeamManager.Instance;
+			team.ModifyProp(propertyType, usePercent ? team.GetPropAsDecimal(propertyType) * (decimal)Per : Num, false, false);
 		}
 	}
 }

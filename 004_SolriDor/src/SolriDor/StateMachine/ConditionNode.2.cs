@@ -27,15 +27,15 @@ namespace SolriDor.StateMachine
         public int limitTime;
 
         /// <summary>
-        /// Walks the links leaving <paramref name="node"/> ("nextNode", or "state" for a condition or
-        /// a condition root, which is walked through):
+        /// Walks the links leaving <paramref name="node"/> (a story step's "conditionPort", or "state"
+        /// for a condition or a condition root, which is walked through):
         /// each condition reached has its input port added under its type in
         /// <paramref name="conditions"/> and is walked on; each story step reached gets the port
         /// that leads to it in <paramref name="happens"/>.
         /// </summary>
         public static void FindAllConditions(Node node, Dictionary<Type, List<NodePort>> conditions, Dictionary<HappenBaseNode, List<NodePort>> happens)
         {
-            NodePort output = node.GetOutputPort(node is ConditionNode || node is ConditionRootNodeManager ? "state" : "nextNode");
+            NodePort output = node.GetOutputPort(node is ConditionNode || node is ConditionRootNodeManager ? "state" : "conditionPort");
             if (output == null)
             {
                 return;

@@ -144,6 +144,12 @@ namespace SolriDor.StateMachine
             }
         }
 
+        /// <summary>Passes when the conditions linked in front pass and today is the set lunar day.</summary>
+        public override bool CheckExtra(UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Object> extra)
+        {
+            return CheckAllConnectNode<ConditionNode>() && IsTargetDay();
+        }
+
 		//判斷是否應該執行該節點
         private bool IsTargetDay()
         {
