@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 
 namespace Sirenix.OdinInspector
 {
-    public class ValueDropdownItem : Il2CppSystem.ValueType
+    public partial class ValueDropdownItem : Il2CppSystem.ValueType
     {
         private sealed class Data
         {

@@ -10,7 +10,7 @@ namespace GameData
     /// Managed view over the native character definition. Every property reads or writes the native
     /// object directly through field handles, so nothing is cached on the managed side.
     /// </summary>
-    public class CharacterPoolData : BaseDataStorageClass
+    public partial class CharacterPoolData : BaseDataStorageClass
     {
         [CallerCount(400)]
         public unsafe CharacterPoolData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterPoolData>.NativeClassPtr))

@@ -8,6 +8,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
 using System;
+using System.Linq;
 
 namespace SolriDor
 {
@@ -89,7 +90,7 @@ namespace SolriDor
 				EscUI.instance.Hide(false);
 				return;
 			}
-			EscUI.Show();
+			EscUI.instance.Show();
 		}
 
 		private SaveInfoDisplayer CopySaveInfoDisplayer(SaveInfoDisplayer prafab)
@@ -119,18 +120,18 @@ namespace SolriDor
 		public void ShowSave()
 		{
 			this.m_SubUiFromMain = false;
-			this.subUiDict[EscUI.SubUI.Info].HideCanvas();
-			this.subUiDict[EscUI.SubUI.Save].SetShouldShow(true).ShowCanvas();
-			// The Quit panel is hidden with true and the load list's scroll view is turned off, so
+			this.subUiDict[EscUI.SubUI.Info].HideWithAnim();
+			this.subUiDict[EscUI.SubUI.Save].ShowWithAnim();
+			// The Quit panel is hidden at once and the load list's scroll view is turned off, so
 			// only the save panel and its slot list stay visible.
-			this.subUiDict[EscUI.SubUI.Quit].HideCanvas(true);
+			this.subUiDict[EscUI.SubUI.Quit].HideImmediate();
 			this.loadRect.gameObject.SetActive(false);
 			this.ShowLoadSlots(false);
 		}
 
 		public void CloseSave()
 		{
-			this.subUiDict[EscUI.SubUI.Save].HideCanvas();
+			this.subUiDict[EscUI.SubUI.Save].HideWithAnim();
 		}
 
 		public void ShowLoad()
@@ -155,9 +156,10 @@ namespace SolriDor
 
 		public void OnSaveInternal(SaveManager.SaveDataInfo saveDataInfo, string saveName)
 		{
-			if (!saveDataInfo.EasyWrite(saveName, Application.version, null))
+			SaveManager.Instance.SaveManual(saveDataInfo.saveIndex, saveName, true);
+			if (!saveDataInfo.isValid)
 			{
-				MonoSingleton<DialogBoxSingleton>.Instance.CreateMessage("UI_Dialog_Warning_SaveFailed", new DialogBoxSingleton.DialogButtonConfig(null, null, true, null), null);
+				GameManager.Instance.OnDangerActionConfirm("UI_Dialog_Warning_SaveFailed", (Action)null);
 				// The slot list is refreshed on failure as well as on success, so it always
 				// reflects what is on disk after an attempt.
 				this.ShowLoadSlots(true);
@@ -168,14 +170,14 @@ namespace SolriDor
 
 		public void OnSaveWithAskClick(SaveManager.SaveDataInfo saveDataInfo)
 		{
-			bool data = SaveManager.GetData<bool>("EntityCache", SaveManager.DataMode.ManualSave);
+			bool data = SaveManager.Instance.m_saveFile.Load("EntityCache", false);
 			string orAddEntityCacheName = LevelManager.GetOrAddEntityCacheName(MonoSingleton<LevelManager>.Instance?.sceneStatus?.CurrentLevelData);
 			bool flag = data;
 			if (flag)
 			{
 				// The cached entity state is only reused when its stored name matches the current
 				// level's cache name; otherwise the save goes under a "_1" slot name.
-				flag = flag && orAddEntityCacheName == SaveManager.GetData<string>("EntityCacheName", SaveManager.DataMode.ManualSave);
+				flag = flag && orAddEntityCacheName == SaveManager.Instance.m_saveFile.Load<string>("EntityCacheName", null);
 			}
 			if (flag)
 			{
@@ -185,13 +187,13 @@ namespace SolriDor
 			string saveName = orAddEntityCacheName + "_1";
 			// Writing to a "_1" slot that already exists asks before overwriting; the confirm
 			// callback rebuilds the same name, so confirming writes to the slot that was found.
-			if (SaveManager.GetSaveSlots(SaveManager.SaveType.Manual).ContainsValuePredicate((SaveManager.SaveDataInfo x) => x.saveName == saveName))
+			if (SaveManager.Instance.manualSaveDataInfos.Any((SaveManager.SaveDataInfo x) => x.overrideName == saveName))
 			{
-				string text = TranslationManager.GetTranslation("UI_Dialog_DevelopOverWarning");
-				MonoSingleton<DialogBoxSingleton>.Instance.CreateMessage(text, new DialogBoxSingleton.DialogButtonConfig(delegate
+				string text = GameLoc.Instance.GetLocString("UI_Dialog_DevelopOverWarning");
+				GameManager.Instance.OnDangerActionConfirm(text, delegate
 				{
 					this.OnSaveInternal(saveDataInfo, orAddEntityCacheName + "_1");
-				}, null, true, null), null);
+				});
 				return;
 			}
 			this.OnSaveInternal(saveDataInfo, saveName);
@@ -199,12 +201,13 @@ namespace SolriDor
 
 		public void OnLoadInternal(SaveManager.SaveDataInfo saveDataInfo)
 		{
-			if (!saveDataInfo.Read(null, null))
+			if (!saveDataInfo.isValid)
 			{
-				MonoSingleton<DialogBoxSingleton>.Instance.CreateMessage("SaveNotValid", new DialogBoxSingleton.DialogButtonConfig(null, null, true, null), null);
+				GameManager.Instance.OnDangerActionConfirm("SaveNotValid", (Action)null);
 				this.ShowLoadSlots(true);
 				return;
 			}
+			SaveManager.Instance.Load(saveDataInfo);
 			LevelManager instance = MonoSingleton<LevelManager>.Instance;
 			LevelManager.LevelData levelData;
 			// A missing LevelManager or scene status counts as no current level, so any save then
@@ -219,12 +222,12 @@ namespace SolriDor
 				levelData = ((sceneStatus != null) ? sceneStatus.CurrentLevelData : null);
 			}
 			// A scene load starts only when the save belongs to another level; for the current
-			// level, Read alone applies the data and no scene is reloaded.
+			// level, Load alone applies the data and no scene is reloaded.
 			if (levelData != saveDataInfo.LevelData)
 			{
 				// The scene name is built as Chapter_Level, so the level data must hold values
 				// that turn into an existing scene name.
-				MonoSingleton<LoadSceneManager>.Instance.LoadSceneFormCurrent(saveDataInfo.LevelData.Chapter.ToString() + "_" + saveDataInfo.LevelData.Level.ToString());
+				DoozyAdaptor.instance.LoadSceneWithBlackScreen(saveDataInfo.LevelData.Chapter.ToString() + "_" + saveDataInfo.LevelData.Level.ToString());
 			}
 		}
 
@@ -245,11 +248,11 @@ namespace SolriDor
 			// current level; a save for the current level loads at once.
 			if (levelData != saveDataInfo.LevelData)
 			{
-				string translation = TranslationManager.GetTranslation("UI_Dialog_AreYouSure");
-				MonoSingleton<DialogBoxSingleton>.Instance.CreateMessage(translation, new DialogBoxSingleton.DialogButtonConfig(delegate
+				string translation = GameLoc.Instance.GetLocString("UI_Dialog_AreYouSure");
+				GameManager.Instance.OnDangerActionConfirm(translation, delegate
 				{
 					this.OnLoadInternal(saveDataInfo);
-				}, null, true, null), null);
+				});
 				return;
 			}
 			this.OnLoadInternal(saveDataInfo);

@@ -309,4 +309,29 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(SolriDor.GameCharacterInstance.NativeMethodInfoPtr_BuffEndEffect_Public_Void_BuffInstance_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
 		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+	/// <summary>Changes the character's relation (affinity) with the player by <paramref name="relationModifyInput"/>.</summary>
+	public unsafe void ModifyRelationWithPlayer(int relationModifyInput, RelationModifySource src, bool onlyLog = false, bool roundUp = false, string friendlinessModifyString = null)
+	{
+		global::System.IntPtr exc = default(global::System.IntPtr);
+		void** args = stackalloc void*[5];
+		args[0] = &relationModifyInput;
+		args[1] = &src;
+		args[2] = &onlyLog;
+		args[3] = &roundUp;
+		args[4] = (void*)global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(friendlinessModifyString);
+		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(SolriDor.GameCharacterInstance.NativeMethodInfoPtr_ModifyRelationWithPlayer_Public_Void_Int32_RelationModifySource_Boolean_Boolean_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this), args, ref exc);
+		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>Sets the map, tile and facing the character goes to when it leaves its current map.</summary>
+	public unsafe void SetLeaveMapPos(int targetMapId, UnityEngine.Vector3Int targetPos, TileDirection targetDir)
+	{
+		global::System.IntPtr exc = default(global::System.IntPtr);
+		void** args = stackalloc void*[3];
+		args[0] = &targetMapId;
+		args[1] = &targetPos;
+		args[2] = &targetDir;
+		global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(SolriDor.GameCharacterInstance.NativeMethodInfoPtr_SetLeaveMapPos_Public_Void_Int32_Vector3Int_TileDirection_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)this), args, ref exc);
+		global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -15,6 +15,13 @@ namespace SolriDor
 		{
 		}
 
+		public GameCharacterInstance() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameCharacterInstance>.NativeClassPtr))
+		{
+			IntPtr exc = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(GameCharacterInstance.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		/// <summary>
 		/// Kept for older callers; Il2CppType.Of&lt;T&gt;() resolves the same runtime type.
 		/// </summary>

@@ -434,6 +434,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	}
 #endif
 
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.11.cs
 	/// <summary>
 	/// The default for source is the enum's zero value, whichever member that is.
 	/// </summary>
@@ -441,6 +442,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 		return default;
 	}
+#endif
 
 	public decimal GetFinalPropAsDecimal(string key, FinalPropSource source = default)
 	{
@@ -651,9 +653,11 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	}
 #endif
 
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.11.cs
 	public void ModifyHp(int delta, int attackerInstanceId)
 	{
 	}
+#endif
 
 	public void ModifyEp(int delta, int attackerInstanceId)
 	{
@@ -746,12 +750,14 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.6.cs
 	/// <summary>
 	/// friendlinessModifyString defaults to null, while onlyLog and roundUp default to false.
 	/// </summary>
 	public void ModifyRelationWithPlayer(int relationModifyInput, RelationModifySource src, bool onlyLog = false, bool roundUp = false, string friendlinessModifyString = null)
 	{
 	}
+#endif
 
 	public void ApplyPurchaseRelation(int deltaDay, bool sandbox = false, int maxRelation = 0)
 	{
@@ -1027,7 +1033,9 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.6.cs
 	public void SetLeaveMapPos(int targetMapId, Vector3Int targetPos, TileDirection targetDir)
 	{
 	}
+#endif
 }

@@ -6,6 +6,7 @@ using UnityEngine;
 using DG.Tweening;
 using Sirenix.OdinInspector;
 using UnityEngine.Events;
+using SolriDor.GameFrameworks;
 
 namespace SolriDor
 {
@@ -72,13 +73,13 @@ namespace SolriDor
                 return null;
             }
 
-            var charaterPool = CommonGameData.GetCharacterPoolTemplete(templeteId);
+            var charaterPool = GameConfig.Instance.CharacterPoolDataScriptObject.TryGetData(""+templeteId);
             int characterTempleteId = 0;
             if (charaterPool != null && charaterPool.groupCount > 0)
             {
                 var validGroups = charaterPool.GetValidGroups();
                 //有时候列表数量只有一个，可能是大小模式，这时候随机
-                if (validGroups.Count > 1 || (poolId == UnitySingleton.stageService.playerFactionId && UnityEngine.Random.Range(0, 2) == 0))
+                if (validGroups.Count > 1 || (poolId == PlayerTeamManager.Instance.GetLoyalToFactionID() && UnityEngine.Random.Range(0, 2) == 0))
                 {
                     characterTempleteId = charaterPool.GetValidGroups(poolId);
                 }                
@@ -89,12 +90,11 @@ namespace SolriDor
             // coin flip skipped; fall back to the pool-wide pick.
             if (characterTempleteId == 0)
             {
-                if (charaterPool != null && charaterPool.factionGroups.Count > 1 && poolId == UnitySingleton.stageService.playerFactionId)
+                if (charaterPool != null && charaterPool.factionGroups.Count > 1 && poolId == PlayerTeamManager.Instance.GetLoyalToFactionID())
                 {
-                    Debug.LogError($"奇怪，怎么来这了{charaterPool.Name}");
+                    Debug.LogError($"奇怪，怎么来这了{charaterPool.LocFullName}");
                 }
-                // If charaterPool is null this line throws, since only the log above checks it.
-                characterTempleteId = charaterPool.GetValidGroups();
+                characterTempleteId = charaterPool?.GetValidGroups(0) ?? 0;
             }
             
             // templeteId is passed on alongside the resolved pool because later spawn-point resets
@@ -114,12 +114,14 @@ namespace SolriDor
         /// <returns></returns>
         public GameCharacterInstance CreateCharacter( int templeteId, int characterTempleteId, int poolId, bool needAttachHP, int bodyId, CharacterPoolData charaterPool)
         {
-            return null;
+            // The picked group is the id of the character template the new character is made from.
+            var templetePoolData = GameConfig.Instance.CharacterPoolDataScriptObject.TryGetData(""+characterTempleteId);
+            return templetePoolData == null ? null : CreateCharacter(templetePoolData, poolId, needAttachHP);
         }
 
         public GameCharacterInstance GetCharacter(int id)
         {
-            return null;
+            return dataContainer.SaveData.createdCharacter.TryGetValue(id, out var character) ? character : null;
         }
 
         public bool RemoveCharacter(int id)
@@ -200,7 +202,14 @@ namespace SolriDor
         public GameCharacterInstance CreateCharacter(CharacterPoolData templetePoolData, int poolId,
             bool needAttachHP = false, FactionJobData jobData = null)
         {
-            return null;
+            var saveData = dataContainer.SaveData;
+            int instanceId = saveData.GetNewInstanceId();
+            // The built InitCharacter (GameCharacterInstance.cs) is still an empty stand-in, so the
+            // template is set here as well.
+            var character = new GameCharacterInstance { templete = templetePoolData };
+            character.InitCharacter(templetePoolData, instanceId, jobData);
+            saveData.createdCharacter[instanceId] = character;
+            return character;
         }
 
         public Dictionary<int, GameCharacterInstance>.ValueCollection.Enumerator GetAllCharacters()
@@ -260,6 +269,14 @@ namespace SolriDor
             return 0;
         }
 
+        /// <summary>
+        /// The tags a portrait is chosen by: the player's sex.
+        /// </summary>
+        public static int[] GetPlayerConvTags()
+        {
+            return new[] { (int)PlayerTeamManager.Instance.PlayerDataInstance.Sex };
+        }
+
         public static Sprite GetPortrait(int defaultId, GameCharacterInstance character, PortraitType type,
             string portraitInfo, string tarFaceName)
         {
@@ -283,10 +300,10 @@ namespace SolriDor
             // With no character given, one is fetched or created from defaultId; every later
             // branch dereferences character.templete, so this must happen first.
             if (character == null)
-                character = GameCharacterManager.inst.GetOrCreateCharacter(defaultId);
+                character = GameCharacterManager.Instance.GetOrCreateCharacter(defaultId);
             if (type == PortraitType.Life)
             {
-                if (!tarFaceName.IsNullOrWhiteSpace())
+                if (!string.IsNullOrWhiteSpace(tarFaceName))
                 {
                     // "NONE" explicitly requests no portrait, so the method returns before any
                     // fallback and portraitName stays null.
@@ -298,7 +315,7 @@ namespace SolriDor
                     if (sprite == null)
                     {
                         portraitName = tarFaceName;
-                        sprite = ResourcesManager.inst.LoadSpriteFromById(tarFaceName);
+                        sprite = ResourceManager.Instance.GetAsset<Sprite>(tarFaceName);
                     }
                 }
                 else
@@ -310,7 +327,7 @@ namespace SolriDor
                     {
                         if (sprite == null)
                         {
-                            sprite = ResourcesManager.inst.LoadSpriteFromById(lifeData.faceName);
+                            sprite = ResourceManager.Instance.GetAsset<Sprite>(lifeData.faceName);
                             portraitName = lifeData.faceName;
                         }
                         }
@@ -318,7 +335,7 @@ namespace SolriDor
             }
             else
             {
-                if (!portraitInfo.IsNullOrWhiteSpace())
+                if (!string.IsNullOrWhiteSpace(portraitInfo))
                 {
                     // Same "NONE" rule as for life portraits: return with no sprite and no
                     // fallback.
@@ -328,7 +345,7 @@ namespace SolriDor
                     }
                     if (sprite == null)
                     {
-                        sprite = ResourcesManager.inst.LoadSpriteFromById(portraitInfo);
+                        sprite = ResourceManager.Instance.GetAsset<Sprite>(portraitInfo);
                         portraitName = portraitInfo;
                     }
                 }
@@ -339,7 +356,7 @@ namespace SolriDor
                     {
                         if (sprite == null)
                         {
-                            sprite = ResourcesManager.inst.LoadSpriteFromById(lifeData.faceName);
+                            sprite = ResourceManager.Instance.GetAsset<Sprite>(lifeData.faceName);
                             portraitName = lifeData.faceName;
                         }
                     }
@@ -350,13 +367,13 @@ namespace SolriDor
             {
                 // Last-chance lookup with the opposite gender tag: gender is treated as 0 or 1, so
                 // 1 - 0 = 1 and 1 - 1 = 0.
-                var lifeData = character.templete.GetPortraitInfo(new[] { 1-character.templete.gender }); //以防万一是玩家，那就显示另一个性别的，不过这种情况作为演义角色不应该添加到角色池
+                var lifeData = character.templete.GetPortraitInfo(new[] { 1-(int)character.templete.Sex }); //以防万一是玩家，那就显示另一个性别的，不过这种情况作为演义角色不应该添加到角色池
                 
                 if(lifeData!=null)
                 {
                     if (sprite == null)
                     {
-                        sprite = ResourcesManager.inst.LoadSpriteFromById(lifeData.faceName);
+                        sprite = ResourceManager.Instance.GetAsset<Sprite>(lifeData.faceName);
                         portraitName = lifeData.faceName;
                     }
                 }
@@ -364,12 +381,12 @@ namespace SolriDor
                 if (sprite == null)
                 {
                     //如果是玩家角色头像没找到，可能是资源包换了导致换了资源id再加上模板没有选择头像
-                    if (character.isPlayer)
+                    if (character.IsMainCharacter)
                     {
                         // Player portraits fall back to the first face of pool group 100, since a
                         // changed resource id plus an unset template portrait leaves nothing else
                         // to show.
-                        return CommonGameData.GetCharacterPoolGroup(100)?.faceList[0].Spr();
+                        return GameConfig.Instance.CharacterPoolDataScriptObject.TryGetData("100")?.faceList[0].Spr();
                     }
                     
                     //人声语音库id从角色模板获得，而角色池里角色编号只用于显示头像
@@ -377,7 +394,7 @@ namespace SolriDor
                     {
                         // Only reached when the opposite-gender lookup also found no data; the
                         // first face of the defaultId group is shown instead.
-                        return CommonGameData.GetCharacterPoolGroup(defaultId,false).faceList[0].Spr();
+                        return GameConfig.Instance.CharacterPoolDataScriptObject.TryGetData(""+defaultId).faceList[0].Spr();
                     }
                     
                     // Portrait data existed but its sprite failed to load, so nothing is shown

@@ -515,6 +515,19 @@ namespace SolriDor
 			return result;
 		}
 
+		/// <summary>Adds <paramref name="value"/> (negative takes away) of one currency; the result is decided natively.</summary>
+		public unsafe bool ChangeCurrency(CurrencyType type, long value, bool flag = false)
+		{
+			IntPtr exc = default(IntPtr);
+			void** args = stackalloc void*[3];
+			args[0] = &type;
+			args[1] = &value;
+			args[2] = &flag;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameItemPack.NativeMethodInfoPtr_ChangeCurrency_Public_Boolean_CurrencyType_Int64_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
 		/// <summary>
 		/// No arguments are passed, and nothing is returned. A native exception is raised on the
 		/// managed side by the next call.

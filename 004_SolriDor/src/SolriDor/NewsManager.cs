@@ -109,6 +109,18 @@ namespace SolriDor
 			InvokeNative(NewsManager.NativeMethodInfoPtr_CheckGenerateNews_Public_Void_ArrayOf_Object_0, args);
 		}
 
+		/// <summary>Records an event news item of <paramref name="type"/> whose text is <paramref name="textKey"/>.</summary>
+		public unsafe EventNewsItem AddNewsItem(NewsType type, string textKey)
+		{
+			IntPtr exc = default(IntPtr);
+			void** args = stackalloc void*[2];
+			args[0] = &type;
+			args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(textKey);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NewsManager.NativeMethodInfoPtr_AddNewsItem_Public_EventNewsItem_NewsType_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : new EventNewsItem(result);
+		}
+
 		[CallerCount(1)]
 		public unsafe void OnDayChange()
 		{

@@ -359,6 +359,18 @@ public class SaveManager : MonoSingleton<SaveManager>
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_overrideName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
+
+		/// <summary>
+		/// The level the save was made in, kept per native object (null until set); EscUI compares
+		/// it with the current level.
+		/// </summary>
+		public LevelManager.LevelData LevelData
+		{
+			get => levelDatas.TryGetValue(Pointer, out LevelManager.LevelData levelData) ? levelData : null;
+			set => levelDatas[Pointer] = value;
+		}
+
+		private static readonly Dictionary<IntPtr, LevelManager.LevelData> levelDatas = new Dictionary<IntPtr, LevelManager.LevelData>();
 	}
 
 	/// <summary>
@@ -682,6 +694,21 @@ public class SaveManager : MonoSingleton<SaveManager>
 		IntPtr exc = default(IntPtr);
 		IntPtr* args = null;
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLastAutoSaveTime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Writes the game to manual slot <paramref name="index"/> under <paramref name="name"/>; the
+	/// slot's SaveDataInfo in manualSaveDataInfos then holds the new save.
+	/// </summary>
+	public unsafe void SaveManual(int index, string name, bool sync)
+	{
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = (IntPtr)(&index);
+		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(name);
+		ptr[2] = (IntPtr)(&sync);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveManual_Public_Void_Int32_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

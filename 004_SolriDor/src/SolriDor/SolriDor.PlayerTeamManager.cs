@@ -705,6 +705,17 @@ namespace SolriDor
             return *(int*)IL2CPP.il2cpp_object_unbox(value2);
         }
 
+        /// <summary>The team member at <paramref name="index"/> (the story nodes' GetHuman(Index)).</summary>
+        public unsafe GameCharacterInstance GetTeamMemberByIndex(int index)
+        {
+            IntPtr value = IntPtr.Zero;
+            void** args = stackalloc void*[1];
+            args[0] = &index;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerTeamManager.NativeMethodInfoPtr_GetTeamMemberByIndex_Public_GameCharacterInstance_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref value);
+            Il2CppException.RaiseExceptionIfNecessary(value);
+            return result == IntPtr.Zero ? null : new GameCharacterInstance(result);
+        }
+
         /// <summary>
         /// Recomputes temporary properties for every member right away instead of waiting for the
         /// next scheduled pass.

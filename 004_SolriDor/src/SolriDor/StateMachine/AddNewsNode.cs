@@ -15,7 +15,7 @@ namespace SolriDor.StateMachine
 			string tip = this.Tip;
 			// Tip is refreshed only when it already holds text, so a node with an empty Tip stays
 			// empty until Key is edited.
-			bool flag = !tip.IsNullOrEmptyAfterTrim();
+			bool flag = !string.IsNullOrWhiteSpace(tip);
 			if (flag)
 			{
 				this.OnChangeKey();
@@ -27,12 +27,11 @@ namespace SolriDor.StateMachine
 			// The lookup key is the news type's string form followed by Key, so changing either
 			// the type or the key changes which text is shown.
 			string text = this.newsType.GetStrByInt() + this.Key;
-			global::DataMgr.TextMgr textMgr = global::Singleton<global::DataMgr.TextMgr>.Instance;
+			GameLoc textMgr = GameLoc.Instance;
 			bool flag = textMgr != null;
 			if (flag)
 			{
-				// The key itself is passed as the format argument.
-				this.Tip = textMgr.GetText(text, new object[] { text });
+				this.Tip = textMgr.GetLocString(text);
 			}
 		}
 
@@ -49,20 +48,20 @@ namespace SolriDor.StateMachine
 
 		public override Node OnActive()
 		{
-			bool flag = NewsMgr.Instance != null;
+			bool flag = NewsManager.Instance != null;
 			if (flag)
 			{
 				switch (this.newsType)
 				{
 					case NewsType.Normal:
-						global::Singleton<NewsMgr>.Instance.AddNews(new global::DataMgr.TextNews(this.Key), null);
+						NewsManager.Instance.AddNewsItem(NewsType.Normal, this.Key);
 						break;
 					case NewsType.Move:
-						global::Singleton<NewsMgr>.Instance.AddNews(new global::DataMgr.DynamicNews(this.Key), null);
+						NewsManager.Instance.AddNewsItem(NewsType.Move, this.Key);
 						break;
-					// The Hide type posts a bubble news item.
+					// The Hide type posts a bubble (Hide) news item.
 					case NewsType.Hide:
-						global::Singleton<NewsMgr>.Instance.AddNews(new global::DataMgr.BubbleNews(this.Key), null);
+						NewsManager.Instance.AddNewsItem(NewsType.Hide, this.Key);
 						break;
 				}
 			}

@@ -48,9 +48,9 @@ namespace SolriDor.StateMachine
             {
                 if (mode == SelectionMode.Index)
                 {
-                    HumanBase human = GameBase.CurActivie.GetHuman(Index);
-                    human.AddOrRemoveAttribute(HumanBase.AttributeStatus.PartnerExp, Num);
-                    UiManager.instance.RefreshMsgData(GameBase.CurActivie);
+                    GameCharacterInstance human = GameBase.CurActivie.GetHuman(Index);
+                    human.ModifyRelationWithPlayer(Num, default);
+                    RoamingUI.instance.RefreshMemberState();
                 }
 
                 if (mode == SelectionMode.Name)
@@ -60,9 +60,9 @@ namespace SolriDor.StateMachine
                     {
                         return;
                     }
-                    HumanBase human = GameBase.CurActivie.GetHuman(partnerName);
-                    human.AddOrRemoveAttribute(HumanBase.AttributeStatus.PartnerExp, Num);
-                    UiManager.instance.RefreshMsgData(GameBase.CurActivie);
+                    GameCharacterInstance human = GameBase.CurActivie.GetHuman(partnerName);
+                    human.ModifyRelationWithPlayer(Num, default);
+                    RoamingUI.instance.RefreshMemberState();
                 }
 
                 if (mode == SelectionMode.ID)
@@ -73,14 +73,14 @@ namespace SolriDor.StateMachine
                         return;
                     }
 
-                    HumanBase human = GameBase.CurActivie.GetHumanBase(partnerID);
-                    human.AddOrRemoveAttribute(HumanBase.AttributeStatus.PartnerExp, Num);
-                    UiManager.instance.RefreshMsgData(GameBase.CurActivie);
+                    GameCharacterInstance human = GameBase.CurActivie.GetHumanBase(partnerID);
+                    human.ModifyRelationWithPlayer(Num, default);
+                    RoamingUI.instance.RefreshMemberState();
                 }
             }
             else
             {
-                Debug.LogError(base.Name + ":当前没有活动场景");
+                Debug.LogError(base.name + ":当前没有活动场景");
             }
             base.OnResult();
         }
@@ -95,10 +95,10 @@ namespace SolriDor.StateMachine
             {
                 return;
             }
-            HumanBase human = GameBase.CurActivie.GetHuman(partnerName);
+            GameCharacterInstance human = GameBase.CurActivie.GetHuman(partnerName);
             if (human != null)
             {
-                partnerID = human.ID;
+                partnerID = human.InstanceId;
             }
         }
 
@@ -111,10 +111,10 @@ namespace SolriDor.StateMachine
             {
                 return;
             }
-            HumanBase human = GameBase.CurActivie.GetHumanBase(partnerID);
+            GameCharacterInstance human = GameBase.CurActivie.GetHumanBase(partnerID);
             if (human != null)
             {
-                partnerName = human.Name;
+                partnerName = human.FullName;
             }
         }
     }

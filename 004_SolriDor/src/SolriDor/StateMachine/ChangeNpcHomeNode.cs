@@ -30,21 +30,19 @@ namespace SolriDor.StateMachine
                 }
                 if (GameBase.CurActivie != null)
                 {
-                    HumanBase human = GameBase.CurActivie.GetHuman(partnerName);
+                    GameCharacterInstance human = GameBase.CurActivie.GetHuman(partnerName);
                     // An unknown name leaves every home field unchanged.
                     if(human != null)
                     {
                         // Map, tile and facing are written together, so the home never mixes old
                         // and new values.
-                        human.HomeMapId = mapId;
-                        human.HomePos = pos;
-                        human.HomeDir = dir;
+                        human.SetLeaveMapPos(mapId, (Vector3Int)pos, dir);
                     }
                     
                 }
                 else
                 {
-                    Debug.LogError(base.Name + ":当前没有活动场景");
+                    Debug.LogError(base.name + ":当前没有活动场景");
                 }
                 base.OnResult();
             }
@@ -60,10 +58,10 @@ namespace SolriDor.StateMachine
                     Debug.LogError("没有活动场景");
                     return;
                 }
-                HumanBase human = GameBase.CurActivie.GetHuman(partnerName);
+                GameCharacterInstance human = GameBase.CurActivie.GetHuman(partnerName);
                 if (human != null)
                 {
-                    partnerID = human.ID.value;
+                    partnerID = human.InstanceId;
                     
                 }
             }
@@ -75,10 +73,10 @@ namespace SolriDor.StateMachine
                     Debug.LogError("没有活动场景");
                     return;
                 }
-                HumanBase human = GameBase.CurActivie.GetHumanBase(partnerID);
+                GameCharacterInstance human = GameBase.CurActivie.GetHumanBase(partnerID);
                 if (human != null)
                 {
-                    partnerName = human.Name;
+                    partnerName = human.FullName;
                 }
             }
         }   

@@ -30,22 +30,22 @@ namespace SolriDor.StateMachine
 			// target.
 			if (this.mode == ChangeNpcMoneyNode.SelectionMode.Name)
 			{
-                npc partner = new npc();
+                GameCharacterInstance partner = new GameCharacterInstance();
                 if (!string.IsNullOrWhiteSpace(this.partnerName))
 				{
-					IEnumerable<npc> source = from p in Tables.Instance.GetTable<npc>().models.Values
-					where p.Name == this.partnerName
+					IEnumerable<GameCharacterInstance> source = from p in GameBase.CurActivie.Humans
+					where p.FullName == this.partnerName
 					select p;
-					if (source.Any<npc>())
+					if (source.Any())
 					{
-                        partner = source.First<npc>();
+                        partner = source.First();
 					}
 				}
                 else if (this.type == CurrencyType.InGame)
                 {
-                    partner = GameData.Utility.GetPlayer();
+                    partner = PlayerTeamManager.Instance.PlayerDataInstance;
                 }
-                GameData.Utility.ChangeMoney(this.type, this.Num, partner);
+                partner.BackPack.ChangeCurrency(this.type, this.Num);
                 return;
 			}
 			else
@@ -57,8 +57,8 @@ namespace SolriDor.StateMachine
 						// -99 marks no character chosen, so no money changes.
 						if (this.partnerID != -99)
 						{
-						    npc target = GameData.Utility.GetCharacterById(this.partnerID);
-                            GameData.Utility.ChangeMoney(this.type, this.Num, target);
+						    GameCharacterInstance target = GameBase.CurActivie.GetHumanBase(this.partnerID);
+                            target.BackPack.ChangeCurrency(this.type, this.Num);
 						}
 					}
 					catch (Exception)
@@ -78,22 +78,22 @@ namespace SolriDor.StateMachine
 		/// </summary>
 		public void OnPartnerNameChanged()
 		{
-			IEnumerable<npc> source = from p in Tables.Instance.GetTable<npc>().models.Values
-			where p.Name == this.partnerName
+			IEnumerable<GameCharacterInstance> source = from p in GameBase.CurActivie.Humans
+			where p.FullName == this.partnerName
 			select p;
-			if (source.Any<npc>())
+			if (source.Any())
 			{
-				this.partnerID = source.First<npc>().ID;
+				this.partnerID = source.First().InstanceId;
 				return;
 			}
 		}
 
 		public void OnPartnerIDChanged()
 		{
-            npc character = GameData.Utility.GetCharacterById(this.partnerID);
+            GameCharacterInstance character = GameBase.CurActivie.GetHumanBase(this.partnerID);
 			if (character != null)
 			{
-				this.partnerName = character.Name;
+				this.partnerName = character.FullName;
 				return;
 			}
 		}

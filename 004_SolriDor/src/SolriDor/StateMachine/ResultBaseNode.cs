@@ -11,7 +11,7 @@ namespace SolriDor.StateMachine
 	/// 结果节点  基类
 	/// </summary>
 	[Serializable]
-	public class ResultBaseNode : ContinueNode
+	public partial class ResultBaseNode : ContinueNode
 	{
 		/// <summary>
 		/// 输入端口

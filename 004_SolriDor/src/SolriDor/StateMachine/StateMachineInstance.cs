@@ -250,6 +250,16 @@ public class StateMachineInstance : Il2CppSystem.Object
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe void SetData(global::SolriDor.StateMachine.StateMachineDataTypes dataType, global::SolriDor.StateMachine.StateMachineData data)
+    {
+        System.IntPtr* array = stackalloc System.IntPtr[2];
+        array[0] = (System.IntPtr)(&dataType);
+        array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(data);
+        var exc = System.IntPtr.Zero;
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_Public_Void_StateMachineDataTypes_StateMachineData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Unlike _CurNode_k__BackingField, this calls the game's own accessors, so any side effects
     /// they carry, such as callbacks or counters, happen.

@@ -24,7 +24,7 @@ namespace SolriDor.Test
         /// </summary>
         public void SetData()
         {
-            stateMachine.SetData();
+            stateMachine.SetData(default, null);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace SolriDor.Test
 
             // Takes the first sold item, so the npc must be assigned and sell at least one item;
             // an empty list throws.
-            GameCharacterInstance.instance.AddItem(npc.ItemSoldInstances[0]);
+            PlayerTeamManager.Instance.PlayerDataInstance.BackPack.AddItemAsIndependent(npc.BackPack.Contents[0]);
         }
 
         public void TestShow()

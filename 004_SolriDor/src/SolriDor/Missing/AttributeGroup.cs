@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace SolriDor
+{
+	/// <summary>
+	/// A character's attributes (CharacterAttribute) in button order, found by index or by name;
+	/// the partner's <see cref="name"/> is what story nodes pick it by (idh).
+	/// </summary>
+	public class AttributeGroup : List<CharacterAttribute>
+	{
+		public string name;
+
+		public List<CharacterAttribute> CharacterAttributes => this;
+
+		/// <summary>The first attribute of that name; null when there is none.</summary>
+		public CharacterAttribute this[string attributeName] => Find(x => x.name == attributeName);
+	}
+}

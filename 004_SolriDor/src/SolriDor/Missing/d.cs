@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace SolriDor.StateMachine
+{
+	/// <summary>The story nodes' log.</summary>
+	public static class d
+	{
+		/// <summary>Logs the message, as an error when <paramref name="error"/> is set.</summary>
+		public static void t(string message, bool error)
+		{
+			if (error)
+			{
+				Debug.LogError(message);
+				return;
+			}
+			Debug.Log(message);
+		}
+	}
+}

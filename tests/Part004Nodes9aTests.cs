@@ -1,0 +1,271 @@
+extern alias AssemblyCSharp;
+
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using AssemblyCSharp::SolriDor;
+using AssemblyCSharp::SolriDor.StateMachine;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Xunit;
+using PropMode = AssemblyCSharp::SolriDor.StateMachine.ChangePropertyNode.ValueMode;
+using Selection = AssemblyCSharp::SolriDor.StateMachine.ChangePropertyNode.SelectionMode;
+
+namespace Tests
+{
+    /// <summary>Part 004's story result nodes that change a character's property, HP and faction (issue 9).</summary>
+    public unsafe class Part004Nodes9aTests : IDisposable
+    {
+        private const string P = "NativeMethodInfoPtr_";
+        private readonly List<(string, string)> bodies = new List<(string, string)>();
+        private readonly List<IntPtr> handles = new List<IntPtr>();
+
+        public Part004Nodes9aTests() => Engine.Reset();
+
+        public void Dispose()
+        {
+            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
+            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
+            AttributeGroupHandler.Groups.Clear();
+            FactionStateMachine.Player.currentState.faction = null;
+            FactionStateMachine.Player.currentState.OnStateTaskEnd = null;
+            Engine.Reset();
+        }
+
+        private void On(string cls, string field, NativeBody body)
+        {
+            Native.On(cls, field, body);
+            bodies.Add((cls, field));
+        }
+
+        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> a new native T.</summary>
+        private T Singleton<T>() where T : AssemblyCSharp::MonoSingleton<T>
+        {
+            T instance = NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
+            var h = (IntPtr)typeof(AssemblyCSharp::MonoSingleton<T>).GetField(P + "get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            NativeRuntime.Register(h, (obj, args) => instance.Pointer);
+            handles.Add(h);
+            return instance;
+        }
+
+        /// <summary>The player's character, the owner of every story node.</summary>
+        private GameCharacterInstance Player()
+        {
+            Singleton<PlayerTeamManager>();
+            var character = NativeRuntime.Wrap<GameCharacterInstance>(NativeRuntime.NewObject<GameCharacterInstance>());
+            On("PlayerTeamManager", P + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (obj, args) => character.Pointer);
+            return character;
+        }
+
+        private static AttributeGroup Group(string name, params (string name, double value)[] attributes)
+        {
+            var group = new AttributeGroup { name = name };
+            foreach (var a in attributes) group.Add(new CharacterAttribute(a.name, a.value));
+            return group;
+        }
+
+        private static ChangePropertyNode Property(Selection selection, string type, PropMode mode, int num, float per = 0f, int index = -1)
+        {
+            var node = (ChangePropertyNode)new StoryGraph().AddNode(typeof(ChangePropertyNode));
+            (node.selectionMode, node.partnerName, node.partnerID, node.propertyType, node.valueMode, node.Num, node.usePercent, node.Per, node.Index, node.name)
+                = (selection, "阿青", 5, type, mode, num, per != 0f, per, index, "read");
+            return node;
+        }
+
+        [Fact]
+        public void ChangeProperty_HealthOfPartner_AlsoChangesTheOwnersMaximum()
+        {
+            GameCharacterInstance player = Player();
+            player.GetHpgroup().Add(new CharacterAttribute("最大生命值", 100));
+            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 30), ("生命值", 100));
+
+            Property(Selection.代入成员, "生命值", PropMode.基础, 150).OnResult();
+
+            Assert.Equal(150, AttributeGroupHandler.Groups[5]["生命值"].GetBaseValue());
+            Assert.Equal(30, AttributeGroupHandler.Groups[5]["力量"].GetBaseValue());
+            Assert.Equal(150, player.GetHpgroup()["最大生命值"].GetBaseValue());
+        }
+
+        [Theory]
+        [InlineData(PropMode.基础, 50, 0.2f, 10, 10)]
+        [InlineData(PropMode.增益, -1, 0.1f, 200, 180)]
+        [InlineData(PropMode.当前, 1, 0.5f, 200, 300)]
+        [InlineData(PropMode.最大, 30, 0f, 200, 230)]
+        [InlineData(PropMode.当前最大, 30, 0f, 200, 200)]
+        public void ChangeProperty_ValueModes(PropMode mode, int num, float per, double expectedBase, double expectedCurrent)
+        {
+            Player();
+            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 200));
+
+            Property(Selection.代入成员, "力量", mode, num, per).OnResult();
+
+            CharacterAttribute strength = AttributeGroupHandler.Groups[5]["力量"];
+            Assert.Equal(expectedBase, strength.GetBaseValue(), 3);
+            Assert.Equal(expectedCurrent, strength.ModifyValue, 3);
+        }
+
+        [Fact]
+        public void ChangeProperty_MaximumModeWithZero_ClearsTheBonusAndResetsTheValue()
+        {
+            Player();
+            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 200));
+            AttributeGroupHandler.Groups[5]["力量"].AddBonusValue(40);
+
+            Property(Selection.代入成员, "力量", PropMode.最大, 0).OnResult();
+
+            CharacterAttribute strength = AttributeGroupHandler.Groups[5]["力量"];
+            Assert.Equal((0d, 200d), (strength.GetBonusValue(), strength.GetValue()));
+        }
+
+        [Fact]
+        public void ChangeProperty_Index_PicksTheAttributeByPositionWhateverItsName()
+        {
+            Player();
+            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 30), ("身法", 40));
+
+            Property(Selection.代入成员, "力量", PropMode.基础, 7, index: 1).OnResult();
+
+            Assert.Equal((30d, 7d), (AttributeGroupHandler.Groups[5]["力量"].GetBaseValue(), AttributeGroupHandler.Groups[5]["身法"].GetBaseValue()));
+        }
+
+        [Fact]
+        public void ChangeProperty_IndexOutOfRange_LogsAnErrorAndChangesNothing()
+        {
+            Player();
+            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 30));
+
+            Property(Selection.代入成员, "力量", PropMode.基础, 7, index: 1).OnResult();
+
+            Assert.Equal(30, AttributeGroupHandler.Groups[5]["力量"].GetBaseValue());
+            Assert.Contains("Error: 左侧生效属性系统按钮数量为1而索引设置为1，不存在此属性 ", Engine.Log);
+        }
+
+        [Fact]
+        public void ChangeProperty_UnknownPartner_ChangesNothing()
+        {
+            GameCharacterInstance player = Player();
+            player.GetHpgroup().Add(new CharacterAttribute("最大生命值", 100));
+            AttributeGroupHandler.Groups[6] = Group("阿青", ("生命值", 100));
+
+            Property(Selection.代入成员, "生命值", PropMode.基础, 150).OnResult();
+
+            Assert.Equal((100d, 100d), (AttributeGroupHandler.Groups[6]["生命值"].GetBaseValue(), player.GetHpgroup()["最大生命值"].GetBaseValue()));
+        }
+
+        [Theory]
+        [InlineData(PropMode.独立, 0.5f, 25)]
+        [InlineData(PropMode.基础, 0.5f, 100)]
+        [InlineData(PropMode.最大, 0f, 70)]
+        public void ChangeProperty_ReadMember_WritesTheValueIntoThePartnersBlock(PropMode mode, float per, int expected)
+        {
+            Player();
+            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 50));
+            AttributeGroupHandler.Groups[5]["力量"].AddBonusValue(20);
+
+            Property(Selection.读取成员, "力量", mode, 0, per).OnResult();
+
+            Assert.Equal(expected, tsh.TryGetOrCreateBlock("阿青")["read"]);
+        }
+
+        [Fact]
+        public void ChangeProperty_IntoRole_GivesTheOwnerThePartnersGroup()
+        {
+            GameCharacterInstance player = Player();
+            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 50));
+
+            Property(Selection.代入角色, "力量", PropMode.基础, 0).OnResult();
+
+            Assert.Same(AttributeGroupHandler.Groups[5], player.GetHpgroup());
+        }
+
+        private ChangeHpNode Hp(GameCharacterInstance player, int hp)
+        {
+            On("GameCharacterInstance", P + "get_CurHp_Public_Int32_0", (obj, args) => NativeRuntime.Box(hp));
+            On("GameCharacterInstance", P + "ModifyHp_Public_Void_Int32_Int32_0", (obj, args) => { if (obj == player.Pointer) hp += *(int*)args[0]; return IntPtr.Zero; });
+            On("GameCharacterInstance", P + "GetFinalProp_Public_Int32_String_FinalPropSource_0", (obj, args) => NativeRuntime.Box(200));
+            var graph = new StoryGraph();
+            var node = (ChangeHpNode)graph.AddNode(typeof(ChangeHpNode));
+            new InstanceExecuter(new StateMachineInstance(), graph);
+            return node;
+        }
+
+        [Fact]
+        public void ChangeHp_TakesNumHpFromTheOwnersCharacter()
+        {
+            GameCharacterInstance player = Player();
+            ChangeHpNode node = Hp(player, 100);
+            node.Num = 30;
+
+            node.OnResult();
+
+            Assert.Equal(70, player.CurHp);
+        }
+
+        [Fact]
+        public void ChangeHp_Percent_TakesThatShareOfTheTotalHpRoundedUp()
+        {
+            GameCharacterInstance player = Player();
+            ChangeHpNode node = Hp(player, 100);
+            (node.usePercent, node.Per) = (true, 0.123f);
+
+            node.OnResult();
+
+            Assert.Equal(75, player.CurHp);
+        }
+
+        [Fact]
+        public void ChangeHp_GraphNoExecuterRuns_Throws()
+        {
+            var node = (ChangeHpNode)new StoryGraph().AddNode(typeof(ChangeHpNode));
+
+            Assert.Throws<NullReferenceException>(() => node.OnResult());
+        }
+
+        private ChangeFactionNode Faction(ChangeFactionNode.mode mode, string name, List<string> joined)
+        {
+            Singleton<FactionManager>();
+            On("FactionManager", P + "PlayerJoin_Public_Void_String_0", (obj, args) => { joined.Add(Native.Str(args[0])); return IntPtr.Zero; });
+            var node = (ChangeFactionNode)new StoryGraph().AddNode(typeof(ChangeFactionNode));
+            (node.changedMode, node.factionName, node.quitType) = (mode, name, (QuitType)2);
+            return node;
+        }
+
+        [Fact]
+        public void ChangeFaction_PlayerJoinsTheFactionAndRefreshForgetsIt()
+        {
+            var joined = new List<string>();
+            Faction(ChangeFactionNode.mode.Change, "少林", joined).OnResult();
+
+            Assert.Equal(new[] { "少林" }, joined);
+            Assert.Equal("少林", FactionStateMachine.Player.currentState.faction);
+
+            Faction(ChangeFactionNode.mode.Refresh, "", joined).OnResult();
+            Assert.Null(FactionStateMachine.Player.currentState.faction);
+        }
+
+        [Fact]
+        public void ChangeFaction_EmptyName_KeepsTheFaction()
+        {
+            var joined = new List<string>();
+            FactionStateMachine.Player.currentState.faction = "武当";
+
+            Faction(ChangeFactionNode.mode.Change, "", joined).OnResult();
+
+            Assert.Empty(joined);
+            Assert.Equal("武当", FactionStateMachine.Player.currentState.faction);
+        }
+
+        [Fact]
+        public void ChangeFaction_Quit_EndsTheTaskWithTheQuitTypeAndFailsWithNoHandler()
+        {
+            ChangeFactionNode node = Faction(ChangeFactionNode.mode.Quit, "", new List<string>());
+            Assert.Throws<NullReferenceException>(() => node.OnResult());
+
+            var ended = new List<QuitType>();
+            FactionStateMachine.Player.currentState.OnStateTaskEnd = ended.Add;
+            node.OnResult();
+
+            Assert.Equal(new[] { (QuitType)2 }, ended);
+        }
+    }
+}
