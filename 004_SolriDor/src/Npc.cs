@@ -7,7 +7,7 @@ using UnhollowerBaseLib.Attributes;
 /// resolved once in the static constructor, so none of them may be used before that constructor has
 /// run.
 /// </summary>
-public class Npc : SolriDor.Role
+public partial class Npc : SolriDor.Role
 {
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 643992, XrefRangeEnd = 643993, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -10,7 +10,7 @@ namespace SolriDor
 	/// <summary>
 	/// Adds no fields of its own; all state and accessors come from DamagicalBuildingKit.
 	/// </summary>
-	public class GearBuildKit : DamagicalBuildingKit
+	public partial class GearBuildKit : DamagicalBuildingKit
 	{
 		/// <summary>
 		/// Allocates a native GearBuildKit, not a base-class object, then runs its native

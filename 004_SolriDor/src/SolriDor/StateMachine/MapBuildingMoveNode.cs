@@ -38,7 +38,7 @@ namespace SolriDor.StateMachine
             GearBuildKit kit = MapUICtrl.GetOneKit(buildingSaveID);
             if (kit == null || kit.Ctrl == null || !(kit.Ctrl is BuildBaseCtrl))
             {
-                DebugS.Error("建筑移动节点执行失败，目标建筑丢失或世界地图未初始化,SaveID = " + buildingSaveID);
+                Debug.LogError("建筑移动节点执行失败，目标建筑丢失或世界地图未初始化,SaveID = " + buildingSaveID);
                 return;
             }
             Move(true);
@@ -59,7 +59,7 @@ namespace SolriDor.StateMachine
             GearBuildKit kit = MapUICtrl.GetOneKit(buildingSaveID);
             if (kit == null || kit.Ctrl == null || !(kit.Ctrl is BuildBaseCtrl))
             {
-                DebugS.Error("建筑移动节点执行失败，目标建筑丢失或世界地图未初始化,SaveID = " + buildingSaveID);
+                Debug.LogError("建筑移动节点执行失败，目标建筑丢失或世界地图未初始化,SaveID = " + buildingSaveID);
                 return;
             }
             BuildBaseCtrl ctrl = kit.Ctrl as BuildBaseCtrl;
@@ -68,7 +68,7 @@ namespace SolriDor.StateMachine
             {
                 ctrl.Logic.CurCell = targetCell;
                 ctrl.transform.localPosition = Util.IntToLogicPosition(targetCell);
-                Play();
+                OnComplated();
                 return;
             }
             //在tollmap上隐藏回位
@@ -76,7 +76,7 @@ namespace SolriDor.StateMachine
             ctrl.Logic.IsMoveByMap = true;
             Tween tween = DOTween.To(() => (kit.Ctrl as BuildBaseCtrl).transform.localPosition,
                 x => (kit.Ctrl as BuildBaseCtrl).transform.localPosition = x,
-                Util.IntToLogicPosition(targetCell), useTime).SetEase(animCurve).OnComplete(() => Play());
+                Util.IntToLogicPosition(targetCell), useTime).SetEase(animCurve).OnComplete(() => OnComplated());
             tween.Play();
             this.tagTween = tween;
         }
@@ -88,7 +88,7 @@ namespace SolriDor.StateMachine
             GearBuildKit kit = MapUICtrl.GetOneKit(buildingSaveID);
             if (kit == null || kit.Ctrl == null || !(kit.Ctrl is BuildBaseCtrl))
             {
-                DebugS.Error("建筑移动节点执行失败，目标建筑丢失或世界地图未初始化,SaveID = " + buildingSaveID);
+                Debug.LogError("建筑移动节点执行失败，目标建筑丢失或世界地图未初始化,SaveID = " + buildingSaveID);
                 return;
             }
             BuildBaseCtrl ctrl = kit.Ctrl as BuildBaseCtrl;

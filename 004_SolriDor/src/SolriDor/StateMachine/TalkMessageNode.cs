@@ -76,7 +76,7 @@ namespace SolriDor.StateMachine
 			this.text = XStringUtility.HandleText(this.text).text;
 			if (this.Tip != null)
 			{
-				this.Tip = ElfLDConfigWrap.ReplaceName(this.Tip);
+				this.Tip = this.Tip.ReplaceWithPlayerName();
 			}
 			// The speaker name is resolved only when a display name is set. A negative NpcID keeps
 			// the authored name after placeholder replacement, and a valid NpcID takes the name
@@ -85,7 +85,7 @@ namespace SolriDor.StateMachine
 			{
 				if (this.NpcID < 0)
 				{
-					this.NpcName = ElfLDConfigWrap.ReplaceName(this.NpcName);
+					this.NpcName = this.NpcName.ReplaceWithPlayerName();
 				}
 				else
 				{
@@ -188,7 +188,7 @@ namespace SolriDor.StateMachine
 			{
 				Debug.LogError(ex.Message);
 			}
-			return UIUtility.GetPlayerName();
+			return PlayerTeamManager.Instance.PlayerDataInstance.FullName;
 		}
 
 		public void OnNpcIDChanged()
@@ -201,7 +201,7 @@ namespace SolriDor.StateMachine
 			{
 				if (this.NpcData != null)
 				{
-					this.NpcData.RemoveTriggerEvent(base.guid);
+					this.NpcData.RemoveTriggerEvent(base.GetInstanceID());
 				}
 				if (Singleton<WorldManager>.Instance != null)
 				{
@@ -226,8 +226,8 @@ namespace SolriDor.StateMachine
 				fsmnode = (base.graph as FSMNode);
 				srect = SRect.zero;
 			}
-			// If the graph is not an FSMNode, fsmnode is null here.
-			fsmnode.AutoSetTriggerNPC(base.guid, srect);
+			// If the graph is not an FSMNode (a StoryGraph), fsmnode is null and no trigger is set.
+			fsmnode?.AutoSetTriggerNPC(base.GetInstanceID(), srect);
 		}
 
 		public string GetString(string key)
@@ -301,7 +301,7 @@ namespace SolriDor.StateMachine
 							if (!this.IsDelay)
 							{
 								Singleton<FormationManagerUtility>.Instance.FinishSituationSync(stackHolder);
-								this.Return();
+								this.OnComplated();
 								return true;
 							}
 							return false;
@@ -371,7 +371,7 @@ namespace SolriDor.StateMachine
 							// skipped and the node returns at once.
 							if (this.ActorID == this.NpcID)
 							{
-								this.Return();
+								this.OnComplated();
 								return;
 							}
 							if (this.NpcData != null)
@@ -402,7 +402,7 @@ namespace SolriDor.StateMachine
 								Singleton<MonoUpdate>.Instance.RemoveTimer(headMsgTimerID);
 								return;
 							}
-							this.Return();
+							this.OnComplated();
 							return;
 						}
 						else
@@ -411,7 +411,7 @@ namespace SolriDor.StateMachine
 							// is cleared and the return is left to other code.
 							if (GameData.Instance.playerDynamicInfo.LastSceneSection.Value != 0)
 							{
-								this.Return();
+								this.OnComplated();
 								return;
 							}
 							this.IsDelay = false;
@@ -427,10 +427,10 @@ namespace SolriDor.StateMachine
 
 		public override void Skip()
 		{
-			Player mainPlayer = Singleton<WorldManager>.Instance.MainPlayer;
+			Player mainPlayer = Player.Instance;
 			if (mainPlayer != null)
 			{
-				mainPlayer.StopMove(0);
+				mainPlayer.ClearPath();
 			}
 			else
 			{
@@ -477,20 +477,20 @@ namespace SolriDor.StateMachine
 						fsmnode3.del_EnterBorn();
 					}
 				}
-				this.Return();
+				this.OnComplated();
 			};
 			Action onFinish = delegate()
 			{
-				if (base.NextNode == null)
+				if (base.nextLinkNode == null)
 				{
-					this.Return();
+					this.OnComplated();
 					return;
 				}
 				// Without a name or an image there is no block focus to remove, so the node
 				// returns directly.
 				if (!this.showName && !this.showImage)
 				{
-					this.Return();
+					this.OnComplated();
 					return;
 				}
 				Singleton<MonoUpdate>.Instance.DelayCall(delegate()
@@ -542,7 +542,7 @@ namespace SolriDor.StateMachine
 			if (FSM.InFSMNpcCutScene && handler2 != null)
 			{
 				Singleton<FormationManagerUtility>.Instance.FinishSituationSync(hashCode);
-				if (base.NextNode == null)
+				if (base.nextLinkNode == null)
 				{
 					handler2.eventCallback -= onFinish;
 				}
@@ -573,7 +573,7 @@ namespace SolriDor.StateMachine
 				{
 					fsmnode.ClearEvtNode();
 				}
-				this.Return();
+				this.OnComplated();
 			});
 		}
 	}

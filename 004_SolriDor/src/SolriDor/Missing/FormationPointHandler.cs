@@ -1,0 +1,7 @@
+namespace SolriDor
+{
+	public class FormationPointHandler
+	{
+		public enum PointType { Formation }
+	}
+}

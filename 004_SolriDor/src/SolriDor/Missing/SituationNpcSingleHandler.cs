@@ -1,0 +1,7 @@
+namespace SolriDor
+{
+	public class SituationNpcSingleHandler
+	{
+		public enum NpcSingleType { TransportMoveToPoint }
+	}
+}
