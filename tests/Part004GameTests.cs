@@ -275,6 +275,11 @@ namespace Tests
             var skills = new SkillAudioManager();
             GlobalAudioManager audio = Obj<GlobalAudioManager>();
             Singleton(typeof(AssemblyCSharp::MonoSingleton<GlobalAudioManager>), audio);
+            Engine.AddAsset("hit2", Obj<AudioClip>());
+            AudioPlayer sfx = Script<AudioPlayer>("sfx", out GameObject go);
+            go.AddComponent<AudioSource>();
+            go.SetActive(true);
+            audio.globalSfxAp = sfx;
 
             skills.Init();
             NativeRuntime.ClearCalls();
@@ -284,6 +289,10 @@ namespace Tests
             Assert.Equal(("hit2", false, 0f), (skills.Dic["slash"].Audio1, skills.Dic["slash"].longTime, skills.Dic["slash"].time));
             Assert.Equal(("burn", true, 2f), (skills.Dic["fire"].Audio1, skills.Dic["fire"].longTime, skills.Dic["fire"].time));
             Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == P + "get_Instance_Public_Static_T_0");
+            Assert.Empty(sfx.playingAudio);
+
+            skills.Play("slash");
+            Assert.Equal(new[] { "hit2" }, sfx.playingAudio.ToArray());
         }
 
         [Fact]

@@ -11,6 +11,12 @@ namespace SolriDor
 {
     public partial class ActorViewElemenetAdapator : ViewElemenetAdapator, ICanPlayMiscWav
     {
+        // The clip an actor idles with; MumbleOnRoaming runs only where one is set.
+        public AudioClip AudioClip_Idle;
+
+        // The map time HudTextCoroutine counts its 3 seconds from.
+        public float LastClearHudTextTime;
+
         public ActorViewElemenetAdapator()
         {
         }
@@ -35,7 +41,7 @@ namespace SolriDor
         /// </summary>
         private IEnumerator MumbleOnRoaming()
         {
-            if (this.AudioSrc != null && this.AudioClip_Idle != null)
+            if (this.GetComponent<AudioSource>() != null && this.AudioClip_Idle != null)
             {
                 while (true)
                 {
@@ -43,26 +49,26 @@ namespace SolriDor
                     // below still blocks a line if the map clock has not moved far enough.
                     yield return new WaitForSeconds(UnityEngine.Random.Range(5f, 15f));
 
-                    if (this.IsIdle() && Mathf.Abs((float)this.CurMap.TimeInSeconds_CachedThisFrame - this.LastMumbleTime) > 10f)
+                    if (!this.IsWalkingOnRoamingMode && Mathf.Abs(Time.time - this.m_LastMumbleTime) > 10f)
                     {
-                        this.LastMumbleTime = (float)this.CurMap.TimeInSeconds_CachedThisFrame;
+                        this.m_LastMumbleTime = Time.time;
 
                         string path = "Misc_WAV/";
                         string resPath;
 
-                        if (this.GetId().TryToPlayWavetWithConversationColon())
+                        if (this.CharacterInstance.TempleteUid.TryToPlayWavetWithConversationColon())
                         {
-                            resPath = path + "Vo_" + this.GetId() + ".wav";
+                            resPath = path + "Vo_" + this.CharacterInstance.TempleteUid + ".wav";
                         }
                         else
                         {
                             // Without a per-id clip, the path is built from race and gender with
                             // no ".wav" suffix, unlike the id-based path.
-                            resPath = path + "Vo_" + this.Race + this.Gender.ToString();
+                            resPath = path + "Vo_" + this.CharacterInstance.Templete.NpcType + this.CharacterInstance.Sex.ToString();
                         }
                         
-                        this.AudioSrc.clip = WwiseManager.GetAudioClip(resPath);
-                        this.AudioSrc.Play();
+                        this.GetComponent<AudioSource>().clip = WwiseManager.GetAudioClip(resPath);
+                        this.GetComponent<AudioSource>().Play();
                     }
                 }
             }
@@ -70,22 +76,22 @@ namespace SolriDor
 
         public void SetHudText(string text)
         {
-            this.hudView.ShowText(text);
+            this.m_CachedHudText = text;
         }
 
         public IEnumerator HudTextCoroutine()
         {
             // Each pass waits until more than 3 seconds of map time have passed since
-            // LastClearHudTextTime, then clears HudText; clearing it early ends the coroutine.
-            while (!string.IsNullOrEmpty(this.HudText))
+            // LastClearHudTextTime, then clears m_CachedHudText; clearing it early ends the coroutine.
+            while (!string.IsNullOrEmpty(this.m_CachedHudText))
             {
                 while (true)
                 {
-                    if (string.IsNullOrEmpty(this.HudText)) yield break;
-                    if ((float)this.CurMap.TimeInSeconds_CachedThisFrame - this.LastClearHudTextTime > 3f) break;
+                    if (string.IsNullOrEmpty(this.m_CachedHudText)) yield break;
+                    if (Time.time - this.LastClearHudTextTime > 3f) break;
                     yield return null;
                 }
-                this.HudText = null;
+                this.m_CachedHudText = null;
             }
         }
     }

@@ -221,6 +221,37 @@ namespace SolriDor
 		}
 
 		/// <summary>
+		/// When the actor last mumbled on roaming (seconds); a value field like m_cachedInBattle.
+		/// </summary>
+		public unsafe float m_LastMumbleTime
+		{
+			get
+			{
+				return *(float*)((void*)((ulong)this.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ActorViewElemenetAdapator.NativeFieldInfoPtr_m_LastMumbleTime))));
+			}
+			set
+			{
+				*(float*)((void*)((ulong)this.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ActorViewElemenetAdapator.NativeFieldInfoPtr_m_LastMumbleTime)))) = value;
+			}
+		}
+
+		/// <summary>
+		/// The HUD text the actor shows until HudTextCoroutine clears it; a string slot, stored
+		/// through the write barrier like the references above.
+		/// </summary>
+		public unsafe string m_CachedHudText
+		{
+			get
+			{
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)((ulong)this.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ActorViewElemenetAdapator.NativeFieldInfoPtr_m_CachedHudText)))));
+			}
+			set
+			{
+				IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((void*)((ulong)this.Pointer + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ActorViewElemenetAdapator.NativeFieldInfoPtr_m_CachedHudText)))), IL2CPP.ManagedStringToIl2Cpp(value));
+			}
+		}
+
+		/// <summary>
 		/// Field handles are set only in the static constructor and stay fixed afterwards; offsets
 		/// are derived from them at each access.
 		/// </summary>

@@ -13,6 +13,11 @@ namespace SolriDor
     [RequireComponent(typeof(AudioSource))]
     public class AudioPlayer : MonoBehaviour
     {
+        /// <summary>Made by AddComponent: the one AudioPlayer of its pointer, which GlobalAudioManager.globalSfxAp hands back.</summary>
+        public AudioPlayer()
+        {
+        }
+
         /// <summary>Wraps a native object that a proxy hands back (new AudioPlayer(pointer)).</summary>
         public AudioPlayer(IntPtr pointer) : base(pointer)
         {

@@ -7,7 +7,7 @@ using Il2CppSystem.Collections.Generic;
 namespace SolriDor
 {
 	[Serializable]
-	public class GameItemInstance : Il2CppSystem.Object
+	public partial class GameItemInstance : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr__cachedEquipingCharacter_k__BackingField;
 		private static readonly nint NativeFieldInfoPtr__IsNew_k__BackingField;
@@ -280,6 +280,23 @@ namespace SolriDor
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameItemInstance>.NativeClassPtr))
 		{
 			InvokeWithoutArgs(NativeMethodInfoPtr__ctor_Public_Void_0);
+		}
+
+		/// <summary>
+		/// An instance of the template with a stack count; the native constructor's third int is
+		/// named by no caller in these files (UIPack passes 0).
+		/// </summary>
+		public unsafe GameItemInstance(GameData.ItemData itemData, int stack, int arg2)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameItemInstance>.NativeClassPtr))
+		{
+			// The template goes as its pointer, the two ints as pointers to their values.
+			nint exception = default;
+			nint* args = stackalloc nint[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(itemData);
+			args[1] = (nint)(&stack);
+			args[2] = (nint)(&arg2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ItemData_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(3)]

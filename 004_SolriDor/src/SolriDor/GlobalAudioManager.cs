@@ -191,7 +191,7 @@ namespace SolriDor
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GlobalAudioManager.NativeFieldInfoPtr_globalSfxAp);
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				return (intPtr2 == IntPtr.Zero) ? null : new AudioPlayer(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : IL2CPP.PointerToValueGeneric<AudioPlayer>(intPtr2, false, false);
 			}
 			set
 			{

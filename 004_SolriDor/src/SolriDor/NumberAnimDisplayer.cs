@@ -182,6 +182,16 @@ public class NumberAnimDisplayer : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    public unsafe void SetCount(long count)
+    {
+        IntPtr exception = IntPtr.Zero;
+        // The count goes as a pointer to its value.
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&count);
+        IL2CPP.il2cpp_runtime_invoke(NumberAnimDisplayer.NativeMethodInfoPtr_SetCount_Public_Void_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 816044, XrefRangeEnd = 816048, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.IEnumerator SetNumWithAnim()

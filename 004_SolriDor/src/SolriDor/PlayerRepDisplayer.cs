@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
+using GameData;
 
 namespace SolriDor;
 
@@ -15,18 +16,18 @@ public class PlayerRepDisplayer : NumberAnimDisplayer {
 
 	private void Awake()
 	{
-		EventCenter.AddListener<object[]>("Bringup", new Action<object[]>(this.OnBringup));
+		EventDispatcher.AddEventListener<object[]>("Bringup", new Action<object[]>(this.OnBringup));
 
-		EventCenter.AddListener<object[]>("Bringdown", new Action<object[]>(this.OnBringdown));
+		EventDispatcher.AddEventListener<object[]>("Bringdown", new Action<object[]>(this.OnBringdown));
     }
 
 	private new void OnDestroy()
 	{
-		base.OnDestroy();
+		base.OnDisable();
 		// A new delegate over the same method and target compares equal, so this removes the
 		// listener added in Awake.
-		EventCenter.RemoveListener<object[]>("Bringup", new Action<object[]>(this.OnBringup));
-		EventCenter.RemoveListener<object[]>("Bringdown", new Action<object[]>(this.OnBringdown));
+		EventDispatcher.RemoveEventListener<object[]>("Bringup", new Action<object[]>(this.OnBringup));
+		EventDispatcher.RemoveEventListener<object[]>("Bringdown", new Action<object[]>(this.OnBringdown));
     }
 
 	private void OnEnable()
@@ -41,26 +42,26 @@ public class PlayerRepDisplayer : NumberAnimDisplayer {
 		{
 			return;
 		}
-		if (!Singleton<GameScenarioManager>.Instance.m_MainPlayer)
+		if (PlayerTeamManager.Instance.PlayerDataInstance == null)
 		{
 			return;
 		}
-		// Fill fraction is exp over the max, e.g. 250 of 1000 gives 0.25.
-		float value = (float)LocalPlayer.RepInfo.exp * 1f / (float)PlayerLevelUtils.MM_ATTR_2_ROLE_RPE_MAX;
-		int level = LocalPlayer.RepInfo.level;
+		// Fill fraction is exp over the exp the rep level needs, e.g. 250 of 1000 gives 0.25.
+		float value = (float)PlayerTeamManager.Instance.PlayerDataInstance.RepExp * 1f / (float)BaseDataClass.GetGameData<RepExpDataScriptObject>().data[PlayerTeamManager.Instance.PlayerDataInstance.RepLevel].ExpToNextLevel;
+		int level = PlayerTeamManager.Instance.PlayerDataInstance.RepLevel;
 		this.bar.fillAmount = value;
 
 		{
 			// Shows level above start and experience, e.g. level 7, start 5, exp 250 gives
 			// "2.250".
-			string text = (level - LocalPlayer.RepInfo.start_level)
+			string text = (level - PlayerTeamManager.Instance.PlayerDataInstance.Templete.RepLevel)
 					  + "." +
-					  LocalPlayer.RepInfo.exp;
-			this.m_CachedRepLevel = level - LocalPlayer.RepInfo.start_level;
-			this.m_CachedRepExp = LocalPlayer.RepInfo.exp;
-			this.m_DisplayText = text;
+					  PlayerTeamManager.Instance.PlayerDataInstance.RepExp;
+			this.m_CachedRepLevel = level - PlayerTeamManager.Instance.PlayerDataInstance.Templete.RepLevel;
+			this.m_CachedRepExp = PlayerTeamManager.Instance.PlayerDataInstance.RepExp;
+			this.textFormat = text;
 			this.repText.text = text;
-			base.DisplayNumberText(onOpen);
+			base.SetCount(this.m_CachedRepExp);
 		}
 	}
 

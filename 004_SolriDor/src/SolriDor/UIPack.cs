@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using GameData;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -22,28 +23,27 @@ namespace SolriDor
 			this.Item.SetActive(false);
 			this.Nothing.SetActive(false);
 			this.LastMenu.SetActive(false);
-			// Items are looked up by instance in ownedItems, so this relies on GameItemInstance
-			// equality; owned instances carry a uid while catalogue instances do not, so matching
-			// depends on how equality treats uid.
+			// ownedItems holds the pack's own instances; a catalogue instance is a new object that
+			// none of them equals, so ownership is looked up by item id in amounts.
 			HashSet<GameItemInstance> ownedItems = new HashSet<GameItemInstance>();
 			List<GameItemInstance> items = new List<GameItemInstance>();
 			// Item id 0 is always placed first in the list, whether or not the player owns it or
 			// it matches the chosen category.
-			GameItem.TryGetItem(0, out GameItem gameItem);
-			GameItemInstance gameItemInstance = new GameItemInstance(gameItem);
+			BaseDataClass.GetGameData<ItemDataScriptObject>().data.TryGetValue(0, out ItemData gameItem);
+			GameItemInstance gameItemInstance = new GameItemInstance(gameItem, 1, 0);
 			items.Add(gameItemInstance);
 			Dictionary<int, int> amounts = new Dictionary<int, int>();
 			// Each package counts as one unit: amounts holds the number of packages per item id,
 			// not any stack size inside a package.
-			List<ItemPackage> packages = World.player.backpack.GetGreat<ItemPackage>();
+			Il2CppSystem.Collections.Generic.List<GameItemInstance> packages = PlayerTeamManager.Instance.TeamInventory.Contents;
 			int count = packages.Count;
 			for (int i = 0; i < count; i++)
 			{
-				ItemPackage itemPackage = packages[i];
-				GameItem packageItem = itemPackage.Item;
+				GameItemInstance itemPackage = packages[i];
+				ItemData packageItem = itemPackage.Templete;
 				if (packageItem != null)
 				{
-					GameItemInstance ownedInstance = new GameItemInstance(packageItem, itemPackage.item.uid);
+					GameItemInstance ownedInstance = itemPackage;
 					ownedItems.Add(ownedInstance);
 					if (amounts.ContainsKey(packageItem.id))
 					{
@@ -57,22 +57,22 @@ namespace SolriDor
 			}
 			// Iterating the whole catalogue yields at most one entry per owned item id, so two
 			// packages of one id give a single row with amount 2.
-			foreach (KeyValuePair<int, GameItem> keyValuePair in GameItem.dic)
+			foreach (KeyValuePair<int, ItemData> keyValuePair in BaseDataClass.GetGameData<ItemDataScriptObject>().data)
 			{
-				GameItem value = keyValuePair.Value;
-				bool isOtherType = value.type != this.bagItemtype;
+				ItemData value = keyValuePair.Value;
+				bool isOtherType = value.Type != this.bagItemtype;
 				if (!isOtherType)
 				{
-					GameItemInstance instance = new GameItemInstance(value);
-					// A non-positive idDisplayAmount leaves amount unset and hasAmount unassigned,
-					// so no count is shown.
-					bool hidesAmount = value.idDisplayAmount <= 0;
+					GameItemInstance instance = new GameItemInstance(value, 1, 0);
+					// A non-stackable item leaves amount unset and hasAmount unassigned, so no count
+					// is shown.
+					bool hidesAmount = !value.IsStackable;
 					if (!hidesAmount)
 					{
-						instance.amount = amounts.ContainsKey(instance.id) ? amounts[instance.id] : 0;
+						instance.m_stack = amounts.ContainsKey(instance.TempleteId) ? amounts[instance.TempleteId] : 0;
 						instance.hasAmount = new bool?(true);
 					}
-					bool isOwned = ownedItems.Contains(instance);
+					bool isOwned = amounts.ContainsKey(instance.TempleteId);
 					if (isOwned)
 					{
 						items.Add(instance);
@@ -82,7 +82,7 @@ namespace SolriDor
 			this.dic.Clear();
 			// Any name containing "(test)" is dropped, including the item 0 entry if its name
 			// matches.
-			List<GameItemInstance> visibleItems = items.FindAll((GameItemInstance t) => !t.name.Contains("(test)"));
+			List<GameItemInstance> visibleItems = items.FindAll((GameItemInstance t) => !t.ItemName.Contains("(test)"));
 			// The refresh waits six frames and captures visibleItems, so a later call on this
 			// panel can run before it fills the list.
 			base.StartCoroutine(UtilCoroutine.DelayFrame(6, delegate
@@ -125,13 +125,13 @@ namespace SolriDor
 
 		private int SortItems(GameItemInstance a, GameItemInstance b)
 		{
-			return a.id.CompareTo(b.id);
+			return a.TempleteId.CompareTo(b.TempleteId);
 		}
 
 		private string GetRigthString(KeyWithValues[] data)
 		{
 			// The second label takes the second datum; data must hold at least two elements.
-			return $"#1 type:TMP_Text\n{data[0].key} {data[0].value}\n#2 type:TMP_Text\n{data[1].key} {data[1].value}";
+			return $"#1 type:TMP_Text\n{data[0].key} {data[0].values[0]}\n#2 type:TMP_Text\n{data[1].key} {data[1].values[0]}";
 		}
 
 		private string RightString<T, K>(Dictionary<T, K> Dic)
@@ -149,7 +149,7 @@ namespace SolriDor
 				}
 				else
 				{
-					text += $"#{i} type:TMP_Text\n{Dic.Keys.ToList<T>()[(i - 1) / 2].Resx()} ";
+					text += $"#{i} type:TMP_Text\n{GameLoc.Instance.GetLocString(Dic.Keys.ToList<T>()[(i - 1) / 2].ToString())} ";
 				}
 			}
 			return text;
@@ -169,7 +169,7 @@ namespace SolriDor
 		{
 			// Removal needs a delegate equal to the one added; a fresh delegate over the same
 			// method and target compares equal.
-			World.onItemUsed = (Action<ItemPackage>)Delegate.Remove(World.onItemUsed, new Action<ItemPackage>(this.OnUseItem));
+			World.onItemUsed = (Action<GameItemInstance>)Delegate.Remove(World.onItemUsed, new Action<GameItemInstance>(this.OnUseItem));
 			World.onAttrChanged = (Action)Delegate.Remove(World.onAttrChanged, new Action(this.Refresh));
 		}
 

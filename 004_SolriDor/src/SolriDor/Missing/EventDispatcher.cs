@@ -24,6 +24,15 @@ namespace SolriDor
 			Add(eventName, listener);
 		}
 
+		/// <summary>Removes a listener of <paramref name="eventName"/>; a delegate over the same method and target is the same listener.</summary>
+		public static void RemoveEventListener<T>(string eventName, Action<T> listener)
+		{
+			if (listeners.TryGetValue(eventName, out List<Delegate> list))
+			{
+				list.Remove(listener);
+			}
+		}
+
 		/// <summary>Calls, in the order added, every listener of <paramref name="eventName"/> that takes a <typeparamref name="T"/>.</summary>
 		public static void DispatchEvent<T>(string eventName, T arg)
 		{

@@ -1,0 +1,131 @@
+extern alias AssemblyCSharp;
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using AssemblyCSharp::SolriDor;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Xunit;
+using CharacterPoolData = AssemblyCSharp::GameData.CharacterPoolData;
+
+namespace Tests
+{
+    /// <summary>The actor's roaming mumbles and HUD text (ActorViewElemenetAdapator's managed piece, issue 10).</summary>
+    public unsafe class Part004Misc10ActorTests : IDisposable
+    {
+        private const string P = "NativeMethodInfoPtr_";
+        private readonly List<(string, string)> bodies = new List<(string, string)>();
+
+        public Part004Misc10ActorTests() => Engine.Reset();
+
+        public void Dispose()
+        {
+            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
+            AudioSystem.Instance.clipDic.Clear();
+            Engine.Reset();
+        }
+
+        private void On(string cls, string field, NativeBody body)
+        {
+            Native.On(cls, P + field, body);
+            bodies.Add((cls, P + field));
+        }
+
+        private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
+
+        /// <summary>An active actor with an audio source, whose character has template id <paramref name="id"/>, NPC type 2 and sex 1.</summary>
+        private ActorViewElemenetAdapator Actor(int id, bool idleClip, out AudioSource source)
+        {
+            GameCharacterInstance character = Obj<GameCharacterInstance>();
+            CharacterPoolData templete = Obj<CharacterPoolData>();
+            templete.NpcType = (NpcType)2;
+            On("ActorViewElemenetAdapator", "get_CharacterInstance_Public_GameCharacterInstance_0", (o, a) => character.Pointer);
+            On("GameCharacterInstance", "get_TempleteUid_Public_Int32_0", (o, a) => NativeRuntime.Box(id));
+            On("GameCharacterInstance", "get_Templete_Public_CharacterPoolData_0", (o, a) => templete.Pointer);
+            On("GameCharacterInstance", "get_Sex_Public_CharacterSex_0", (o, a) => NativeRuntime.Box((CharacterSex)1));
+            var go = new GameObject("npc");
+            go.SetActive(false);
+            ActorViewElemenetAdapator actor = go.AddComponent<ActorViewElemenetAdapator>();
+            source = go.AddComponent<AudioSource>();
+            if (idleClip) actor.AudioClip_Idle = Obj<AudioClip>();
+            go.SetActive(true);
+            return actor;
+        }
+
+        private static IEnumerator Mumble(ActorViewElemenetAdapator actor)
+            => (IEnumerator)typeof(ActorViewElemenetAdapator).GetMethod("MumbleOnRoaming", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(actor, null);
+
+        [Fact]
+        public void An_idle_actor_mumbles_its_own_voice_clip_on_roaming()
+        {
+            var voice = Obj<AudioClip>();
+            Engine.AddAsset("Misc_WAV/Vo_7", voice);
+            ActorViewElemenetAdapator actor = Actor(7, true, out AudioSource source);
+
+            actor.StartCoroutine(Mumble(actor));
+            Engine.RunFrames(60 * 45);
+
+            Assert.Equal(voice.Pointer, source.clip.Pointer);
+            Assert.True(source.isPlaying);
+            Assert.InRange(actor.m_LastMumbleTime, 10f, 45f);
+        }
+
+        [Fact]
+        public void Without_a_clip_of_its_own_the_actor_mumbles_by_npc_type_and_sex()
+        {
+            var voice = Obj<AudioClip>();
+            Engine.AddAsset("Misc_WAV/Vo_21", voice);
+            ActorViewElemenetAdapator actor = Actor(8, true, out AudioSource source);
+
+            actor.StartCoroutine(Mumble(actor));
+            Engine.RunFrames(60 * 45);
+
+            Assert.Equal(voice.Pointer, source.clip.Pointer);
+        }
+
+        [Fact]
+        public void A_walking_actor_never_mumbles_and_one_without_an_idle_clip_stops_at_once()
+        {
+            Engine.AddAsset("Misc_WAV/Vo_7", Obj<AudioClip>());
+            ActorViewElemenetAdapator walker = Actor(7, true, out AudioSource source);
+            On("ActorViewElemenetAdapator", "get_IsWalkingOnRoamingMode_Public_Boolean_0", (o, a) => NativeRuntime.Box(true));
+
+            walker.StartCoroutine(Mumble(walker));
+            Engine.RunFrames(60 * 45);
+
+            Assert.Null(source.clip);
+            Assert.Equal(0f, walker.m_LastMumbleTime);
+            Assert.False(Mumble(Actor(7, false, out _)).MoveNext());
+        }
+
+        [Fact]
+        public void Hud_text_is_set_and_cleared_by_its_coroutine_after_three_seconds()
+        {
+            ActorViewElemenetAdapator actor = Actor(7, false, out _);
+
+            actor.SetHudText("Thief!");
+            actor.StartCoroutine(actor.HudTextCoroutine());
+            Engine.RunFrames(150);
+            string shown = actor.m_CachedHudText;
+            Engine.RunFrames(60);
+
+            Assert.Equal(("Thief!", null), (shown, actor.m_CachedHudText));
+        }
+
+        [Fact]
+        public void Hud_text_emptied_early_ends_the_coroutine_without_clearing_it()
+        {
+            ActorViewElemenetAdapator actor = Actor(7, false, out _);
+            actor.SetHudText("Thief!");
+            IEnumerator routine = actor.HudTextCoroutine();
+
+            Assert.True(routine.MoveNext());
+            actor.SetHudText("");
+
+            Assert.False(routine.MoveNext());
+            Assert.Equal("", actor.m_CachedHudText);
+        }
+    }
+}
