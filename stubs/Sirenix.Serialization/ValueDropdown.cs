@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 
 namespace Sirenix.OdinInspector
 {
-    public partial class ValueDropdownItem : Il2CppSystem.ValueType
+    public class ValueDropdownItem : Il2CppSystem.ValueType
     {
         private sealed class Data
         {
@@ -18,6 +18,11 @@ namespace Sirenix.OdinInspector
         }
 
         public ValueDropdownItem()
+        {
+        }
+
+        /// <summary>An item showing its value (no text of its own).</summary>
+        public ValueDropdownItem(object value) : this(null, value)
         {
         }
 

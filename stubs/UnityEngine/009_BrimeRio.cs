@@ -60,6 +60,8 @@ namespace UnityEngine
     public partial struct Vector2Int
     {
         public int x, y;
+
+        public static explicit operator Vector3Int(Vector2Int v) => new Vector3Int(v.x, v.y, 0);
     }
 
     public partial struct Vector3Int

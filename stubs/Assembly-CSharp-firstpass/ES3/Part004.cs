@@ -101,9 +101,16 @@ namespace ES3Types
     }
 }
 
-/// <summary>A save file held in memory (the game's proxies only hold and pass it).</summary>
+/// <summary>A save file held in memory: Save keeps a value under a key, Load reads it back or gives
+/// the default when the key is not there; the values live per native object.</summary>
 public partial class ES3File : Il2CppSystem.Object
 {
+    private System.Collections.Generic.Dictionary<string, object> Values => NativeRuntime.State(Pointer, () => new System.Collections.Generic.Dictionary<string, object>());
+
+    public void Save<T>(string key, T value) => Values[key] = value;
+
+    public T Load<T>(string key, T defaultValue) => Values.TryGetValue(key, out object value) ? (T)value : defaultValue;
+
     static ES3File()
     {
         Il2CppClassPointerStore<ES3File>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "", "ES3File");
