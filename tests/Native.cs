@@ -1,6 +1,11 @@
+extern alias AssemblyCSharp;
+
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using UnhollowerBaseLib;
+using UnityEngine;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -16,5 +21,91 @@ namespace Tests
             ?? throw new Xunit.Sdk.XunitException("no native call " + field + "; calls: " + string.Join(", ", NativeRuntime.Calls.Select(c => c.ToString())));
 
         public static string Str(IntPtr p) => IL2CPP.Il2CppStringToManaged(p);
+    }
+
+    /// <summary>
+    /// A test class that gives native methods bodies: the engine is reset before each test, and every body
+    /// given through <see cref="On"/>, <see cref="OnHandle(Type, string, NativeBody)"/> or <see cref="Singleton(Type, IntPtr)"/> is taken back after it.
+    /// </summary>
+    public abstract unsafe class NativeTest : IDisposable
+    {
+        protected const string P = "NativeMethodInfoPtr_";
+        private readonly List<(string, string)> bodies = new List<(string, string)>();
+        private readonly List<IntPtr> handles = new List<IntPtr>();
+
+        protected NativeTest() => Engine.Reset();
+
+        public virtual void Dispose()
+        {
+            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
+            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
+            Engine.Reset();
+        }
+
+        /// <summary>Gives the proxy method held in <paramref name="field"/> of class <paramref name="cls"/> a body, for this test.</summary>
+        protected void On(string cls, string field, NativeBody body)
+        {
+            Native.On(cls, field, body);
+            bodies.Add((cls, field));
+        }
+
+        /// <summary>Gives the method whose handle <paramref name="type"/> keeps in <paramref name="field"/> a body (one closed generic only), for this test.</summary>
+        protected void OnHandle(Type type, string field, NativeBody body)
+        {
+            IntPtr h = (IntPtr)type.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            NativeRuntime.Register(h, body);
+            handles.Add(h);
+        }
+
+        /// <summary>The native static getter Instance of the GTSingleton/MonoSingleton <paramref name="type"/> hands back <paramref name="o"/>.</summary>
+        protected void Singleton(Type type, IntPtr o) => OnHandle(type, P + "get_Instance_Public_Static_T_0", (obj, args) => o);
+
+        /// <summary>As <see cref="Singleton(Type, IntPtr)"/>, for a managed object the runtime then knows by its pointer.</summary>
+        protected void Singleton(Type type, Il2CppObjectBase o)
+        {
+            NativeRuntime.RegisterManaged(o);
+            OnHandle(type, P + "get_Instance_Public_Static_T_0", (obj, args) => o.Pointer);
+        }
+
+        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> give <paramref name="instance"/>.</summary>
+        protected void Singleton<T>(T instance) where T : AssemblyCSharp::MonoSingleton<T>
+            => OnHandle(typeof(AssemblyCSharp::MonoSingleton<T>), P + "get_Instance_Public_Static_T_0", (obj, args) => instance.Pointer);
+
+        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> a new native T.</summary>
+        protected T Singleton<T>() where T : AssemblyCSharp::MonoSingleton<T>
+        {
+            T instance = NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
+            Singleton(instance);
+            return instance;
+        }
+
+        /// <summary>
+        /// The runtime's ETTask and ETTask&lt;<typeparamref name="T"/>&gt;, kept in <paramref name="tasks"/>: each completes once
+        /// and runs its continuation then, or at once when already done.
+        /// </summary>
+        protected void ETTasks<T>(Dictionary<IntPtr, (bool done, T value, Il2CppSystem.Action next)> tasks) where T : unmanaged
+        {
+            foreach ((string cls, string f, bool of) in new[] { ("ETTask", "NativeMethodInfo_", false), ("ETTask`1", P, true) })
+            {
+                On(cls, f + (of ? "GetAwaiter_Public_ETTask_1_T_0" : "GetAwaiter_Public_ETTask_0"), (o, a) => o);
+                On(cls, f + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(tasks.TryGetValue(o, out var s) && s.done));
+                On(cls, f + (of ? "GetResult_Public_T_0" : "GetResult_Public_Void_0"), (o, a) => NativeRuntime.Box(tasks[o].value));
+                On(cls, f + (of ? "SetResult_Public_Void_T_0" : "SetResult_Public_Void_0"), (o, a) =>
+                {
+                    Il2CppSystem.Action next = tasks.TryGetValue(o, out var s) ? s.next : null;
+                    tasks[o] = (true, of ? *(T*)a[0] : default, null);
+                    next?.Invoke();
+                    return IntPtr.Zero;
+                });
+                foreach (string when in new[] { "OnCompleted", "UnsafeOnCompleted" })
+                    On(cls, f + when + "_Public_Virtual_Final_New_Void_Action_0", (o, a) =>
+                    {
+                        var next = new Il2CppSystem.Action(a[0]);
+                        if (tasks.TryGetValue(o, out var s) && s.done) next.Invoke();
+                        else tasks[o] = (false, default, next);
+                        return IntPtr.Zero;
+                    });
+            }
+        }
     }
 }

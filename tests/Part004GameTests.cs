@@ -27,42 +27,9 @@ using UIRolePanel = AssemblyCSharp::UIRolePanel;
 namespace Tests
 {
     /// <summary>Part 004's own managed game code (issue 10): one test a job through the game's classes, then the rules they rest on.</summary>
-    public unsafe class Part004GameTests : IDisposable
+    public unsafe class Part004GameTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-        private readonly List<IntPtr> handles = new List<IntPtr>();
         private readonly Dictionary<IntPtr, (bool done, int value, Il2CppSystem.Action next)> tasks = new Dictionary<IntPtr, (bool, int, Il2CppSystem.Action)>();
-
-        public Part004GameTests() => Engine.Reset();
-
-        public void Dispose()
-        {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
-            Engine.Reset();
-        }
-
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, field, body);
-            bodies.Add((cls, field));
-        }
-
-        /// <summary>Gives the method whose handle <paramref name="type"/> keeps in <paramref name="field"/> a body (one closed generic only).</summary>
-        private void OnHandle(Type type, string field, NativeBody body)
-        {
-            IntPtr h = (IntPtr)type.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(h, body);
-            handles.Add(h);
-        }
-
-        /// <summary>The native static getter Instance of a GTSingleton/MonoSingleton hands back <paramref name="o"/>.</summary>
-        private void Singleton(Type type, Il2CppObjectBase o)
-        {
-            NativeRuntime.RegisterManaged(o);
-            OnHandle(type, P + "get_Instance_Public_Static_T_0", (obj, args) => o.Pointer);
-        }
 
         private static Il2CppReferenceArray<Il2CppSystem.Object> Args(int first) => new Il2CppReferenceArray<Il2CppSystem.Object>(new[] { new Il2CppSystem.Object(NativeRuntime.Box(first)) });
 
@@ -93,27 +60,7 @@ namespace Tests
             On("ETTask", "NativeMethodInfo_get_CompletedTask_Public_Static_ETTaskCompleted_0", (o, a) => NativeRuntime.Box(default(ETTaskCompleted)));
             On("ETTaskCompleted", P + "GetAwaiter_Public_ETTaskCompleted_0", (o, a) => NativeRuntime.Box(default(ETTaskCompleted)));
             On("ETTaskCompleted", P + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(true));
-            foreach ((string cls, string f, bool of) in new[] { ("ETTask", "NativeMethodInfo_", false), ("ETTask`1", P, true) })
-            {
-                On(cls, f + (of ? "GetAwaiter_Public_ETTask_1_T_0" : "GetAwaiter_Public_ETTask_0"), (o, a) => o);
-                On(cls, f + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(tasks.TryGetValue(o, out var s) && s.done));
-                On(cls, f + (of ? "GetResult_Public_T_0" : "GetResult_Public_Void_0"), (o, a) => NativeRuntime.Box(tasks[o].value));
-                On(cls, f + (of ? "SetResult_Public_Void_T_0" : "SetResult_Public_Void_0"), (o, a) =>
-                {
-                    Il2CppSystem.Action next = tasks.TryGetValue(o, out var s) ? s.next : null;
-                    tasks[o] = (true, of ? *(int*)a[0] : 0, null);
-                    next?.Invoke();
-                    return IntPtr.Zero;
-                });
-                foreach (string when in new[] { "OnCompleted", "UnsafeOnCompleted" })
-                    On(cls, f + when + "_Public_Virtual_Final_New_Void_Action_0", (o, a) =>
-                    {
-                        var next = new Il2CppSystem.Action(a[0]);
-                        if (tasks.TryGetValue(o, out var s) && s.done) next.Invoke();
-                        else tasks[o] = (false, 0, next);
-                        return IntPtr.Zero;
-                    });
-            }
+            ETTasks(tasks);
         }
 
         /// <summary>The game's localisation table, read through GameLoc.Instance: key -> SChinese text.</summary>

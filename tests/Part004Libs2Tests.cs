@@ -33,30 +33,17 @@ using LoopVerticalScrollRectMulti = AssemblyCSharp::UnityEngine.UI.LoopVerticalS
 namespace Tests
 {
     /// <summary>Part 004's third-party folders: Doozy, ET, EvneTia, ES3Types, GameData, UnityEngine (loop scroll lists).</summary>
-    public unsafe class Part004Libs2Tests : IDisposable
+    public unsafe class Part004Libs2Tests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
         private readonly Dictionary<IntPtr, (bool done, bool value, Il2CppSystem.Action next)> tasks = new Dictionary<IntPtr, (bool, bool, Il2CppSystem.Action)>();
         private readonly Dictionary<IntPtr, IntPtr> rows = new Dictionary<IntPtr, IntPtr>();
 
-        public Part004Libs2Tests()
+        public Part004Libs2Tests() => DOTween.KillAll();
+
+        public override void Dispose()
         {
             DOTween.KillAll();
-            Engine.Reset();
-        }
-
-        public void Dispose()
-        {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            DOTween.KillAll();
-            Engine.Reset();
-        }
-
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, field, body);
-            bodies.Add((cls, field));
+            base.Dispose();
         }
 
         private static T Asset<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
@@ -203,27 +190,7 @@ namespace Tests
         private void Tasks()
         {
             On("AsyncETVoidMethodBuilder", P + "Create_Public_Static_AsyncETVoidMethodBuilder_0", (o, a) => NativeRuntime.Box(default(AsyncETVoidMethodBuilder)));
-            foreach ((string cls, string f, bool of) in new[] { ("ETTask", "NativeMethodInfo_", false), ("ETTask`1", P, true) })
-            {
-                On(cls, f + (of ? "GetAwaiter_Public_ETTask_1_T_0" : "GetAwaiter_Public_ETTask_0"), (o, a) => o);
-                On(cls, f + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(tasks.TryGetValue(o, out var s) && s.done));
-                On(cls, f + (of ? "GetResult_Public_T_0" : "GetResult_Public_Void_0"), (o, a) => NativeRuntime.Box(tasks[o].value));
-                On(cls, f + (of ? "SetResult_Public_Void_T_0" : "SetResult_Public_Void_0"), (o, a) =>
-                {
-                    Il2CppSystem.Action next = tasks.TryGetValue(o, out var s) ? s.next : null;
-                    tasks[o] = (true, of && *(bool*)a[0], null);
-                    next?.Invoke();
-                    return IntPtr.Zero;
-                });
-                foreach (string when in new[] { "OnCompleted", "UnsafeOnCompleted" })
-                    On(cls, f + when + "_Public_Virtual_Final_New_Void_Action_0", (o, a) =>
-                    {
-                        var next = new Il2CppSystem.Action(a[0]);
-                        if (tasks.TryGetValue(o, out var s) && s.done) next.Invoke();
-                        else tasks[o] = (false, false, next);
-                        return IntPtr.Zero;
-                    });
-            }
+            ETTasks(tasks);
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 extern alias AssemblyCSharp;
 
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using AssemblyCSharp::SolriDor;
 using AssemblyCSharp::SolriDor.Test;
@@ -17,24 +16,9 @@ using UIXw = AssemblyCSharp::UIXw;
 namespace Tests
 {
     /// <summary>Part 004's own proxies (native namespace WuLin, declared as SolriDor): one test a job group, then the rules they rest on.</summary>
-    public unsafe class Part004ProxyTests : IDisposable
+    public unsafe class Part004ProxyTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-
-        public Part004ProxyTests() => Engine.Reset();
-
-        public void Dispose()
-        {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            Engine.Reset();
-        }
-
-        private void On(string cls, string method, NativeBody body)
-        {
-            Native.On(cls, P + method, body);
-            bodies.Add((cls, P + method));
-        }
+        private new void On(string cls, string method, NativeBody body) => base.On(cls, P + method, body);
 
         private static NativeCall Last(string method) => Native.Last(P + method);
 

@@ -16,29 +16,16 @@ using CompareType = AssemblyCSharp::SolriDor.StateMachine.TeamPropertyCondition.
 namespace Tests
 {
     /// <summary>Part 004's story graph: StoryManager, its config and graph files, and the managed nodes and conditions.</summary>
-    public unsafe class Part004StoryTests : IDisposable
+    public unsafe class Part004StoryTests : NativeTest
     {
-        private readonly List<IntPtr> bodies = new List<IntPtr>();
-
-        public Part004StoryTests() => Engine.Reset();
-
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (IntPtr method in bodies) NativeRuntime.Register(method, null);
             NativeRuntime.Unregister("InGameTimeManager", "NativeMethodInfoPtr_get_TotalQuaterPassedAsInt_Public_Int32_0");
             NativeRuntime.Unregister("PlayerTeamManager", "NativeMethodInfoPtr_GetProp_Public_Int32_String_0");
-            Engine.Reset();
+            base.Dispose();
         }
 
         private static StoryManager Manager() => new GameObject("story").AddComponent<StoryManager>();
-
-        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> give <paramref name="instance"/>.</summary>
-        private void Singleton<T>(T instance) where T : AssemblyCSharp::MonoSingleton<T>
-        {
-            var method = (IntPtr)typeof(AssemblyCSharp::MonoSingleton<T>).GetField("NativeMethodInfoPtr_get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(method, (obj, args) => instance.Pointer);
-            bodies.Add(method);
-        }
 
         private static object Call(StoryManager manager, string method, params object[] args) =>
             typeof(StoryManager).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(manager, args);

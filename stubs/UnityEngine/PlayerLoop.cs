@@ -55,7 +55,7 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Clears the scene (running OnDisable/OnDestroy as an unload does) and the clock.</summary>
+        /// <summary>Clears the scene (running OnDisable/OnDestroy as an unload does), the host's assets and the clock.</summary>
         public static void Reset()
         {
             foreach (GameObject go in GameObjects())
@@ -65,6 +65,7 @@ namespace UnityEngine
             Doomed.Clear();
             Log.Clear();
             Exceptions.Clear();
+            Assets.Clear();
             Time.Reset();
         }
 

@@ -2,7 +2,6 @@ extern alias AssemblyCSharp;
 
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Reflection;
 using AssemblyCSharp::SolriDor;
 using UnhollowerBaseLib;
@@ -13,25 +12,15 @@ using CharacterPoolData = AssemblyCSharp::GameData.CharacterPoolData;
 namespace Tests
 {
     /// <summary>The actor's roaming mumbles and HUD text (ActorViewElemenetAdapator's managed piece, issue 10).</summary>
-    public unsafe class Part004Misc10ActorTests : IDisposable
+    public unsafe class Part004ActorTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-
-        public Part004Misc10ActorTests() => Engine.Reset();
-
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
             AudioSystem.Instance.clipDic.Clear();
-            Engine.Reset();
+            base.Dispose();
         }
 
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, P + field, body);
-            bodies.Add((cls, P + field));
-        }
+        private new void On(string cls, string field, NativeBody body) => base.On(cls, P + field, body);
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
 

@@ -12,11 +12,11 @@ using ShowType = AssemblyCSharp::SolriDor.StateMachine.TalkMessageNode.ShowType;
 namespace Tests
 {
     /// <summary>Part 004's story nodes that talk (TalkMessageNode) and move a map building (MapBuildingMoveNode).</summary>
-    public unsafe class Part004Nodes9cTalkAndMoveTests : IDisposable
+    public unsafe class Part004TalkAndMoveNodeTests : IDisposable
     {
         private const string Completed = "NativeMethodInfoPtr_OnComplated_Public_Virtual_New_Void_0";
 
-        public Part004Nodes9cTalkAndMoveTests()
+        public Part004TalkAndMoveNodeTests()
         {
             Engine.Reset();
             Singleton<WorldManager>.Instance.npcs.Clear();

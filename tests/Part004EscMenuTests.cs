@@ -16,38 +16,12 @@ using Il2Generic = Il2CppSystem.Collections.Generic;
 namespace Tests
 {
     /// <summary>The Esc menu (issue 10, EscUI): its sub-panels, and a slot saved and loaded through the game's SaveManager.</summary>
-    public unsafe class Part004Esc10Tests : IDisposable
+    public unsafe class Part004EscMenuTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-        private readonly List<IntPtr> handles = new List<IntPtr>();
         /// <summary>Each panel helper's state after the native Show/Hide calls: true shown, false hidden.</summary>
         private readonly Dictionary<IntPtr, bool> shown = new Dictionary<IntPtr, bool>();
         private SaveManager saves;
         private string loaded;
-
-        public Part004Esc10Tests() => Engine.Reset();
-
-        public void Dispose()
-        {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
-            Engine.Reset();
-        }
-
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, field, body);
-            bodies.Add((cls, field));
-        }
-
-        private void Singleton(Type type, Il2CppObjectBase o)
-        {
-            NativeRuntime.RegisterManaged(o);
-            IntPtr h = (IntPtr)type.GetField(P + "get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(h, (obj, args) => o.Pointer);
-            handles.Add(h);
-        }
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
 

@@ -3,7 +3,6 @@ extern alias AssemblyCSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using AssemblyCSharp::SolriDor;
 using AssemblyCSharp::SolriDor.StateMachine;
 using UnhollowerBaseLib;
@@ -19,11 +18,8 @@ namespace Tests
     /// game's characters (GameCharacterInstance), their packs, the team and the news manager. The
     /// native bodies below keep what the game would keep, so each change is read back.
     /// </summary>
-    public unsafe class Part004Nodes9bTests : IDisposable
+    public unsafe class Part004NpcNodeTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-        private readonly List<IntPtr> handles = new List<IntPtr>();
         private readonly Dictionary<IntPtr, string> names = new Dictionary<IntPtr, string>();
         private readonly Dictionary<IntPtr, IntPtr> packs = new Dictionary<IntPtr, IntPtr>();
         private readonly Dictionary<IntPtr, int> relation = new Dictionary<IntPtr, int>();
@@ -31,9 +27,8 @@ namespace Tests
         private readonly GameCharacterInstance lin, zhao;
 
         /// <summary>An active scene holding Lin (instance 7) and Zhao (instance 9).</summary>
-        public Part004Nodes9bTests()
+        public Part004NpcNodeTests()
         {
-            Engine.Reset();
             On("GameCharacterInstance", "get_FullName_Public_String_0", (o, a) => names.TryGetValue(o, out string n) ? IL2CPP.ManagedStringToIl2Cpp(n) : IntPtr.Zero);
             On("GameCharacterInstance", "get_InstanceId_Public_Int32_0", (o, a) => NativeRuntime.Box(o == lin.Pointer ? 7 : o == zhao.Pointer ? 9 : 0));
             On("GameCharacterInstance", "get_BackPack_Public_GameItemPack_0", (o, a) => packs.TryGetValue(o, out IntPtr p) ? p : packs[o] = NativeRuntime.NewObject<GameItemPack>());
@@ -55,28 +50,14 @@ namespace Tests
             GameBase.CurActivie = new GameBase(save);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            foreach (IntPtr method in handles) NativeRuntime.Register(method, null);
             GameBase.CurActivie = null;
             RoamingUI.instance = null;
-            Engine.Reset();
+            base.Dispose();
         }
 
-        private void On(string cls, string method, NativeBody body)
-        {
-            Native.On(cls, P + method, body);
-            bodies.Add((cls, P + method));
-        }
-
-        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> give <paramref name="instance"/>.</summary>
-        private void Singleton<T>(T instance) where T : AssemblyCSharp::MonoSingleton<T>
-        {
-            var method = (IntPtr)typeof(AssemblyCSharp::MonoSingleton<T>).GetField(P + "get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(method, (obj, args) => instance.Pointer);
-            handles.Add(method);
-        }
+        private new void On(string cls, string method, NativeBody body) => base.On(cls, P + method, body);
 
         private GameCharacterInstance Character(string name)
         {

@@ -2,7 +2,6 @@ extern alias AssemblyCSharp;
 
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using AssemblyCSharp::SolriDor;
 using AssemblyCSharp::SolriDor.StateMachine;
 using UnhollowerBaseLib;
@@ -14,38 +13,14 @@ using Selection = AssemblyCSharp::SolriDor.StateMachine.ChangePropertyNode.Selec
 namespace Tests
 {
     /// <summary>Part 004's story result nodes that change a character's property, HP and faction (issue 9).</summary>
-    public unsafe class Part004Nodes9aTests : IDisposable
+    public unsafe class Part004ResultNodeTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-        private readonly List<IntPtr> handles = new List<IntPtr>();
-
-        public Part004Nodes9aTests() => Engine.Reset();
-
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
             AttributeGroupHandler.Groups.Clear();
             FactionStateMachine.Player.currentState.faction = null;
             FactionStateMachine.Player.currentState.OnStateTaskEnd = null;
-            Engine.Reset();
-        }
-
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, field, body);
-            bodies.Add((cls, field));
-        }
-
-        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> a new native T.</summary>
-        private T Singleton<T>() where T : AssemblyCSharp::MonoSingleton<T>
-        {
-            T instance = NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
-            var h = (IntPtr)typeof(AssemblyCSharp::MonoSingleton<T>).GetField(P + "get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(h, (obj, args) => instance.Pointer);
-            handles.Add(h);
-            return instance;
+            base.Dispose();
         }
 
         /// <summary>The player's character, the owner of every story node.</summary>

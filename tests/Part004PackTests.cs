@@ -18,35 +18,15 @@ using LoopVerticalScrollRect = AssemblyCSharp::UnityEngine.UI.LoopVerticalScroll
 namespace Tests
 {
     /// <summary>Issue 10, the pack and the reputation display: UIPack listing the player's items by menu and PlayerRepDisplayer showing the player's rep.</summary>
-    public unsafe class Part004Pack10Tests : IDisposable
+    public unsafe class Part004PackTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
         private static readonly ItemType Weapon = (ItemType)1, Medicine = (ItemType)2;
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-        private readonly List<IntPtr> handles = new List<IntPtr>();
         private readonly List<GameObject> objects = new List<GameObject>();
 
-        public Part004Pack10Tests() => Engine.Reset();
-
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (GameObject go in objects) UnityEngine.Object.DestroyImmediate(go);
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
-            Engine.Reset();
-        }
-
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, field, body);
-            bodies.Add((cls, field));
-        }
-
-        private void OnHandle(Type type, string field, NativeBody body)
-        {
-            IntPtr h = (IntPtr)type.GetField(field, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(h, body);
-            handles.Add(h);
+            base.Dispose();
         }
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());

@@ -16,36 +16,10 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Part 004's story graph (issue 9): a multi-node graph loaded and indexed, run through a condition to its results, the lunar condition and the hearsay write.</summary>
-    public unsafe class Part004Story9Tests : IDisposable
+    public unsafe class Part004StoryGraphTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-        private readonly List<IntPtr> handles = new List<IntPtr>();
         private readonly Dictionary<string, decimal> props = new Dictionary<string, decimal>();
         private readonly Dictionary<(IntPtr, int), int> packs = new Dictionary<(IntPtr, int), int>();
-
-        public Part004Story9Tests() => Engine.Reset();
-
-        public void Dispose()
-        {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
-            Engine.Reset();
-        }
-
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, field, body);
-            bodies.Add((cls, field));
-        }
-
-        /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> give <paramref name="instance"/>.</summary>
-        private void Singleton<T>(T instance) where T : AssemblyCSharp::MonoSingleton<T>
-        {
-            var method = (IntPtr)typeof(AssemblyCSharp::MonoSingleton<T>).GetField(P + "get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(method, (obj, args) => instance.Pointer);
-            handles.Add(method);
-        }
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
 

@@ -3,7 +3,6 @@ extern alias AssemblyCSharp;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using AssemblyCSharp::GameData;
 using AssemblyCSharp::SolriDor;
 using AssemblyCSharp::SolriDor.GameFrameworks;
@@ -17,20 +16,16 @@ using Il2Generic = Il2CppSystem.Collections.Generic;
 namespace Tests
 {
     /// <summary>GameCharacterManager (issue 10): characters made from the pool, looked up and shown; the two Test scaffolds.</summary>
-    public unsafe class Part004Chars10Tests : IDisposable
+    public unsafe class Part004CharacterTests : NativeTest
     {
-        private const string P = "NativeMethodInfoPtr_";
-        private readonly List<(string, string)> bodies = new List<(string, string)>();
-        private readonly List<IntPtr> handles = new List<IntPtr>();
         private readonly Dictionary<string, CharacterPoolData> table = new Dictionary<string, CharacterPoolData>();
         private readonly GameCharacterManager manager;
         private readonly GameCharacterInstance player;
         private readonly SaveObjectGameCharacter save;
 
         /// <summary>The game's config with its character pool table, the player (sex 0, loyal to faction 9), resources and a character save.</summary>
-        public Part004Chars10Tests()
+        public Part004CharacterTests()
         {
-            Engine.Reset();
             var config = Obj<GameConfig>();
             var pools = Obj<CharacterPoolDataScriptObject>();
             Singleton(typeof(AssemblyCSharp::MonoSingleton<GameConfig>), config.Pointer);
@@ -51,26 +46,6 @@ namespace Tests
             On("SaveObjectContainer`1", P + "get_SaveData", (o, a) => save.Pointer);
             manager = new GameObject("characters").AddComponent<GameCharacterManager>();
             manager.dataContainer = Obj<SaveObjectContainer<SaveObjectGameCharacter>>();
-        }
-
-        public void Dispose()
-        {
-            foreach ((string cls, string field) in bodies) NativeRuntime.Unregister(cls, field);
-            foreach (IntPtr h in handles) NativeRuntime.Register(h, null);
-            Engine.Reset();
-        }
-
-        private void On(string cls, string field, NativeBody body)
-        {
-            Native.On(cls, field, body);
-            bodies.Add((cls, field));
-        }
-
-        private void Singleton(Type type, IntPtr o)
-        {
-            IntPtr h = (IntPtr)type.GetField(P + "get_Instance_Public_Static_T_0", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            NativeRuntime.Register(h, (obj, args) => o);
-            handles.Add(h);
         }
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
