@@ -26,7 +26,7 @@ namespace Tests
         private readonly Dictionary<(IntPtr, CurrencyType), long> money = new Dictionary<(IntPtr, CurrencyType), long>();
         private readonly GameCharacterInstance lin, zhao;
 
-        /// <summary>An active scene holding Lin (instance 7) and Zhao (instance 9).</summary>
+        /// <summary>A character manager up (an active scene) that created Lin (instance 7) and Zhao (instance 9).</summary>
         public Part004NpcNodeTests()
         {
             On("GameCharacterInstance", "get_FullName_Public_String_0", (o, a) => names.TryGetValue(o, out string n) ? IL2CPP.ManagedStringToIl2Cpp(n) : IntPtr.Zero);
@@ -47,12 +47,14 @@ namespace Tests
             var save = new SaveObjectGameCharacter { createdCharacter = new Il2CppSystem.Collections.Generic.Dictionary<int, GameCharacterInstance>() };
             save.createdCharacter.Add(7, lin);
             save.createdCharacter.Add(9, zhao);
-            GameBase.CurActivie = new GameBase(save);
+            On("SaveObjectContainer`1", "get_SaveData", (o, a) => save.Pointer);
+            var manager = new GameObject("characters").AddComponent<GameCharacterManager>();
+            manager.dataContainer = NativeRuntime.Wrap<SaveObjectContainer<SaveObjectGameCharacter>>(NativeRuntime.NewObject<SaveObjectContainer<SaveObjectGameCharacter>>());
+            Singleton(manager);
         }
 
         public override void Dispose()
         {
-            GameBase.CurActivie = null;
             RoamingUI.instance = null;
             base.Dispose();
         }
@@ -193,7 +195,7 @@ namespace Tests
         [Fact]
         public void ExpNode_NoActiveScene_LogsAndStillRunsTheBaseResult()
         {
-            GameBase.CurActivie = null;
+            Singleton(typeof(AssemblyCSharp::MonoSingleton<GameCharacterManager>), IntPtr.Zero);
             var node = Node<ChangeNpcExpNode>();
             node.mode = ExpMode.Name;
             node.partnerName = "Zhao";

@@ -5,22 +5,22 @@ namespace SolriDor
 {
 	/// <summary>
 	/// The scene in play, which story nodes read characters from: the player's team by index
-	/// (PlayerTeamManager) and the game's created characters (their save object) by name or instance
-	/// id. CurActivie is null while no scene is active.
+	/// (PlayerTeamManager) and the characters the game's character manager created, by name or
+	/// instance id. CurActivie is null while no character manager is up.
 	/// </summary>
 	public class GameBase
 	{
-		public static GameBase CurActivie;
+		public static GameBase CurActivie => GameCharacterManager.Instance == null ? null : new GameBase(GameCharacterManager.Instance);
 
-		public SaveObjectGameCharacter characters;
+		private readonly GameCharacterManager characters;
 
-		public GameBase(SaveObjectGameCharacter characters)
+		private GameBase(GameCharacterManager characters)
 		{
 			this.characters = characters;
 		}
 
 		/// <summary>Every created character.</summary>
-		public IEnumerable<GameCharacterInstance> Humans => characters.createdCharacter.Select(pair => pair.Value);
+		public IEnumerable<GameCharacterInstance> Humans => characters.dataContainer.SaveData.createdCharacter.Select(pair => pair.Value);
 
 		public GameCharacterInstance GetHuman(int index)
 		{
@@ -36,7 +36,7 @@ namespace SolriDor
 		/// <summary>The character with this instance id; null when none has it.</summary>
 		public GameCharacterInstance GetHumanBase(int id)
 		{
-			return characters.createdCharacter.TryGetValue(id, out GameCharacterInstance human) ? human : null;
+			return characters.GetCharacter(id);
 		}
 	}
 }
