@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SolriDor.GameFrameworks;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace GameData
@@ -21,9 +22,14 @@ namespace GameData
 			public Sprite Spr() => ResourceManager.Instance.GetAsset<Sprite>(faceName);
 		}
 
-		private static readonly Dictionary<IntPtr, (Dictionary<int, List<int>> groups, List<PortraitInfo> faces)> pools = new Dictionary<IntPtr, (Dictionary<int, List<int>>, List<PortraitInfo>)>();
+		private sealed class PoolState
+		{
+			public readonly Dictionary<int, List<int>> groups = new Dictionary<int, List<int>>();
 
-		private (Dictionary<int, List<int>> groups, List<PortraitInfo> faces) Pool => pools.TryGetValue(Pointer, out var pool) ? pool : pools[Pointer] = (new Dictionary<int, List<int>>(), new List<PortraitInfo>());
+			public readonly List<PortraitInfo> faces = new List<PortraitInfo>();
+		}
+
+		private PoolState Pool => NativeRuntime.State(Pointer, () => new PoolState());
 
 		public Dictionary<int, List<int>> factionGroups => Pool.groups;
 
