@@ -78,34 +78,5 @@ namespace Tests
             Singleton(instance);
             return instance;
         }
-
-        /// <summary>
-        /// The runtime's ETTask and ETTask&lt;<typeparamref name="T"/>&gt;, kept in <paramref name="tasks"/>: each completes once
-        /// and runs its continuation then, or at once when already done.
-        /// </summary>
-        protected void ETTasks<T>(Dictionary<IntPtr, (bool done, T value, Il2CppSystem.Action next)> tasks) where T : unmanaged
-        {
-            foreach ((string cls, string f, bool of) in new[] { ("ETTask", "NativeMethodInfo_", false), ("ETTask`1", P, true) })
-            {
-                On(cls, f + (of ? "GetAwaiter_Public_ETTask_1_T_0" : "GetAwaiter_Public_ETTask_0"), (o, a) => o);
-                On(cls, f + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(tasks.TryGetValue(o, out var s) && s.done));
-                On(cls, f + (of ? "GetResult_Public_T_0" : "GetResult_Public_Void_0"), (o, a) => NativeRuntime.Box(tasks[o].value));
-                On(cls, f + (of ? "SetResult_Public_Void_T_0" : "SetResult_Public_Void_0"), (o, a) =>
-                {
-                    Il2CppSystem.Action next = tasks.TryGetValue(o, out var s) ? s.next : null;
-                    tasks[o] = (true, of ? *(T*)a[0] : default, null);
-                    next?.Invoke();
-                    return IntPtr.Zero;
-                });
-                foreach (string when in new[] { "OnCompleted", "UnsafeOnCompleted" })
-                    On(cls, f + when + "_Public_Virtual_Final_New_Void_Action_0", (o, a) =>
-                    {
-                        var next = new Il2CppSystem.Action(a[0]);
-                        if (tasks.TryGetValue(o, out var s) && s.done) next.Invoke();
-                        else tasks[o] = (false, default, next);
-                        return IntPtr.Zero;
-                    });
-            }
-        }
     }
 }

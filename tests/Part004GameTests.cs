@@ -29,8 +29,6 @@ namespace Tests
     /// <summary>Part 004's own managed game code (issue 10): one test a job through the game's classes, then the rules they rest on.</summary>
     public unsafe class Part004GameTests : NativeTest
     {
-        private readonly Dictionary<IntPtr, (bool done, int value, Il2CppSystem.Action next)> tasks = new Dictionary<IntPtr, (bool, int, Il2CppSystem.Action)>();
-
         private static Il2CppReferenceArray<Il2CppSystem.Object> Args(int first) => new Il2CppReferenceArray<Il2CppSystem.Object>(new[] { new Il2CppSystem.Object(NativeRuntime.Box(first)) });
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
@@ -51,16 +49,6 @@ namespace Tests
             var go = new GameObject(name);
             go.transform.SetParent(parent.transform, false);
             return go.GetComponent<T>() ?? go.AddComponent<T>();
-        }
-
-        /// <summary>The runtime's ETTask and ETTask&lt;int&gt;: complete once, then run their continuation.</summary>
-        private void Tasks()
-        {
-            On("ETTask", "NativeMethodInfo_Create_Public_Static_ETTask_Boolean_0", (o, a) => new ETTask().Pointer);
-            On("ETTask", "NativeMethodInfo_get_CompletedTask_Public_Static_ETTaskCompleted_0", (o, a) => NativeRuntime.Box(default(ETTaskCompleted)));
-            On("ETTaskCompleted", P + "GetAwaiter_Public_ETTaskCompleted_0", (o, a) => NativeRuntime.Box(default(ETTaskCompleted)));
-            On("ETTaskCompleted", P + "get_IsCompleted_Public_Boolean_0", (o, a) => NativeRuntime.Box(true));
-            ETTasks(tasks);
         }
 
         /// <summary>The game's localisation table, read through GameLoc.Instance: key -> SChinese text.</summary>
@@ -173,7 +161,6 @@ namespace Tests
         [Fact]
         public void News_panel_shows_and_hides_through_its_base_when_paging()
         {
-            Tasks();
             UINews news = new GameObject("news").AddComponent<UINews>();
 
             var shown = new List<string>();
@@ -306,7 +293,6 @@ namespace Tests
         [Fact]
         public void Quantity_prompt_returns_max_by_default_a_toggled_amount_and_zero_on_cancel()
         {
-            Tasks();
             UIAuthenticateRation prompt = Script<UIAuthenticateRation>("ration", out GameObject go);
             prompt.OneToggle = Child<Toggle>(go, "one");
             prompt.FiveToggle = Child<Toggle>(go, "five");
@@ -335,7 +321,6 @@ namespace Tests
         [Fact]
         public void Video_player_plays_the_url_into_a_screen_texture_and_stop_ends_the_show()
         {
-            Tasks();
             UIVideoPlayer video = Script<UIVideoPlayer>("video", out GameObject go);
             Child<UnityEngine.Video.VideoPlayer>(go, "VideoPlayer");
             Child<RawImage>(go, "ScreenRawImage");

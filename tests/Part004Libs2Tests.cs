@@ -35,7 +35,6 @@ namespace Tests
     /// <summary>Part 004's third-party folders: Doozy, ET, EvneTia, ES3Types, GameData, UnityEngine (loop scroll lists).</summary>
     public unsafe class Part004Libs2Tests : NativeTest
     {
-        private readonly Dictionary<IntPtr, (bool done, bool value, Il2CppSystem.Action next)> tasks = new Dictionary<IntPtr, (bool, bool, Il2CppSystem.Action)>();
         private readonly Dictionary<IntPtr, IntPtr> rows = new Dictionary<IntPtr, IntPtr>();
 
         public Part004Libs2Tests() => DOTween.KillAll();
@@ -186,17 +185,9 @@ namespace Tests
 
         // ------------------------------------------------------------ ET
 
-        /// <summary>The runtime's ETTask: completes once and runs its continuation then, or at once when already done.</summary>
-        private void Tasks()
-        {
-            On("AsyncETVoidMethodBuilder", P + "Create_Public_Static_AsyncETVoidMethodBuilder_0", (o, a) => NativeRuntime.Box(default(AsyncETVoidMethodBuilder)));
-            ETTasks(tasks);
-        }
-
         [Fact]
         public void WaitAny_completes_with_true_when_the_first_of_its_tasks_completes()
         {
-            Tasks();
             ETTask first = new ETTask(), second = new ETTask();
 
             ETTask<bool> any = ETTaskHelper.WaitAny(new[] { first, second });
@@ -210,9 +201,8 @@ namespace Tests
         [Fact]
         public void WaitAny_gives_false_for_a_cancelled_token_and_never_completes_without_tasks()
         {
-            Tasks();
             var token = new ETCancellationToken();
-            On("ETCancellationToken", P + "IsCancel_Public_Boolean_0", (o, a) => NativeRuntime.Box(o == token.Pointer));
+            token.Cancel();
             var task = new ETTask<bool>();
 
             ETTask<bool> any = ETTaskHelper.WaitAny(new[] { task }, token);

@@ -1,5 +1,6 @@
 // Stand-in for Doozy's message bus (outside code, natively compiled into Assembly-CSharp): a message
-// is a native object; listeners are kept per message type.
+// is a native object; listeners are kept per message type, and Send hands a message to its type's
+// listeners.
 using System;
 using System.Collections.Generic;
 using UnhollowerBaseLib;
@@ -32,6 +33,12 @@ namespace Doozy.Engine
             d = Delegate.Remove(d, callback);
             if (d == null) Listeners.Remove(typeof(T));
             else Listeners[typeof(T)] = d;
+        }
+
+        /// <summary>Hands the message to every callback added for messages of type T, in the order added.</summary>
+        public static void Send<T>(T message) where T : Message
+        {
+            if (Listeners.TryGetValue(typeof(T), out Delegate d)) ((Action<T>)d)(message);
         }
     }
 
