@@ -23,7 +23,7 @@ namespace Tests
         private readonly GameCharacterInstance player;
         private readonly SaveObjectGameCharacter save;
 
-        /// <summary>The game's config with its character pool table, the player (sex 0, loyal to faction 9), resources and a character save.</summary>
+        /// <summary>The game's config with its character pool table, the player (sex 0, loyal to faction 9), resources and the start's character manager with its save.</summary>
         public Part004CharacterTests()
         {
             var config = Obj<GameConfig>();
@@ -39,13 +39,11 @@ namespace Tests
             var resources = new ResourceManager();
             NativeRuntime.RegisterManaged(resources);
             Singleton(typeof(GTSingleton<ResourceManager>), resources.Pointer);
-            save = Obj<SaveObjectGameCharacter>();
-            save.createdCharacter = new Il2Generic.Dictionary<int, GameCharacterInstance>();
+            GameStart.NativeStart.Install();
+            manager = GameCharacterManager.Instance;
+            save = manager.dataContainer.SaveData;
             int nextId = 7;
             On("SaveObjectGameCharacter", P + "GetNewInstanceId_Public_Int32_0", (o, a) => NativeRuntime.Box(nextId++));
-            On("SaveObjectContainer`1", P + "get_SaveData", (o, a) => save.Pointer);
-            manager = new GameObject("characters").AddComponent<GameCharacterManager>();
-            manager.dataContainer = Obj<SaveObjectContainer<SaveObjectGameCharacter>>();
         }
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());

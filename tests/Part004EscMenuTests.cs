@@ -91,11 +91,10 @@ namespace Tests
             return saves.manualSaveDataInfos.ToArray();
         }
 
-        /// <summary>The game's confirm window (GameManager.OnDangerActionConfirm) and its localisation table.</summary>
+        /// <summary>The game's confirm window (GameManager.OnDangerActionConfirm, the first scene's UIManager) and its localisation table.</summary>
         private UIManager.ConfirmBoardGroup Dialogs(params (string key, string text)[] entries)
         {
-            new GameObject("[GameManager]").AddComponent<GameManager>();
-            UIManager ui = new GameObject("UIManager").AddComponent<UIManager>();
+            GameStart.GameScene.Build();
             var table = Obj<AssemblyCSharp::GameData.LocDataScriptObject>();
             Engine.AddAsset("Config/LocDataScriptObject", table);
             var rows = entries.ToDictionary(e => e.key, e =>
@@ -106,7 +105,7 @@ namespace Tests
             });
             On("LocDataScriptObject", P + "TryGetData_Public_LocData_String_0", (o, a) => rows.TryGetValue(Native.Str(a[0]), out IntPtr row) ? row : IntPtr.Zero);
             Singleton(typeof(AssemblyCSharp::SolriDor.GameFrameworks.GTSingleton<GameLoc>), new GameLoc());
-            return ui.BoardGroup;
+            return UIManager.Instance.BoardGroup;
         }
 
         private LevelManager Level(int chapter, int level)

@@ -26,7 +26,7 @@ namespace Tests
         private readonly Dictionary<(IntPtr, CurrencyType), long> money = new Dictionary<(IntPtr, CurrencyType), long>();
         private readonly GameCharacterInstance lin, zhao;
 
-        /// <summary>A character manager up (an active scene) that created Lin (instance 7) and Zhao (instance 9).</summary>
+        /// <summary>The start's character manager (an active scene), which created Lin (instance 7) and Zhao (instance 9).</summary>
         public Part004NpcNodeTests()
         {
             On("GameCharacterInstance", "get_FullName_Public_String_0", (o, a) => names.TryGetValue(o, out string n) ? IL2CPP.ManagedStringToIl2Cpp(n) : IntPtr.Zero);
@@ -44,13 +44,10 @@ namespace Tests
             });
             lin = Character("Lin");
             zhao = Character("Zhao");
-            var save = new SaveObjectGameCharacter { createdCharacter = new Il2CppSystem.Collections.Generic.Dictionary<int, GameCharacterInstance>() };
-            save.createdCharacter.Add(7, lin);
-            save.createdCharacter.Add(9, zhao);
-            On("SaveObjectContainer`1", "get_SaveData", (o, a) => save.Pointer);
-            var manager = new GameObject("characters").AddComponent<GameCharacterManager>();
-            manager.dataContainer = NativeRuntime.Wrap<SaveObjectContainer<SaveObjectGameCharacter>>(NativeRuntime.NewObject<SaveObjectContainer<SaveObjectGameCharacter>>());
-            Singleton(manager);
+            GameStart.NativeStart.Install();
+            var created = GameCharacterManager.Instance.dataContainer.SaveData.createdCharacter;
+            created.Add(7, lin);
+            created.Add(9, zhao);
         }
 
         public override void Dispose()

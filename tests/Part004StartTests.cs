@@ -42,6 +42,26 @@ namespace Tests
         }
 
         [Fact]
+        public void FirstSceneSysFightSwitchesAViewsEffectMaterial()
+        {
+            GameStart.GameScene.Build();
+            Material glow = NativeRuntime.Wrap<Material>(NativeRuntime.NewObject<Material>());
+            glow.name = "glow";
+            Sys_Fight.Instance.effectMats.Add(glow);
+            var view = new GameObject("view").AddComponent<ViewElemenetAdapator>();
+            var sprite = new GameObject("sprite").AddComponent<SpriteRenderer>();
+            sprite.sharedMaterial = NativeRuntime.Wrap<Material>(NativeRuntime.NewObject<Material>());
+            sprite.transform.SetParent(view.transform, false);
+            view.Init();
+            Material own = sprite.material;
+
+            view.ChangeMat("glow");
+            Assert.Equal(glow.Pointer, sprite.material.Pointer);
+            view.ChangeMat("");
+            Assert.Equal(own.Pointer, sprite.material.Pointer);
+        }
+
+        [Fact]
         public void NewGameReachesTheRuntime()
         {
             GameStart.GameScene.Build();

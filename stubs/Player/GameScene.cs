@@ -31,6 +31,8 @@ namespace GameStart
             Root(roots, "SplashImageLoadingProgress").AddComponent<SolriDor.Test.SplashImageLoadingProgress>();
             Root(roots, "ShitimuManager").AddComponent<ShitimuManager>();
             Root(roots, "StoryManager").AddComponent<StoryManager>();
+            Root(roots, "UIManager").AddComponent<UIManager>();
+            Root(roots, "Sys_Fight").AddComponent<Sys_Fight>();
 
             GameObject menu = Root(roots, "MainMenuUI");
             menu.AddComponent<RectTransform>();

@@ -4,9 +4,11 @@
 //  - GameManager's static initialiser: the save containers (GameManager.Start sets their factories).
 //  - SaveObjectContainer<T>: SetFactory keeps the factory, SaveData makes the save object with it
 //    on first use and keeps it.
-//  - SaveObjectGame's constructor: its loose-value dictionaries (GameManager's in-game ints).
+//  - SaveObjectGame's constructor: its loose-value dictionaries (GameManager's in-game ints);
+//    SaveObjectGameCharacter's: its created characters (GameBase and GameCharacterManager read them).
+//  - A save container with no factory set makes a plain save object on first use.
 //  - MonoSingleton<T>.Instance for the scene's singletons: the scene's object of T (made if the
-//    scene has none), Init run once on first use.
+//    scene has none, GameCharacterManager with its save container), Init run once on first use.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -52,20 +54,31 @@ namespace GameStart
                 save.miscStringDict = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
                 return IntPtr.Zero;
             });
+            NativeRuntime.Register("SaveObjectGameCharacter", "NativeMethodInfoPtr__ctor_Public_Void_0", (obj, args) =>
+            {
+                new SaveObjectGameCharacter(obj).createdCharacter = new Il2CppSystem.Collections.Generic.Dictionary<int, GameCharacterInstance>();
+                return IntPtr.Zero;
+            });
             Singleton<UIRoot>();
             Singleton<StoryManager>();
+            Singleton<GameCharacterManager>(m => m.dataContainer = NewContainer<SaveObjectGameCharacter>());
         }
 
-        private static SaveObjectContainer<T> NewContainer<T>() where T : SaveObjectBase
-            => new SaveObjectContainer<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveObjectContainer<T>>.NativeClassPtr));
+        private static SaveObjectContainer<T> NewContainer<T>() where T : SaveObjectBase, new()
+        {
+            var c = new SaveObjectContainer<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveObjectContainer<T>>.NativeClassPtr));
+            NativeRuntime.State(c.Pointer, () => new Container()).Factory = (Func<T>)(() => new T());
+            return c;
+        }
 
-        private static void Singleton<T>() where T : MonoSingleton<T>
+        private static void Singleton<T>(Action<T> made = null) where T : MonoSingleton<T>
         {
             var handle = (IntPtr)typeof(MonoSingleton<T>).GetField("NativeMethodInfoPtr_get_Instance_Public_Static_T_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             NativeRuntime.Register(handle, (obj, args) =>
             {
                 if (singletons.TryGetValue(typeof(T), out IntPtr p) && NativeRuntime.Managed(p) is T known && known != null) return p;
-                T instance = UnityEngine.Object.FindObjectOfType<T>() ?? new GameObject(typeof(T).Name).AddComponent<T>();
+                T instance = UnityEngine.Object.FindObjectOfType<T>();
+                if (instance == null) made?.Invoke(instance = new GameObject(typeof(T).Name).AddComponent<T>());
                 singletons[typeof(T)] = instance.Pointer;
                 instance.Init();
                 return instance.Pointer;

@@ -1,12 +1,15 @@
 // The start (stand-in for the host player, not rebuilt): builds a scene on the Unity stand-in,
 // runs frames and prints the log. With no type named, the scene is the game's first scene
 // (GameScene.cs; --new-game then starts a new game from its menu after the frames and runs as many
-// again); else a plain scene with each named MonoBehaviour added on its own GameObject.
-//   dotnet run --project stubs/Player -- [--frames N] [--new-game] [Namespace.Type ...]
+// again); else a plain scene with each named MonoBehaviour on its own GameObject (types joined with
+// '+' share one), wired as a scene would hold it (Wire); --key and --mouse hold a key and the
+// pointer for the run.
+//   dotnet run --project stubs/Player -- [--frames N] [--new-game] [--skeleton FILE.json] [--key NAME] [--mouse X,Y] [Namespace.Type[+Namespace.Type...] ...]
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using Spine.Unity;
 using UnityEngine;
 
 internal static class Program
@@ -15,7 +18,8 @@ internal static class Program
     {
         int frames = 3;
         bool newGame = false;
-        var types = new List<Type>();
+        SkeletonDataAsset skeleton = null;
+        var types = new List<Type[]>();
         for (int i = 0; i < args.Length; i++)
         {
             if (args[i] == "--frames")
@@ -28,9 +32,29 @@ internal static class Program
                 newGame = true;
                 continue;
             }
-            Type t = FindType(args[i]);
-            if (t == null || !typeof(MonoBehaviour).IsAssignableFrom(t) || t.IsAbstract) return Usage("no MonoBehaviour named " + args[i]);
-            types.Add(t);
+            if (args[i] == "--skeleton")
+            {
+                if (++i >= args.Length || !File.Exists(args[i])) return Usage("--skeleton needs a skeleton JSON file");
+                skeleton = new SkeletonDataAsset { skeletonJSON = new TextAsset(File.ReadAllText(args[i])), name = Path.GetFileNameWithoutExtension(args[i]) };
+                continue;
+            }
+            if (args[i] == "--key")
+            {
+                if (++i >= args.Length || !Enum.TryParse(args[i], out KeyCode key)) return Usage("--key needs a key name (a KeyCode)");
+                Engine.SetKey(key, true);
+                continue;
+            }
+            if (args[i] == "--mouse")
+            {
+                string[] xy = ++i < args.Length ? args[i].Split(',') : new string[0];
+                if (xy.Length != 2 || !float.TryParse(xy[0], out float x) || !float.TryParse(xy[1], out float y)) return Usage("--mouse needs X,Y");
+                Engine.SetMousePosition(new Vector3(x, y, 0));
+                continue;
+            }
+            Type[] group = Array.ConvertAll(args[i].Split('+'), FindType);
+            foreach (Type t in group)
+                if (t == null || !typeof(MonoBehaviour).IsAssignableFrom(t) || t.IsAbstract) return Usage("no MonoBehaviour named " + args[i]);
+            types.Add(group);
         }
 
         if (newGame && types.Count > 0) return Usage("--new-game is a step of the game's scene, which runs when no type is named");
@@ -49,9 +73,21 @@ internal static class Program
         else
         {
             PlainScene();
-            foreach (Type t in types) new GameObject(t.Name).AddComponent(t);
+            var named = new List<GameObject>();
+            foreach (Type[] group in types)
+            {
+                // Added while inactive and wired before Awake, as a scene loads.
+                var go = new GameObject(string.Join("+", Array.ConvertAll(group, t => t.Name)));
+                go.SetActive(false);
+                foreach (Type t in group) go.AddComponent(t);
+                foreach (Type t in group) Wire(go.GetComponent(t), skeleton);
+                go.SetActive(true);
+                named.Add(go);
+            }
             Console.WriteLine("Player: scene " + string.Join(", ", Engine.GameObjects().ConvertAll(g => g.name)) + "; " + frames + " frames");
             RunFrames(frames);
+            foreach (GameObject go in named)
+                Console.WriteLine("Player: " + go.name + " at " + go.transform.position + " holds " + string.Join(", ", Array.ConvertAll(go.GetComponents<Component>(), c => c.GetType().Name)));
         }
         Console.WriteLine($"Player: done, {Engine.Log.Count} log lines, {Engine.Exceptions.Count} exceptions");
         return Engine.Exceptions.Count == 0 ? 0 : 1;
@@ -76,7 +112,35 @@ internal static class Program
         light.transform.rotation = Quaternion.Euler(50, -30, 0);
     }
 
-    /// <summary>A type by full name ("A.B.Outer.Inner" or "A.B.Outer+Inner") in the assemblies beside the start.</summary>
+    /// <summary>What the scene holds for a script: its empty serialized fields (and a proxy's or
+    /// stand-in's settable properties) of a component type hold the component of that type on its
+    /// GameObject, added (and wired in turn) when missing; those of SkeletonDataAsset hold the
+    /// --skeleton asset. Unity's own components are left as they are made.</summary>
+    private static void Wire(Component c, SkeletonDataAsset skeleton)
+    {
+        const BindingFlags members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+        for (Type t = c.GetType(); t.Assembly != typeof(Component).Assembly; t = t.BaseType)
+        {
+            var slots = new List<(Type type, Func<object> get, Action<object> set)>();
+            foreach (FieldInfo f in t.GetFields(members))
+                if (f.IsPublic && !f.IsNotSerialized || f.IsDefined(typeof(SerializeField)))
+                    slots.Add((f.FieldType, () => f.GetValue(c), v => f.SetValue(c, v)));
+            foreach (PropertyInfo p in t.GetProperties(members))
+                if (p.GetMethod?.IsPublic == true && p.SetMethod?.IsPublic == true && p.GetIndexParameters().Length == 0)
+                    slots.Add((p.PropertyType, () => p.GetValue(c), v => p.SetValue(c, v)));
+            foreach ((Type type, Func<object> get, Action<object> set) in slots)
+            {
+                if (get() != null) continue;
+                if (type == typeof(SkeletonDataAsset)) set(skeleton);
+                if (!typeof(Component).IsAssignableFrom(type)) continue;
+                Component held = c.GetComponent(type);
+                if (held == null && !type.IsAbstract) Wire(held = c.gameObject.AddComponent(type), skeleton);
+                set(held);
+            }
+        }
+    }
+
+    /// <summary>A type by full name ("A.B.Outer.Inner") in the assemblies beside the start.</summary>
     private static Type FindType(string name)
     {
         foreach (string file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
@@ -101,7 +165,7 @@ internal static class Program
     private static int Usage(string problem)
     {
         Console.Error.WriteLine("Player: " + problem);
-        Console.Error.WriteLine("usage: dotnet run --project stubs/Player -- [--frames N] [--new-game] [Namespace.Type ...]");
+        Console.Error.WriteLine("usage: dotnet run --project stubs/Player -- [--frames N] [--new-game] [--skeleton FILE.json] [--key NAME] [--mouse X,Y] [Namespace.Type[+Namespace.Type...] ...]");
         return 2;
     }
 }
