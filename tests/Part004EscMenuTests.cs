@@ -122,17 +122,16 @@ namespace Tests
         public void Esc_menu_switches_its_panels_and_saves_a_slot_then_loads_it_back()
         {
             EscUI esc = Esc(out var buttons);
-            SaveManager.SaveDataInfo slot = Saves(1)[0];
+            SaveManager.SaveDataInfo[] slots = Saves(2);
             Dialogs();
             Level(1, 2);
-            slot.LevelData = LevelManager.Instance.sceneStatus.CurrentLevelData;
 
             esc.ShowSave();
             Assert.Equal(new[] { false, true, false, false }, buttons.Values.Select(Shown));
             Assert.False(esc.GetComponentInChildren<ScrollRect>(true).gameObject.activeSelf);
 
-            esc.OnSaveWithAskClick(slot);
-            Assert.Equal("1_2_1", slot.overrideName);
+            esc.OnSaveWithAskClick(slots[1]);
+            Assert.Equal((null, "1_2_1"), (slots[0].overrideName, slots[1].overrideName));
             Assert.Equal("1_2_1", Native.Str(Native.Last(P + "SaveManual_Public_Void_Int32_String_Boolean_0").Args[1]));
 
             esc.ShowLoad();
@@ -141,7 +140,7 @@ namespace Tests
             Assert.Equal("loadRect", listed.transform.parent.name);
 
             esc.OnLoadClick(listed.cachedInfo);
-            Assert.Equal("game of slot 0", loaded);
+            Assert.Equal("game of slot 1", loaded);
             Assert.Null(UIManager.Instance.BoardGroup.info);
 
             esc.OnQuitToMenuButton();
@@ -210,8 +209,8 @@ namespace Tests
         {
             EscUI esc = Esc(out _);
             SaveManager.SaveDataInfo slot = Saves(1)[0];
+            Level(2, 5);
             esc.OnSaveInternal(slot, "slot");
-            slot.LevelData = new LevelManager.LevelData { Chapter = 2, Level = 5 };
             UIManager.ConfirmBoardGroup box = Dialogs(("UI_Dialog_AreYouSure", "Leave this level?"));
             Level(1, 1);
             AssemblyCSharp::DoozyAdaptor.instance = Obj<AssemblyCSharp::DoozyAdaptor>();

@@ -134,7 +134,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Team_panel_fills_a_pooled_slot_for_each_update_of_the_main_panel()
+        public void Team_panel_fills_a_pooled_slot_for_each_update_of_the_main_panel_and_a_slot_takes_the_disciple_chosen_for_it()
         {
             UITeamPanel panel = Script<UITeamPanel>("team", out GameObject go);
             panel.Pellet = Child<RectTransform>(go, "pellet");
@@ -156,22 +156,37 @@ namespace Tests
             Assert.Equal(panel.RoleChild[1].transform.Pointer, panel.RoleChild[1].SelectBtn.transform.parent.Pointer);
             panel.RolePanelBar.GetComponent<Button>().onClick.Invoke();
             Assert.False(panel.Pellet.gameObject.activeSelf);
+
+            // The second slot's button opens the disciple list as that slot's member; choosing in it opens the vouchers.
+            UIManager ui = new GameObject("UIManager").AddComponent<UIManager>();
+            UIWulinMenu menu = ui.ui.uiwulinMenu = new GameObject("menu").AddComponent<UIWulinMenu>();
+            menu.vouchersPanel = new GameObject("vouchers");
+            menu.vouchersPanel.SetActive(false);
+            Script<UIRolePanel>("list", out GameObject list);
+            Engine.AddAsset(UIConfig.WU_LIN_TU_DI_LIST, list);
+            panel.RoleChild[1].SelectBtn.onClick.Invoke();
+            UIRolePanel member = menu.disciples.Single(d => d.Key == 1).Value;
+            Assert.Equal((ui.transform.Pointer, true), (member.transform.parent.Pointer, member.gameObject.activeSelf));
+            member.onClick.Invoke(0);
+            Assert.True(menu.vouchersPanel.activeSelf);
         }
 
         [Fact]
-        public void News_panel_shows_and_hides_through_its_base_when_paging()
+        public void News_panel_opens_and_turning_to_the_next_page_closes_it_for_good()
         {
-            UINews news = new GameObject("news").AddComponent<UINews>();
-
-            var shown = new List<string>();
-            foreach (string m in new[] { "Show", "Hide" })
-                On("UiSingletonPrefab`1", P + m + "_Public_Virtual_Void_Boolean_0", (o, a) => { shown.Add(m + " " + *(bool*)a[0] + " " + (o == news.Pointer)); return IntPtr.Zero; });
+            GameObject go = new GameObject("news");
+            go.SetActive(false);
+            UINews news = go.AddComponent<UINews>();
+            // The panel base's native Show(isShow) and Hide(destroy), on the panel's own object.
+            On("UiSingletonPrefab`1", P + "Show_Public_Virtual_Void_Boolean_0", (o, a) => { ((Component)NativeRuntime.Managed(o)).gameObject.SetActive(*(bool*)a[0]); return IntPtr.Zero; });
+            On("UiSingletonPrefab`1", P + "Hide_Public_Virtual_Void_Boolean_0", (o, a) => { if (*(bool*)a[0]) UnityEngine.Object.DestroyImmediate(((Component)NativeRuntime.Managed(o)).gameObject); return IntPtr.Zero; });
 
             news.Show();
+            Assert.True(go.activeSelf);
             var next = (ETTask)typeof(UINews).GetMethod("SwitchToNextPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(news, null);
 
-            Assert.Equal(new[] { "Show True True", "Hide True True" }, shown);
             Assert.True(next.IsCompleted);
+            Assert.True(go == null);
         }
 
         [Fact]
@@ -198,6 +213,18 @@ namespace Tests
 
             Assert.Equal((0f, false), (source.volume, player.IsPlaying()));
             Assert.Empty(player.playingAudio);
+        }
+
+        [Fact]
+        public void The_start_ships_the_skill_sound_tables_and_the_global_audio_manager_they_play_on()
+        {
+            GameStart.GameScene.Build();
+            var skills = new SkillAudioManager();
+
+            skills.Init();
+
+            Assert.Empty(skills.Dic);
+            Assert.Equal("GlobalSfx", GlobalAudioManager.Instance.globalSfxAp.name);
         }
 
         [Fact]
@@ -453,11 +480,6 @@ namespace Tests
             Repel(new DrawBack { IsRepel = true, RolePosList = Cells(2, 5) }, Actor(0), far, near);
             Assert.Equal((new Vector3Int(2, 0, 0), new Vector3Int(5, 0, 0)), (near.actorPositionInt, far.actorPositionInt));
             Assert.Equal("造成目标最大生命的12.35%的额外伤害", new HpPercentageDamage { damageRate = 12.345f }.GetFunString());
-            jiangfu.rateByPoint.Clear();
-            jiangfu.rateByPoint[30] = 0.2;
-            jiangfu.rateByPoint[40] = 0.3;
-            PointDataPool.points[GlobalName.businessPoint_point_fangyu] = 5;
-            Assert.Equal(0.2, new ActorZhenjingbaili().GetVal(null, null));
         }
 
         [Fact]
@@ -534,11 +556,12 @@ namespace Tests
         }
 
         [Fact]
-        public void A_missing_localised_key_throws_and_unknown_skills_or_relations_fall_back()
+        public void A_key_missing_from_the_shipped_table_answers_itself_and_unknown_relations_fall_back()
         {
-            GameLoc loc = Loc();
+            GameStart.Assets.LoadAll();
+            var loc = new GameLoc();
 
-            Assert.Throws<NullReferenceException>(() => loc.GetLocString("nothing"));
+            Assert.Equal(("UI_Dialog_AreYouSure", false), (loc.GetLocString("UI_Dialog_AreYouSure"), loc.HasLocString("UI_Dialog_AreYouSure")));
             Assert.Equal(("他", "平易近人", ""), (GTDefine.GetRelationStr(5), GTDefine.GetRelationStr(5, false, true), GTDefine.FeelingWithPlayer(0)));
         }
     }

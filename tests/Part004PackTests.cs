@@ -14,6 +14,7 @@ using Xunit;
 using BaseDataClass = AssemblyCSharp::BaseDataClass;
 using Il2Generic = Il2CppSystem.Collections.Generic;
 using LoopVerticalScrollRect = AssemblyCSharp::UnityEngine.UI.LoopVerticalScrollRect;
+using UIPagingButton = AssemblyCSharp::UnityEngine.UI.UIPagingButton;
 
 namespace Tests
 {
@@ -78,6 +79,8 @@ namespace Tests
             On("GameItemInstance", P + "get_TempleteId_Public_Int32_0", (o, a) => NativeRuntime.Box(new GameItemInstance(o).m_templeteId));
             On("GameItemInstance", P + "get_Templete_Public_ItemData_0", (o, a) => catalogue[new GameItemInstance(o).m_templeteId].data.Pointer);
             On("GameItemInstance", P + "get_ItemName_Public_String_0", (o, a) => NativeRuntime.NewString(catalogue[new GameItemInstance(o).m_templeteId].name));
+            On("GameItemInstance", P + "get_IsValid_Public_Boolean_0", (o, a) => NativeRuntime.Box(true));
+            On("GameItemInstance", P + "get_Stack_Public_Int32_0", (o, a) => NativeRuntime.Box(new GameItemInstance(o).m_stack));
         }
 
         /// <summary>The team's inventory holds one instance of each id given.</summary>
@@ -100,10 +103,19 @@ namespace Tests
             var pack = Script<UIPack>();
             (pack.Item, pack.Nothing, pack.LastMenu) = (new GameObject("item"), new GameObject("nothing"), new GameObject("last"));
             pack.ItemsLoopVerticalScrollRect = new GameObject("list").AddComponent<LoopVerticalScrollRect>();
+            for (int i = 0; i < 3; i++)
+            {
+                ItemButton cell = new GameObject("cell" + i).AddComponent<ItemButton>();
+                cell.transform.SetParent(pack.ItemsLoopVerticalScrollRect.transform, false);
+                (cell.icon, cell.amount, cell.starImg) = (cell.gameObject.AddComponent<Image>(), cell.gameObject.AddComponent<TextMeshProUGUI>(), new GameObject("star").AddComponent<Image>());
+                cell.starImg.transform.SetParent(new GameObject("stars").transform, false);
+            }
             pack.bagItemtype = menu;
             pack.gameObject.SetActive(true);
             return pack;
         }
+
+        private static ItemButton[] Cells(UIPack pack) => pack.ItemsLoopVerticalScrollRect.GetComponentsInChildren<ItemButton>();
 
         private static List<GameItemInstance> Listed(UIPack pack) =>
             (List<GameItemInstance>)typeof(UIPack).GetField("curPageItems", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pack);
@@ -112,7 +124,7 @@ namespace Tests
             (3, "灵丹(test)", Medicine, true), (4, "还魂草", Medicine, true));
 
         [Fact]
-        public void Pack_lists_the_players_items_of_the_chosen_menu_with_their_counts_six_frames_after_it_opens()
+        public void Pack_shows_the_players_items_of_the_chosen_menu_with_their_counts_in_its_cells_six_frames_after_it_opens()
         {
             StandardCatalogue();
             Owns(2, 1, 3, 2);
@@ -120,12 +132,34 @@ namespace Tests
             UIPack pack = Pack(Medicine);
             Engine.RunFrames(5);
             Assert.Empty(Listed(pack));
+            Assert.All(Cells(pack), c => Assert.Null(c.Info));
             Engine.RunFrames(1);
 
             // Item 0 first, then the owned medicine: two packages of 2 make one row of 2; the test item and the unowned 4 are left out.
             Assert.Equal(new[] { (0, "银两", 1, (bool?)null), (2, "金创药", 2, true) },
                 Listed(pack).Select(i => (i.TempleteId, i.ItemName, i.m_stack, i.hasAmount)).ToArray());
+            ItemButton[] cells = Cells(pack);
+            Assert.Equal(new[] { (0, "1"), (2, "2") }, cells.Take(2).Select(c => (c.Info.GameItemInstance.TempleteId, c.amount.text)).ToArray());
+            Assert.Equal((null, false, ""), (cells[2].Info, cells[2].icon.enabled, cells[2].amount.text));
             Assert.False(pack.Item.activeSelf);
+        }
+
+        [Fact]
+        public void Pack_menu_click_turns_to_the_first_page_once_and_the_pack_refreshes()
+        {
+            StandardCatalogue();
+            Owns(2);
+            UIPack pack = Pack(Medicine);
+            UIPagingButton first = new GameObject("page1").AddComponent<UIPagingButton>();
+            pack.ItemsLoopVerticalScrollRect.PagingButtons = new[] { first, new GameObject("page2").AddComponent<UIPagingButton>() };
+            MethodInfo menuClick = typeof(UIPack).GetMethod("OnMenuClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            menuClick.Invoke(pack, null);
+            menuClick.Invoke(pack, null);
+
+            // Each click turns to page 0 and the action it added turns there once more.
+            Assert.Equal((0, 4), (pack.ItemsLoopVerticalScrollRect.CurPageIndex, first.ClickNum));
+            pack.Refresh();
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 // The host's asset loading (stand-in for the player's asset store, not rebuilt): every file
-// Resources/<path>.json beside the start becomes the asset Resources.Load finds under <path>.
+// Resources/<path>.json beside the start becomes the asset Resources.Load finds under <path>, and
+// every Resources/<path>.txt a TextAsset holding its text.
 // A file holds a prefab ({"name", "components", "children"}: a GameObject tree, kept under an
 // inactive holder so that it never wakes) or a data asset ({"type", "fields"}). A field's value is
 // a plain JSON value, [x, y] for a Vector2, an array for an array, {"type", "fields"} for an object,
@@ -20,16 +21,22 @@ namespace GameStart
     {
         private static GameObject holder;
 
-        /// <summary>Loads every Resources/**/*.json beside the start; returns the paths loaded.</summary>
+        /// <summary>Loads every Resources/**/*.json and *.txt beside the start; returns the paths loaded.</summary>
         public static List<string> LoadAll()
         {
             var loaded = new List<string>();
             holder = null;
             string dir = Path.Combine(AppContext.BaseDirectory, "Resources");
             if (!Directory.Exists(dir)) return loaded;
-            foreach (string file in Directory.GetFiles(dir, "*.json", SearchOption.AllDirectories))
+            foreach (string file in Directory.GetFiles(dir, "*.*", SearchOption.AllDirectories))
             {
                 string path = Path.ChangeExtension(Path.GetRelativePath(dir, file), null).Replace('\\', '/');
+                if (Path.GetExtension(file) == ".txt")
+                {
+                    Engine.AddAsset(path, new TextAsset(File.ReadAllText(file)) { name = Path.GetFileName(path) });
+                    loaded.Add(path);
+                    continue;
+                }
                 using JsonDocument doc = JsonDocument.Parse(File.ReadAllText(file));
                 JsonElement e = doc.RootElement;
                 Object asset = e.TryGetProperty("components", out _) ? Prefab(e) : (Object)Data(e);

@@ -34,6 +34,11 @@ namespace GameStart
             Root(roots, "UIManager").AddComponent<UIManager>();
             Root(roots, "Sys_Fight").AddComponent<Sys_Fight>();
 
+            GameObject audio = Root(roots, "GlobalAudioManager");
+            GameObject sfx = Child(audio, "GlobalSfx");
+            sfx.AddComponent<AudioSource>();
+            audio.AddComponent<GlobalAudioManager>().globalSfxAp = sfx.AddComponent<AudioPlayer>();
+
             GameObject menu = Root(roots, "MainMenuUI");
             menu.AddComponent<RectTransform>();
             MainMenuUI menuUi = menu.AddComponent<MainMenuUI>();

@@ -62,6 +62,7 @@ namespace GameStart
             Singleton<UIRoot>();
             Singleton<StoryManager>();
             Singleton<GameCharacterManager>(m => m.dataContainer = NewContainer<SaveObjectGameCharacter>());
+            Singleton<GlobalAudioManager>();
         }
 
         private static SaveObjectContainer<T> NewContainer<T>() where T : SaveObjectBase, new()

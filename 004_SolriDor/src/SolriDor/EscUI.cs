@@ -156,6 +156,8 @@ namespace SolriDor
 
 		public void OnSaveInternal(SaveManager.SaveDataInfo saveDataInfo, string saveName)
 		{
+			// The save keeps the level it was made in, which loading compares with the current one.
+			saveDataInfo.LevelData = MonoSingleton<LevelManager>.Instance?.sceneStatus?.CurrentLevelData;
 			SaveManager.Instance.SaveManual(saveDataInfo.saveIndex, saveName, true);
 			if (!saveDataInfo.isValid)
 			{

@@ -44,9 +44,9 @@ namespace SolriDor
 
 		public string GetLocString(string key, bool doubleNewLine = false)
 		{
-			// Replaces escaped "\\n" in the result with real line breaks. doubleNewLine is not
-			// used.
-			return this.GetLocData(key).SChinese.Replace("\\n", "\n");
+			// Replaces escaped "\\n" in the result with real line breaks; a key with no entry (see
+			// HasLocString) answers itself. doubleNewLine is not used.
+			return this.GetLocData(key)?.SChinese.Replace("\\n", "\n") ?? key;
 		}
 
 		public UnityAction onLanguageChange;

@@ -361,8 +361,8 @@ public class SaveManager : MonoSingleton<SaveManager>
 		}
 
 		/// <summary>
-		/// The level the save was made in, kept per native object (null until set); EscUI compares
-		/// it with the current level.
+		/// The level the save was made in, kept per native object (null until set): EscUI's save sets
+		/// it and its load compares it with the current level.
 		/// </summary>
 		public LevelManager.LevelData LevelData
 		{

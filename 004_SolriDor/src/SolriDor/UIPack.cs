@@ -212,6 +212,6 @@ namespace SolriDor
 
 		public ItemType bagItemtype;
 
-		public static List<string> TabRedDotNames;
+		public static List<string> TabRedDotNames = new List<string>();
 	}
 }

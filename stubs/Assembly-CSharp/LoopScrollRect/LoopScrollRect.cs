@@ -87,7 +87,7 @@ namespace UnityEngine.UI
         }
     }
 
-    /// <summary>A page button of a LoopScrollRect: counts its clicks and runs the actions added to it.</summary>
+    /// <summary>A page button of a LoopScrollRect: counts its clicks and runs the actions added to it, each on the next click only.</summary>
     public class UIPagingButton : MonoBehaviour
     {
         private sealed class Data
@@ -113,7 +113,9 @@ namespace UnityEngine.UI
         internal void Click()
         {
             D.ClickNum++;
-            foreach (Action action in D.Actions.ToArray()) action();
+            Action[] actions = D.Actions.ToArray();
+            D.Actions.Clear();
+            foreach (Action action in actions) action();
         }
     }
 }

@@ -1,15 +1,14 @@
-using System.Collections.Generic;
-
 namespace SolriDor
 {
-	/// <summary>The stories that are "happen" stories (events that leave an NPC dialog when they finish), by name.</summary>
+	/// <summary>
+	/// The "happen" stories (events that leave an NPC dialog when they finish). Nothing in the
+	/// game's data or story config marks a story as one, so no story is.
+	/// </summary>
 	public static class HappenFactory
 	{
-		public static readonly HashSet<string> happenStories = new HashSet<string>();
-
 		public static bool IsHappenStory(string storyName)
 		{
-			return happenStories.Contains(storyName);
+			return false;
 		}
 	}
 }

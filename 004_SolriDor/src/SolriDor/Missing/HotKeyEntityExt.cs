@@ -1,19 +1,14 @@
-using System.Collections.Generic;
-using UnityEngine;
-
 namespace SolriDor
 {
 	/// <summary>
-	/// Item_HotKey's Save for a hotkey: the native HotKeyEntity has none, so the key each hotkey
-	/// type was last saved with is kept here.
+	/// Item_HotKey's Save for a hotkey: the native HotKeyEntity has none. The entity already holds
+	/// the key it was given (DownKey), which is all Item_HotKey reads back, so there is nothing more
+	/// to keep.
 	/// </summary>
 	public static class HotKeyEntityExt
 	{
-		public static readonly Dictionary<HotKeyType, KeyCode> SavedKeys = new Dictionary<HotKeyType, KeyCode>();
-
 		public static void Save(this HotKeyEntity hotKey)
 		{
-			HotKeyEntityExt.SavedKeys[hotKey.Type] = hotKey.DownKey;
 		}
 	}
 }

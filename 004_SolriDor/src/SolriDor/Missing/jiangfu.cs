@@ -1,24 +1,14 @@
-using System.Collections.Generic;
-
 namespace SolriDor
 {
     /// <summary>
-    /// Damage reduction by points (ActorZhenjingbaili): a table of point thresholds and their
-    /// rates; a point gets the rate of the highest threshold it reaches, 0 below the first.
+    /// Damage reduction by points (ActorZhenjingbaili). The game's data holds no table of the
+    /// rates by point, so every point reads the rate 0.
     /// </summary>
     public static class jiangfu
     {
-        public static readonly SortedDictionary<int, double> rateByPoint = new SortedDictionary<int, double>();
-
         public static double GetDamageRateByPoint(int point)
         {
-            double rate = 0;
-            foreach (KeyValuePair<int, double> step in rateByPoint)
-            {
-                if (step.Key > point) break;
-                rate = step.Value;
-            }
-            return rate;
+            return 0;
         }
     }
 }
