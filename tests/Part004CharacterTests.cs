@@ -92,6 +92,45 @@ namespace Tests
             Assert.Equal("c10_face21", name);
         }
 
+        [Fact]
+        public void A_created_character_is_initialised_natively_from_its_template_and_job()
+        {
+            CharacterPoolData look = Pool(24);
+            var job = Obj<FactionJobData>();
+
+            GameCharacterInstance made = manager.CreateCharacter(look, 5, false, job);
+
+            NativeCall init = Native.Last(P + "InitCharacter_Public_Void_CharacterPoolData_Int32_FactionJobData_0");
+            Assert.Equal(new[] { made.Pointer, look.Pointer, job.Pointer }, new[] { init.Object, init.Args[0], init.Args[2] });
+        }
+
+        [Fact]
+        public void A_portrait_with_no_character_is_of_the_one_its_id_makes_and_an_existing_id_hands_its_character_back()
+        {
+            Singleton(manager);
+            Pool(13, new Dictionary<int, int[]> { [5] = new[] { 25 } });
+            Pool(25, null, (0, "c10_face25"));
+            Sprite face = Face("c10_face25");
+
+            Assert.Same(face, GameCharacterManager.GetPortrait(13, null, PortraitType.Life, null, null));
+            GameCharacterInstance made = manager.GetCharacter(7);
+            Assert.Equal(made.Pointer, manager.GetOrCreateCharacter(7).Pointer);
+            Assert.Equal(1, save.createdCharacter.Count);
+        }
+
+        [Fact]
+        public void A_character_removed_by_id_leaves_the_save_and_a_missing_one_removes_nothing()
+        {
+            Pool(14, new Dictionary<int, int[]> { [5] = new[] { 26 } });
+            Pool(26);
+            GameCharacterInstance made = manager.CreateCharacter(14, 5);
+
+            Assert.False(manager.RemoveCharacter(8));
+            Assert.True(manager.RemoveCharacter(7));
+            Assert.Null(manager.GetCharacter(7));
+            Assert.False(manager.RemoveCharacter(made));
+        }
+
         // ------------------------------------------------------------ creation rules
 
         [Fact]

@@ -297,9 +297,9 @@ namespace Tests
         // ------------------------------------------------------------ ES3Types
 
         [Fact]
-        public void Save_converters_write_buildings_doors_and_item_packs_and_read_back_new_ones()
+        public void Save_converters_write_buildings_doors_and_item_packs_and_read_them_back()
         {
-            var (building, door, pack) = (new SaveObjectMapManager.BuildingData { HP = 40 }, new SaveObjectMapManager.DoorData { Open = true }, new GameItemPack());
+            var (building, door, pack) = (new SaveObjectMapManager.BuildingData { Pos = new Vector3Int(3, 4, 5), HP = 40, brokenByStory = true }, new SaveObjectMapManager.DoorData { Open = true, ForceLockState = true }, new GameItemPack { m_capacity = 12 });
             var stream = new MemoryStream();
             var writer = new ES3Writer(stream);
             writer.StartWriteObject(0);
@@ -308,13 +308,14 @@ namespace Tests
             writer.Write("pack", pack);
             writer.EndWriteObject(0);
             string saved = Encoding.UTF8.GetString(stream.ToArray());
-            var reader = new ES3Reader(new MemoryStream(Encoding.UTF8.GetBytes(saved.Replace("\"pack\":{}", "\"pack\":{\"items\":3,\"owner\":\"Li\"}"))));
+            var reader = new ES3Reader(new MemoryStream(Encoding.UTF8.GetBytes(saved.Replace("\"pack\":{", "\"pack\":{\"owner\":\"Li\","))));
             reader.StartReadObject();
+            var (b, d, p) = (reader.Read<SaveObjectMapManager.BuildingData>("building"), reader.Read<SaveObjectMapManager.DoorData>("door"), reader.Read<GameItemPack>("pack"));
 
-            Assert.Equal("{\"building\":{},\"door\":{},\"pack\":{}}", saved);
-            Assert.NotEqual(building.Pointer, reader.Read<SaveObjectMapManager.BuildingData>("building").Pointer);
-            Assert.NotEqual(door.Pointer, reader.Read<SaveObjectMapManager.DoorData>("door").Pointer);
-            Assert.NotEqual(pack.Pointer, reader.Read<GameItemPack>("pack").Pointer);
+            Assert.Contains("\"door\":{\"Open\":true,\"ForceLockState\":true}", saved);
+            Assert.NotEqual(building.Pointer, b.Pointer);
+            Assert.Equal((new Vector3Int(3, 4, 5), 40, true, false), (b.Pos, b.HP, b.brokenByStory, b.RepairByStory));
+            Assert.Equal((true, true, 12), (d.Open, d.ForceLockState, p.m_capacity));
         }
 
         // ------------------------------------------------------------ proxies

@@ -18,11 +18,56 @@ namespace ES3Types
         protected override void WriteObject(object obj, ES3Writer writer)
         {
             var instance = (SolriDor.SaveObjectMapManager.BuildingData)obj;
+            writer.WriteProperty("Pos", instance.Pos, ES3Type_Vector3Int.Instance);
+            writer.WriteProperty("HP", instance.HP, ES3Type_int.Instance);
+            writer.WriteProperty("HiddenItemsPicked", instance.HiddenItemsPicked, ES3Type_bool.Instance);
+            writer.WriteProperty("lightState", instance.lightState, ES3Type_int.Instance);
+            writer.WriteProperty("brokenByStory", instance.brokenByStory, ES3Type_bool.Instance);
+            writer.WriteProperty("RepairByStory", instance.RepairByStory, ES3Type_bool.Instance);
+            writer.WriteProperty("MiningRevertEndTime", instance.MiningRevertEndTime, ES3Type_int.Instance);
+            writer.WriteProperty("MiningNum", instance.MiningNum, ES3Type_int.Instance);
+            writer.WriteProperty("BitPicked", instance.BitPicked, ES3Type_int.Instance);
         }
 
         protected override void ReadObject<T>(ES3Reader reader, object obj)
         {
             var instance = (SolriDor.SaveObjectMapManager.BuildingData)obj;
+            foreach(string propertyName in reader.Properties)
+            {
+                switch(propertyName)
+                {
+                    case "Pos":
+                        instance.Pos = reader.Read<UnityEngine.Vector3Int>();
+                        break;
+                    case "HP":
+                        instance.HP = reader.Read<System.Int32>();
+                        break;
+                    case "HiddenItemsPicked":
+                        instance.HiddenItemsPicked = reader.Read<System.Boolean>();
+                        break;
+                    case "lightState":
+                        instance.lightState = reader.Read<System.Int32>();
+                        break;
+                    case "brokenByStory":
+                        instance.brokenByStory = reader.Read<System.Boolean>();
+                        break;
+                    case "RepairByStory":
+                        instance.RepairByStory = reader.Read<System.Boolean>();
+                        break;
+                    case "MiningRevertEndTime":
+                        instance.MiningRevertEndTime = reader.Read<System.Int32>();
+                        break;
+                    case "MiningNum":
+                        instance.MiningNum = reader.Read<System.Int32>();
+                        break;
+                    case "BitPicked":
+                        instance.BitPicked = reader.Read<System.Int32>();
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
         }
 
         public override object ReadObject<T>(ES3Reader reader)

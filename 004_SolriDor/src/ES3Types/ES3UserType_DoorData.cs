@@ -16,11 +16,28 @@ namespace ES3Types
         protected override void WriteObject(object obj, ES3Writer writer)
         {
             var instance = (SolriDor.SaveObjectMapManager.DoorData)obj;
+            writer.WriteProperty("Open", instance.Open, ES3Type_bool.Instance);
+            writer.WriteProperty("ForceLockState", instance.ForceLockState, ES3Type_bool.Instance);
         }
 
         protected override void ReadObject<T>(ES3Reader reader, object obj)
         {
             var instance = (SolriDor.SaveObjectMapManager.DoorData)obj;
+            foreach(string propertyName in reader.Properties)
+            {
+                switch(propertyName)
+                {
+                    case "Open":
+                        instance.Open = reader.Read<System.Boolean>();
+                        break;
+                    case "ForceLockState":
+                        instance.ForceLockState = reader.Read<System.Boolean>();
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
         }
 
         public override object ReadObject<T>(ES3Reader reader)

@@ -14,11 +14,11 @@ namespace ES3Types
 		protected override void WriteObject(object obj, ES3Writer writer)
 		{
 			var instance = (SolriDor.GameItemPack)obj;
+			writer.WriteProperty("m_capacity", instance.m_capacity, ES3Type_int.Instance);
 		}
 
 		/// <summary>
-		/// Fills an existing GameItemPack. No property name has a case, so every stored value is
-		/// skipped.
+		/// Fills an existing GameItemPack; a property name without a case is skipped.
 		/// </summary>
 		protected override void ReadObject<T>(ES3Reader reader, object obj)
 		{
@@ -27,6 +27,9 @@ namespace ES3Types
 			{
 				switch(propertyName)
 				{
+					case "m_capacity":
+						instance.m_capacity = reader.Read<System.Int32>();
+						break;
 					default:
 						// Skip must consume the value of an unknown property, or the reader would
 						// misread the next property name as data.

@@ -63,24 +63,11 @@ namespace SolriDor
             // index 40 with 32-bit words gives word 1, offset 8, Remainder 24.
             int offset = index % this.DataBitNum;
             int Remainder = this.DataBitNum - offset;
-            // Only offset 0 leaves 32 bits free, so data replaces the whole word.
-            if (Remainder >= 32)
-            {
-                mBitData[num] = mBitData[num] & 0;
-                mBitData[num] = mBitData[num] | data;
-            }
-            else
-            {
-                mBitData[num] = mBitData[num] & 0;
-                int val = (1 << (index + 1)) - 1;
-                mBitData[num] = mBitData[num] & (~val);
-                val = val & data;
-                mBitData[num] = mBitData[num] | val;
-                mBitData[num + 1] = mBitData[num + 1] & 0;
-                val = Remainder << (int)(data / (Remainder + 1));
-                mBitData[num + 1] = mBitData[num + 1] | val;
-
-            }
+            // data goes in at its offset beside the values already there; the bits that run past
+            // the word go to the low bits of the next one.
+            mBitData[num] = mBitData[num] | (data << offset);
+            if (Remainder < 32 && data >>> Remainder != 0)
+                mBitData[num + 1] = mBitData[num + 1] | (data >>> Remainder);
 
             return mBitData[num];
         }
@@ -91,25 +78,11 @@ namespace SolriDor
             // For non-negative index this is DataBitNum minus the in-word offset; index 40 gives
             // 24.
             int shiftLeak = this.DataBitNum - index + num * this.DataBitNum;
-            int val = mBitData[num] >> shiftLeak;
-            if (len <= shiftLeak)
-            {
-                return val;
-            }
-            else
-            {
-                int mask = ~0 << shiftLeak;
-                int maskLeak = this.DataBitNum - (len - shiftLeak);
-                int open = mask << maskLeak;
-                int closeoff = int.MaxValue << maskLeak;
-                val = val & open;
-                val = val & closeoff;
-                val = val << shiftLeak;
-                val = val | mBitData[num + 1];
-
-
-                return val;
-            }
+            int val = mBitData[num] >>> (this.DataBitNum - shiftLeak);
+            // A value longer than what is left of its word takes its high bits from the next word.
+            if (len > shiftLeak)
+                val = val | (mBitData[num + 1] << shiftLeak);
+            return len >= 32 ? val : val & ((1 << len) - 1);
         }
 
 

@@ -197,8 +197,15 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	/// <summary>
 	/// uid defaults to -1 and inputJob to null, so a caller can pass only the pool data.
 	/// </summary>
-	public void InitCharacter(CharacterPoolData data, int uid = -1, FactionJobData inputJob = null)
+	public unsafe void InitCharacter(CharacterPoolData data, int uid = -1, FactionJobData inputJob = null)
 	{
+		System.IntPtr exc = default(System.IntPtr);
+		void** args = stackalloc void*[3];
+		args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(data);
+		args[1] = &uid;
+		args[2] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inputJob);
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitCharacter_Public_Void_CharacterPoolData_Int32_FactionJobData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 #if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.4.cs

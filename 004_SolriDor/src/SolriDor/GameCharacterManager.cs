@@ -133,6 +133,12 @@ namespace SolriDor
 
         public bool RemoveCharacter(GameCharacterInstance gameCharacterInstance)
         {
+            // The save's entry that holds this character goes; a character the save lacks (or
+            // null) removes nothing.
+            var createdCharacter = dataContainer.SaveData.createdCharacter;
+            foreach (var pair in createdCharacter)
+                if (pair.Value.Equals(gameCharacterInstance))
+                    return createdCharacter.Remove(pair.Key);
             return false;
         }
 
@@ -150,7 +156,9 @@ namespace SolriDor
         /// <returns></returns>
         public GameCharacterInstance GetOrCreateCharacter(int id, bool allowCreateCache = false, int dataInstanceId = 0)
         {
-            return null;
+            // An existing character is handed back; otherwise one is made from the pool template of
+            // that id, with no faction (the pool-wide pick).
+            return GetCharacter(id) ?? CreateCharacter(id, 0);
         }
 
         public GameCharacterInstance GetOrCreateCharacter(string uniqueName, bool needAttachHP = false,
@@ -204,8 +212,8 @@ namespace SolriDor
         {
             var saveData = dataContainer.SaveData;
             int instanceId = saveData.GetNewInstanceId();
-            // The built InitCharacter (GameCharacterInstance.cs) is still an empty stand-in, so the
-            // template is set here as well.
+            // InitCharacter (native) makes the character from its template; the template is also
+            // set here, where the runtime has no body for InitCharacter.
             var character = new GameCharacterInstance { templete = templetePoolData };
             character.InitCharacter(templetePoolData, instanceId, jobData);
             saveData.createdCharacter[instanceId] = character;

@@ -393,5 +393,31 @@ namespace SolriDor.Defines
         public static string Color_Yin;
         public static List<string> Anilist;
         public static List<string> ForgeTypeList;
+
+        /// <summary>
+        /// Each colour and rich-text colour tag is the plain colour its name says. The player's
+        /// relation thresholds sit either side of 0, as everyone else's do, so that 0 is neither.
+        /// </summary>
+        static GTDefine()
+        {
+            Color_Gold = new Color(1f, 0.84f, 0f);
+            Color_white = new Color(1f, 1f, 1f);
+            Color_green = new Color(0f, 1f, 0f);
+            Color_bule = new Color(0f, 0f, 1f);
+            Color_violet = new Color(0.93f, 0.51f, 0.93f);
+            Color_yellow = new Color(1f, 1f, 0f);
+            Color_red = new Color(1f, 0f, 0f);
+            Color_grey = new Color(0.5f, 0.5f, 0.5f);
+            green = "<color=#00FF00>";
+            yellow = "<color=#FFFF00>";
+            red = "<color=#FF0000>";
+            bule = "<color=#0000FF>";
+            orange = "<color=#FFA500>";
+            white = "<color=#FFFFFF>";
+            violet = "<color=#EE82EE>";
+            grey = "<color=#808080>";
+            RELATION_LEVEL_NORM = 1;
+            RELATION_LEVEL_HATE = -1;
+        }
     }
 }

@@ -1,0 +1,43 @@
+extern alias AssemblyCSharp;
+
+using System.Linq;
+using AssemblyCSharp::SolriDor;
+using AssemblyCSharp::SolriDor.Defines;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Part 004's managed data: bit-packed values and the colour and relation defines.</summary>
+    public class Part004DataTests : NativeTest
+    {
+        [Fact]
+        public void Bit_data_values_set_at_different_indexes_read_back_across_word_boundaries()
+        {
+            var bits = new BitData();
+
+            bits.SetBitData(40, 3);
+            bits.SetBitData(28, 0xAB);
+            bits.SetBitData(8, 5);
+            bits.SetBitData(16, 3);
+
+            Assert.Equal((5, 3, 0xAB, 3), (bits.GetBitData(8, 8), bits.GetBitData(16, 8), bits.GetBitData(28, 8), bits.GetBitData(40, 8)));
+        }
+
+        [Fact]
+        public void Quality_tiers_text_tags_read_back_as_their_own_item_colours()
+        {
+            Color[] tiers = Enumerable.Range(0, 5).Select(GTDefine.GetItemColor).ToArray();
+
+            Assert.Equal(tiers, Enumerable.Range(0, 5).Select(t => GTDefine.GetStringColor(GTDefine.GetTextColor(t) + "剑")));
+            Assert.Equal(5, tiers.Distinct().Count());
+            Assert.Equal(GTDefine.Color_grey, GTDefine.GetStringColor(GTDefine.violet + GTDefine.grey + "离线"));
+        }
+
+        [Fact]
+        public void The_players_relation_0_is_neither_friendly_nor_hostile()
+        {
+            Assert.Equal(("", "平易近人", "盛气凌人"), (GTDefine.FeelingWithPlayer(0, true), GTDefine.FeelingWithPlayer(1, true), GTDefine.FeelingWithPlayer(-1, true)));
+        }
+    }
+}
