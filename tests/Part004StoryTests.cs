@@ -70,19 +70,41 @@ namespace Tests
             Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == "NativeMethodInfoPtr_OnDayChange_Public_Void_0");
         }
 
+        private static T Field<T>(StoryManager manager, string name) => (T)typeof(StoryManager).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
+
+        private static void ClearConfigCache() =>
+            ((System.Collections.IDictionary)typeof(ConfigContainer).GetField("cache", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+
         [Fact]
-        public void LoadConfig_ReadsTheShippedStoryConfigFiles()
+        public void NewGame_LoadsAStoryConfigWithGroupsAndIndexesTheirGraphs()
         {
-            StoryManager manager = Manager();
-            manager.NewNoteList = new Il2CppSystem.Collections.Generic.List<StoryGraph>();
-            manager.TalkingNpcAtMap = new Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<TalkToNpcCondition>>();
-            manager.GraphList = new Il2CppSystem.Collections.Generic.Dictionary<string, StoryGraph>();
+            string config = Path.Combine(DataPathUtility.ConfigPath, "Story.json"), shipped = File.ReadAllText(config), graphs = Path.Combine(DataPathUtility.ConfigPath, "Story");
+            Directory.CreateDirectory(graphs);
+            File.WriteAllText(config, "[{\"graphNameList\":[\"g0\"]},{\"graphNameList\":[\"x\",\"g1\"]}]");
+            File.WriteAllText(Path.Combine(graphs, "0.bytes"), "{\"name\":\"g0\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t1\"}}]}");
+            File.WriteAllText(Path.Combine(graphs, "1.bytes"), "{\"name\":\"g1\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.StoryStartPlayNode\"}," +
+                "{\"type\":\"SolriDor.StateMachine.LunarCalendarCondition\"}],\"links\":[{\"from\":0,\"port\":\"conditionPort\",\"to\":1,\"toPort\":\"stateIn\"}]}");
+            ClearConfigCache();
+            try
+            {
+                GameStart.GameScene.Build();
+                Engine.RunFrames(3);
+                GameStart.GameScene.NewGame();
+            }
+            finally
+            {
+                File.WriteAllText(config, shipped);
+                Directory.Delete(graphs, true);
+                ClearConfigCache();
+            }
 
-            Call(manager, "LoadConfig");
-
-            Assert.Empty(manager.StoryConfigData);
-            Assert.Equal(0, manager.StoryGroupConfigList.Count);
-            Assert.Equal(0, manager.GraphList.Count);
+            StoryManager manager = UnityEngine.Object.FindObjectOfType<StoryManager>();
+            Assert.Equal((2, 2), (manager.StoryGroupConfigList.Count, manager.GraphList.Count));
+            Assert.Equal(manager.StoryGroupConfigList[1].Pointer, manager.GraphList["1"].groupData.Pointer);
+            Assert.Equal("1", manager.GraphList["1"].groupData.StoryName);
+            Assert.Single(Field<Dictionary<string, List<Node>>>(manager, "eventNodeDic")["npc1"]);
+            NodePort lunar = Field<Dictionary<Type, List<NodePort>>>(manager, "conditionType2conditionsDic")[typeof(LunarCalendarCondition)].Single();
+            Assert.False(((LunarCalendarCondition)lunar.node).CheckExtra(null));
         }
 
         [Fact]
@@ -105,8 +127,7 @@ namespace Tests
             Assert.Equal(("meet", "t1", false), (events[0].name, events[0].eventTag, events[0].IsNull));
             Assert.True(events[1].IsNull);
             Assert.Same(group, graph.groupData);
-            var index = (Dictionary<string, List<Node>>)typeof(StoryManager).GetField("eventNodeDic", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
-            Assert.Equal(events, index["npc1"].Cast<EventNode>());
+            Assert.Equal(events, Field<Dictionary<string, List<Node>>>(manager, "eventNodeDic")["npc1"].Cast<EventNode>());
         }
 
         [Fact]

@@ -2,7 +2,10 @@
 // scene itself is not in the project): its start-up objects with the fields the scene wires, built
 // asleep and woken root by root as a scene load does, after the assets of Resources/ are loaded
 // and the native members the start passes through have their bodies (NativeStart.cs).
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using SolriDor;
 using TMPro;
 using UnityEngine;
@@ -58,14 +61,21 @@ namespace GameStart
         }
 
         /// <summary>New game from the menu: the menu's "new game" button, the first difficulty
-        /// confirmed, then the game's start, which is native from here on.</summary>
+        /// confirmed, then the game's start, which is native from here on; logs the story config
+        /// the story manager loaded.</summary>
         public static void NewGame()
         {
             Debug.Log("[Start] new game");
             UnityEngine.Object.FindObjectOfType<MainMenuUI>().CreatePlayer();
             GameManager.SetGameDiff(0);
             GameManager.Instance.StartNewGameInternal();
+            StoryManager story = UnityEngine.Object.FindObjectOfType<StoryManager>();
+            Debug.Log($"[Start] story config: {story.StoryGroupConfigList.Count} groups, {story.GraphList.Count} graphs; indexed {Indexed(story, "eventNodeDic")} event nodes, {Indexed(story, "conditionType2conditionsDic")} condition ports");
         }
+
+        /// <summary>How many entries the story manager's index <paramref name="field"/> holds, over all its keys.</summary>
+        private static int Indexed(StoryManager story, string field) =>
+            ((IDictionary)typeof(StoryManager).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(story)).Values.Cast<ICollection>().Sum(c => c.Count);
 
         /// <summary>Prints what the start set up.</summary>
         public static void Report()

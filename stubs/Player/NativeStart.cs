@@ -7,12 +7,17 @@
 //  - SaveObjectGame's constructor: its loose-value dictionaries (GameManager's in-game ints);
 //    SaveObjectGameCharacter's: its created characters (GameBase and GameCharacterManager read them).
 //  - A save container with no factory set makes a plain save object on first use.
+//  - StoryManager's constructor: the native lists its managed piece uses (GraphList, NewNoteList,
+//    TalkingNpcAtMap); a new game's start (GameManager.StartNewGameInternal) has the scene's
+//    StoryManager load the story config (its private LoadConfig, which no code of the game calls
+//    directly).
 //  - MonoSingleton<T>.Instance for the scene's singletons: the scene's object of T (made if the
 //    scene has none, GameCharacterManager with its save container), Init run once on first use.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using SolriDor;
+using SolriDor.StateMachine;
 using UnhollowerBaseLib;
 using UnityEngine;
 using Il2CppDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, int>;
@@ -57,6 +62,19 @@ namespace GameStart
             NativeRuntime.Register("SaveObjectGameCharacter", "NativeMethodInfoPtr__ctor_Public_Void_0", (obj, args) =>
             {
                 new SaveObjectGameCharacter(obj).createdCharacter = new Il2CppSystem.Collections.Generic.Dictionary<int, GameCharacterInstance>();
+                return IntPtr.Zero;
+            });
+            NativeRuntime.Register("StoryManager", "NativeMethodInfoPtr__ctor_Public_Void_0", (obj, args) =>
+            {
+                var story = new StoryManager(obj);
+                story.GraphList = new Il2CppSystem.Collections.Generic.Dictionary<string, StoryGraph>();
+                story.NewNoteList = new Il2CppSystem.Collections.Generic.List<StoryGraph>();
+                story.TalkingNpcAtMap = new Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<TalkToNpcCondition>>();
+                return IntPtr.Zero;
+            });
+            NativeRuntime.Register("GameManager", "NativeMethodInfoPtr_StartNewGameInternal_Private_ETTask_0", (obj, args) =>
+            {
+                ((Action)Delegate.CreateDelegate(typeof(Action), UnityEngine.Object.FindObjectOfType<StoryManager>(), "LoadConfig"))();
                 return IntPtr.Zero;
             });
             Singleton<UIRoot>();

@@ -105,6 +105,8 @@ namespace SolriDor
 					from.Connect(toNode.GetInputPort(toPort) ?? toNode.AddDynamicInput(typeof(object), toPort));
 				}
 			}
+			// As xNode does when a graph loads, each node is initialised once its fields and links are read.
+			nodes.ForEach(node => node.Init());
 			if (graph is StoryGraph storyGraph)
 			{
 				storyGraph.TimeCost = (float)watch.Elapsed.TotalSeconds;
