@@ -250,7 +250,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(All1DemoRandomZ), "Start")]
         [InlineData(typeof(All1DemoUpAndDown), "Start Update")]
-        [InlineData(typeof(All1DemoUrpCamMove), "Start")]
+        [InlineData(typeof(All1DemoUrpCamMove), "Start FixedUpdate")]
         [InlineData(typeof(Demo2AutoScroll), "Start")]
         [InlineData(typeof(DemoCamera), "Awake Update")]
         [InlineData(typeof(DemoItem), "Update")]
@@ -259,6 +259,7 @@ namespace Tests
         [InlineData(typeof(SetGlobalTime), "Start Update")]
         public void Demo_behaviours_reach_the_runtime_from_the_player_loop(Type behaviour, string messages)
         {
+            Engine.Reset();
             int from = NativeRuntime.Calls.Count;
             Component c = new GameObject(behaviour.Name).AddComponent(behaviour);
             Engine.RunFrames(2);

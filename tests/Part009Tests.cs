@@ -249,7 +249,7 @@ namespace Tests
         }
 
         [Fact]
-        public void AdvancedNumberValidator_refuses_a_late_dash_a_leading_point_and_what_is_not_allowed()
+        public void AdvancedNumberValidator_refuses_a_late_dash_a_leading_point_a_second_one_and_what_is_not_allowed()
         {
             var validator = new AdvancedNumberValidator { AllowDecimals = true, AllowNumbersBelowZero = true };
             string text = "5";
@@ -258,6 +258,12 @@ namespace Tests
             pos = 0;
             Assert.Equal('\0', validator.Validate(ref text, ref pos, '.'));
             Assert.Equal("5", text);
+            string twice = "-1.2";
+            pos = 4;
+            Assert.Equal('\0', validator.Validate(ref twice, ref pos, '.'));
+            pos = 0;
+            Assert.Equal('\0', validator.Validate(ref twice, ref pos, '-'));
+            Assert.Equal("-1.2", twice);
 
             var whole = new AdvancedNumberValidator();
             pos = 1;
@@ -281,18 +287,21 @@ namespace Tests
         // ------------------------------------------------------------ UDP broadcaster
 
         [Fact]
-        public void BoundBroadcaster_sends_to_and_receives_from_itself_on_loopback()
+        public void BoundBroadcasters_on_one_loopback_port_each_hear_the_other()
         {
-            using var broadcaster = new BoundBroadcaster(new IPEndPoint(IPAddress.Loopback, 0), IPAddress.Loopback);
-            var received = new TaskCompletionSource<UdpReceiveResult>(TaskCreationOptions.RunContinuationsAsynchronously);
-            broadcaster.StartRecievingData(r => received.TrySetResult(r));
+            // The loopback network's broadcast address: a datagram sent there reaches every socket bound to it on the port.
+            IPAddress loopbackBroadcast = IPAddress.Parse("127.255.255.255");
+            using var first = new BoundBroadcaster(new IPEndPoint(loopbackBroadcast, 0), loopbackBroadcast);
+            using var second = new BoundBroadcaster(new IPEndPoint(loopbackBroadcast, first.Port), loopbackBroadcast);
+            var heard = new[] { new TaskCompletionSource<UdpReceiveResult>(), new TaskCompletionSource<UdpReceiveResult>() };
+            first.StartRecievingData(r => { if (r.Buffer[0] == 2) heard[0].TrySetResult(r); });
+            second.StartRecievingData(r => { if (r.Buffer[0] == 1) heard[1].TrySetResult(r); });
 
-            broadcaster.Send(new byte[] { 1, 2, 3 });
+            first.Send(new byte[] { 1 });
+            second.Send(new byte[] { 2 });
 
-            Assert.True(received.Task.Wait(TimeSpan.FromSeconds(10)), "no datagram came back");
-            Assert.Equal(new byte[] { 1, 2, 3 }, received.Task.Result.Buffer);
-            Assert.Equal(new IPEndPoint(IPAddress.Loopback, broadcaster.Port), received.Task.Result.RemoteEndPoint);
-            Assert.True(broadcaster.IsReceivingData);
+            Assert.True(Task.WaitAll(new Task[] { heard[0].Task, heard[1].Task }, TimeSpan.FromSeconds(10)), "a broadcaster heard nothing from the other");
+            Assert.Equal((first.Port, true), (second.Port, first.IsReceivingData));
         }
 
         [Fact]

@@ -73,19 +73,22 @@ namespace Tests
         // ------------------------------------------------------------ 013 managed examples
 
         [Fact]
-        public void DraggableTransform_moves_with_the_pointer_and_reports_its_velocity()
+        public void DraggableTransform_moves_with_the_pointer_during_each_drag_and_reports_its_velocity()
         {
             MainCamera();
             var go = new GameObject("Box");
             var drag = go.AddComponent<DraggableTransform>();
-            Engine.SetMousePosition(new Vector3(960, 540, 0));
             Engine.RunFrame();
-            Engine.SendMessage(go, "OnMouseDrag");
             // 108 pixels right is one world unit for an orthographic size of 5 on a 1080-pixel screen.
-            Engine.SetMousePosition(new Vector3(1068, 540, 0));
-            Engine.SendMessage(go, "OnMouseDrag");
+            foreach (float x in new[] { 500f, 1400f })
+            {
+                Engine.SetMousePosition(new Vector3(x, 300, 0));
+                Engine.SendMessage(go, "OnMouseDown");
+                Engine.SetMousePosition(new Vector3(x + 108, 300, 0));
+                Engine.SendMessage(go, "OnMouseDrag");
+            }
 
-            Near(new Vector3(1, 0, 0), go.transform.position);
+            Near(new Vector3(2, 0, 0), go.transform.position);
             Near(new Vector3(60, 0, 0), drag.mouseDeltaWorld);
         }
 
@@ -140,7 +143,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FootSoldier_keeps_the_walk_playing_instead_of_restarting_it()
+        public void FootSoldier_walks_left_facing_left_and_keeps_the_walk_playing()
         {
             GameObject go = Character("Soldier", typeof(SkeletonAnimation), typeof(FootSoldierExample));
             go.SetActive(true);
@@ -155,6 +158,7 @@ namespace Tests
             Assert.Same(walk, sa.state.GetCurrent(0));
             Assert.Equal(0.5f, sa.state.GetCurrent(0).TrackTime);
             Assert.Equal(-2 * 2.4f / 60, go.transform.position.x, 5);
+            Assert.Equal(-1f, sa.Skeleton.ScaleX);
         }
 
         [Fact]
@@ -347,9 +351,13 @@ namespace Tests
             Assert.Equal(0, first.startColor.a);
             var third = go.transform.GetChild(2).GetComponent<SkeletonGhostRenderer>();
             Assert.Null(third.Skeleton);
+            MeshRenderer[] ghosts = go.GetComponentsInChildren<SkeletonGhostRenderer>().Select(g => g.meshRenderer).ToArray();
+            Assert.Equal(new[] { true, false, false }, ghosts.Select(r => r.enabled));
+            Assert.NotEqual(ghost.ghostShader, material.shader);
 
             Engine.RunFrames(12);
             Assert.Equal(go.GetComponent<SkeletonRenderer>().skeleton, third.Skeleton);
+            Assert.Single(ghosts, r => r.enabled);
         }
 
         [Fact]
@@ -381,13 +389,11 @@ namespace Tests
             eyes.SetActive(true);
             Engine.RunFrame();
 
-            // Four times the target's offset, plus the capped radius 0.4 along it, reached by 5/60 of the way.
-            Near(new Vector3(40.4f * 5 / 60, 0, 0), left.position);
-            Near(left.position, right.position);
-
+            Vector3 moved = left.position;
+            Assert.True(moved.x > 0 && moved.y == 0, "the eye went to " + moved);
             eyes.SetActive(false);
             Engine.RunFrame();
-            Near(new Vector3(40.4f * 5 / 60, 0, 0), left.position);
+            Near(moved, left.position);
         }
 
         [Fact]

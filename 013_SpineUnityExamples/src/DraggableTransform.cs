@@ -13,6 +13,10 @@ namespace Spine.Unity.Examples {
 		void Update () {
 		}
 
+		void OnMouseDown () {
+			mousePreviousWorld = mainCamera.ScreenToWorldPoint(Input.mousePosition);
+		}
+
 		void OnMouseDrag () {
 			Vector3 mousePreviousScreenPos = mainCamera.WorldToScreenPoint(this.mousePreviousWorld);
 			// Both points are unprojected at the same screen depth, so their difference reflects

@@ -42,7 +42,7 @@ namespace Spine.Unity.Examples {
 					Apply(skeletonAnimation);
 				} else {
 					transform.Translate(-moveSpeed * Time.deltaTime, 0, 0);
-					Apply(skeletonAnimation);
+					skeletonAnimation.Skeleton.ScaleX = -1;
 				}
 
 				// Only switch to the walk animation when track 0 isn't already playing it, since

@@ -60,7 +60,7 @@ namespace Spine.Unity.Examples {
 				go.transform.parent = transform;
 				SkeletonGhostRenderer ghostRenderer = go.GetComponent<SkeletonGhostRenderer>();
 				MeshRenderer goMeshRenderer = go.GetComponent<MeshRenderer>();
-				goMeshRenderer.material = this.meshRenderer.sharedMaterial;
+				goMeshRenderer.material = new Material(this.meshRenderer.sharedMaterial);
 				goMeshRenderer.sortingLayerID = this.meshRenderer.sortingLayerID;
 				// One below the character's order so every ghost draws behind it on the same
 				// sorting layer.
@@ -82,7 +82,7 @@ namespace Spine.Unity.Examples {
 			for (int i = 0; i < maximumGhosts; i++) {
 				r = pool[i].meshRenderer;
 				// Zeroes alpha and disables every ghost each spawn, so only the slot filled below
-				// is set up afresh.
+				// is set up afresh and shown.
 				Color32 c = r.sharedMaterial.GetColor("_Color");
 				c.a = 0;
 				r.sharedMaterial.SetColor("_Color", c);
@@ -95,6 +95,7 @@ namespace Spine.Unity.Examples {
 			pool[poolIndex].meshFilter.mesh = meshFilter.sharedMesh;
 
 			r = pool[poolIndex].meshRenderer;
+			r.enabled = true;
 			r.sharedMaterial.mainTexture = meshRenderer.sharedMaterial.mainTexture;
 			r.sharedMaterial.SetTexture("_MainTex2", meshRenderer.sharedMaterial.mainTexture);
 			r.sharedMaterial.SetFloat("_Fade", textureFade);

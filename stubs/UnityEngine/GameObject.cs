@@ -96,10 +96,11 @@ namespace UnityEngine
             return default;
         }
 
+        /// <summary>The object called on is always searched, as in Unity; its children only while active, unless includeInactive.</summary>
         private static List<T> Collect<T>(GameObject go, bool children, bool includeInactive, List<T> into = null)
         {
+            if (into != null && !includeInactive && !go.activeInHierarchy) return into;
             into ??= new List<T>();
-            if (!includeInactive && !go.activeInHierarchy) return into;
             foreach (Component c in go.G.components)
                 if (c is T t && Alive(c)) into.Add(t);
             if (children)

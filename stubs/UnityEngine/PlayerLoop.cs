@@ -1,8 +1,9 @@
 // Stand-in for Unity (host engine, not rebuilt): the player loop. Engine is the stand-in's own
 // class (not Unity's): the host runs frames with it. A frame advances Time by a fixed step, runs
-// Start (once, on scripts not yet started), Update, the coroutines (Coroutines.cs), LateUpdate,
-// then the destructions that fell due. Unity calls the message methods by name, public or not, on the
-// script's class and its bases (the engine's own classes have none).
+// Start (once, on scripts not yet started), FixedUpdate (once for each fixed step that fell due),
+// Update, the coroutines (Coroutines.cs), LateUpdate, then the destructions that fell due. Unity
+// calls the message methods by name, public or not, on the script's class and its bases (the
+// engine's own classes have none).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -41,6 +42,9 @@ namespace UnityEngine
                 b.C.started = true;
                 Send(b, "Start");
             }
+            for (; Time.fixedTime + Time.fixedDeltaTime <= Time.time + 1e-5f; Time.fixedTime += Time.fixedDeltaTime)
+                foreach (MonoBehaviour b in Scripts())
+                    if (b.C.started && b.C.enabledCalled && Object.Alive(b)) Send(b, "FixedUpdate");
             foreach (MonoBehaviour b in Scripts())
                 if (b.C.started && b.C.enabledCalled && Object.Alive(b)) Send(b, "Update");
             foreach (Routine r in Routines.ToArray())
@@ -55,7 +59,7 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Clears the scene (running OnDisable/OnDestroy as an unload does), the host's assets and the clock.</summary>
+        /// <summary>Clears the scene (running OnDisable/OnDestroy as an unload does), the host's assets, the keys pressed and the clock.</summary>
         public static void Reset()
         {
             foreach (GameObject go in GameObjects())
@@ -66,6 +70,8 @@ namespace UnityEngine
             Log.Clear();
             Exceptions.Clear();
             Assets.Clear();
+            Input.State.held.Clear();
+            Input.State.pressedFrame.Clear();
             Time.Reset();
         }
 

@@ -11,6 +11,9 @@ namespace UnityEngine
         public static float timeScale { get; set; } = 1;
         public static int frameCount { get; private set; }
 
+        /// <summary>The physics step: FixedUpdate runs once for each one that game time passes (0.02 s, Unity's default).</summary>
+        internal static float fixedDeltaTime = 0.02f, fixedTime;
+
         internal static void Advance(float step)
         {
             frameCount++;
@@ -22,7 +25,7 @@ namespace UnityEngine
 
         internal static void Reset()
         {
-            deltaTime = unscaledDeltaTime = time = unscaledTime = 0;
+            deltaTime = unscaledDeltaTime = time = unscaledTime = fixedTime = 0;
             timeScale = 1;
             frameCount = 0;
         }

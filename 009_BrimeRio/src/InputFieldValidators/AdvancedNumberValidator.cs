@@ -25,8 +25,8 @@ namespace BrimeRio.InputFieldValidators
             var dashChars = AllowNumbersBelowZero ? RegexVariables.DashRegex.Matches(currentText).Count : 0;
 
             var numToAdd = RegexVariables.IntRegex.IsMatch(ch + "") ? 1 : 0;
-            var decToAdd = AllowDecimals && RegexVariables.DecimalRegex.IsMatch(ch + "") ? 1 : 0;
-            var dashToAdd = AllowNumbersBelowZero && RegexVariables.DashRegex.IsMatch(ch + "") ? 1 : 0;
+            var decToAdd = AllowDecimals && decChars == 0 && RegexVariables.DecimalRegex.IsMatch(ch + "") ? 1 : 0;
+            var dashToAdd = AllowNumbersBelowZero && dashChars == 0 && RegexVariables.DashRegex.IsMatch(ch + "") ? 1 : 0;
 
             // A dash is only counted at the very start, so "-5" passes but "5-" is rejected.
             if (pos > 0 && (ch + "")?.FirstOrDefault() == '-')

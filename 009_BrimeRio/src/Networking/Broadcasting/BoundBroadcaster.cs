@@ -18,7 +18,9 @@ namespace BrimeRio.Networking.Broadcasting
         /// </summary>
         public BoundBroadcaster(IPEndPoint localEndPoint, IPAddress broadcastAddress)
         {
-            Client = new UdpClient(localEndPoint) { EnableBroadcast = true };
+            Client = new UdpClient(localEndPoint.AddressFamily) { EnableBroadcast = true };
+            Client.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            Client.Client.Bind(localEndPoint);
             Port = ((IPEndPoint)Client.Client.LocalEndPoint).Port;
             BroadcastEndPoint = new IPEndPoint(broadcastAddress, Port);
         }

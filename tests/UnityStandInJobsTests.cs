@@ -1,0 +1,57 @@
+extern alias AssemblyCSharp;
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AssemblyCSharp::ET;
+using AssemblyCSharp::SolriDor;
+using TMPro;
+using UnhollowerBaseLib;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using UIXw = AssemblyCSharp::UIXw;
+
+namespace Tests
+{
+    /// <summary>Jobs of the game's code that rest on the Unity stand-in doing as Unity does (issue 15).</summary>
+    public unsafe class UnityStandInJobsTests : NativeTest
+    {
+        private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
+
+        [Fact]
+        public void Item_HotKey_rebinds_its_hotkey_to_the_key_pressed()
+        {
+            var hotKey = Obj<HotKeyEntity>();
+            new GameObject("region").AddComponent<HotkeySettingRegion>().HotKeys = new Il2CppSystem.Collections.Generic.List<HotKeyEntity>();
+            var row = new GameObject("row").AddComponent<Item_HotKey>();
+            row.NameText = new GameObject("name").AddComponent<TextMeshProUGUI>();
+            row.KeyText = new GameObject("key").AddComponent<TextMeshProUGUI>();
+            row.KeyButtonImage = row.GetComponent<Image>() ?? row.gameObject.AddComponent<Image>();
+            row.Init(hotKey);
+
+            ETTask edit = row.OnClickEditAsync();
+            Engine.SetKey(KeyCode.W, true);
+            Engine.RunFrames(2);
+
+            Assert.Equal((true, KeyCode.W, "W"), (edit.IsCompleted, hotKey.DownKey, row.KeyText.text));
+        }
+
+        [Fact]
+        public void UIXw_Init_shows_the_point_on_its_inactive_views()
+        {
+            var data = Obj<AssemblyCSharp::GameData.AcupointData>();
+            data.jieshuo = "Baihui";
+            UIXw point = new GameObject("point").AddComponent<UIXw>();
+            point.btn = point.gameObject.AddComponent<Button>();
+            GameObject View(string name) => new GameObject(name, typeof(Text));
+            (point.Dxuewei, point.Jihuo, point.DJihuo, point.Select, point.BSelect) = (View("Dxuewei"), View("Jihuo"), View("DJihuo"), View("Select"), View("BSelect"));
+            point.IsComplete = true;
+
+            point.Init(data);
+
+            Assert.Equal(new[] { "Baihui", "Baihui", "Baihui" }, new[] { point.Dxuewei, point.Jihuo, point.Select }.Select(v => v.GetComponent<Text>().text));
+            Assert.Equal((false, true, false), (point.Dxuewei.activeSelf, point.Jihuo.activeSelf, point.Select.activeSelf));
+        }
+    }
+}
