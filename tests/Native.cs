@@ -21,6 +21,19 @@ namespace Tests
             ?? throw new Xunit.Sdk.XunitException("no native call " + field + "; calls: " + string.Join(", ", NativeRuntime.Calls.Select(c => c.ToString())));
 
         public static string Str(IntPtr p) => IL2CPP.Il2CppStringToManaged(p);
+
+        /// <summary>The localisation table GameLoc loads, its rows named by key, with ids 1, 2, ... and SChinese text.</summary>
+        public static void LocTable(params (string key, string text)[] entries)
+        {
+            var table = NativeRuntime.Wrap<AssemblyCSharp::GameData.LocDataScriptObject>(NativeRuntime.NewObject<AssemblyCSharp::GameData.LocDataScriptObject>());
+            Engine.AddAsset("Config/LocDataScriptObject", table);
+            table.LocData = new Il2CppReferenceArray<AssemblyCSharp::GameData.LocData>(entries.Select((e, i) =>
+            {
+                var row = NativeRuntime.Wrap<AssemblyCSharp::GameData.LocData>(NativeRuntime.NewObject<AssemblyCSharp::GameData.LocData>());
+                (row.id, row.fileName, row.SChinese) = (i + 1, e.key, e.text);
+                return row;
+            }).ToArray());
+        }
     }
 
     /// <summary>

@@ -107,7 +107,6 @@ namespace Tests
         [Fact]
         public void A_portrait_with_no_character_is_of_the_one_its_id_makes_and_an_existing_id_hands_its_character_back()
         {
-            Singleton(manager);
             Pool(13, new Dictionary<int, int[]> { [5] = new[] { 25 } });
             Pool(25, null, (0, "c10_face25"));
             Sprite face = Face("c10_face25");

@@ -94,16 +94,8 @@ namespace Tests
         /// <summary>The game's confirm window (GameManager.OnDangerActionConfirm, the first scene's UIManager) and its localisation table.</summary>
         private UIManager.ConfirmBoardGroup Dialogs(params (string key, string text)[] entries)
         {
+            Native.LocTable(entries);
             GameStart.GameScene.Build();
-            var table = Obj<AssemblyCSharp::GameData.LocDataScriptObject>();
-            Engine.AddAsset("Config/LocDataScriptObject", table);
-            var rows = entries.ToDictionary(e => e.key, e =>
-            {
-                AssemblyCSharp::GameData.LocData row = Obj<AssemblyCSharp::GameData.LocData>();
-                row.SChinese = e.text;
-                return row.Pointer;
-            });
-            On("LocDataScriptObject", P + "TryGetData_Public_LocData_String_0", (o, a) => rows.TryGetValue(Native.Str(a[0]), out IntPtr row) ? row : IntPtr.Zero);
             Singleton(typeof(AssemblyCSharp::SolriDor.GameFrameworks.GTSingleton<GameLoc>), new GameLoc());
             return UIManager.Instance.BoardGroup;
         }

@@ -51,18 +51,11 @@ namespace Tests
             return go.GetComponent<T>() ?? go.AddComponent<T>();
         }
 
-        /// <summary>The game's localisation table, read through GameLoc.Instance: key -> SChinese text.</summary>
+        /// <summary>The game's localisation table (<see cref="Native.LocTable"/>), read through GameLoc.Instance and the start's lookup.</summary>
         private GameLoc Loc(params (string key, string text)[] entries)
         {
-            var table = Obj<LocDataScriptObject>();
-            Engine.AddAsset("Config/LocDataScriptObject", table);
-            var rows = entries.ToDictionary(e => e.key, e =>
-            {
-                LocData row = Obj<LocData>();
-                row.SChinese = e.text;
-                return row.Pointer;
-            });
-            On("LocDataScriptObject", P + "TryGetData_Public_LocData_String_0", (o, a) => rows.TryGetValue(Native.Str(a[0]), out IntPtr row) ? row : IntPtr.Zero);
+            GameStart.NativeStart.Install();
+            Native.LocTable(entries);
             var loc = new GameLoc();
             Singleton(typeof(AssemblyCSharp::SolriDor.GameFrameworks.GTSingleton<GameLoc>), loc);
             return loc;
@@ -136,6 +129,7 @@ namespace Tests
         [Fact]
         public void Team_panel_fills_a_pooled_slot_for_each_update_of_the_main_panel_and_a_slot_takes_the_disciple_chosen_for_it()
         {
+            GameStart.GameScene.Build();
             UITeamPanel panel = Script<UITeamPanel>("team", out GameObject go);
             panel.Pellet = Child<RectTransform>(go, "pellet");
             panel.RolePanelBar = Child<RectTransform>(go, "bar");
@@ -157,16 +151,11 @@ namespace Tests
             panel.RolePanelBar.GetComponent<Button>().onClick.Invoke();
             Assert.False(panel.Pellet.gameObject.activeSelf);
 
-            // The second slot's button opens the disciple list as that slot's member; choosing in it opens the vouchers.
-            UIManager ui = new GameObject("UIManager").AddComponent<UIManager>();
-            UIWulinMenu menu = ui.ui.uiwulinMenu = new GameObject("menu").AddComponent<UIWulinMenu>();
-            menu.vouchersPanel = new GameObject("vouchers");
-            menu.vouchersPanel.SetActive(false);
-            Script<UIRolePanel>("list", out GameObject list);
-            Engine.AddAsset(UIConfig.WU_LIN_TU_DI_LIST, list);
+            // The second slot's button opens the shipped disciple list under the scene's UIManager as that slot's member; choosing in it opens the vouchers.
+            UIWulinMenu menu = UIManager.instance.ui.uiwulinMenu;
             panel.RoleChild[1].SelectBtn.onClick.Invoke();
             UIRolePanel member = menu.disciples.Single(d => d.Key == 1).Value;
-            Assert.Equal((ui.transform.Pointer, true), (member.transform.parent.Pointer, member.gameObject.activeSelf));
+            Assert.Equal((UIManager.instance.transform.Pointer, true), (member.transform.parent.Pointer, member.gameObject.activeSelf));
             member.onClick.Invoke(0);
             Assert.True(menu.vouchersPanel.activeSelf);
         }
@@ -262,6 +251,7 @@ namespace Tests
             GameLoc loc = Loc(("greet", "hello\\nworld"));
 
             Assert.Equal("hello\nworld", loc.GetLocString("greet"));
+            Assert.Equal(("hello\nworld", "2"), (loc.GetLocString("1"), loc.GetLocString("2")));
             Assert.True(loc.HasLocString("greet"));
             Assert.False(loc.HasLocString("missing"));
             Assert.Equal(("戒指", "无", "3亿", ""), (GTDefine.GetEquPosition(3), GTDefine.GetEquPosition(5), GTDefine.GetGold(350000000L), GTDefine.GetGold(99999999L)));
@@ -558,7 +548,7 @@ namespace Tests
         [Fact]
         public void A_key_missing_from_the_shipped_table_answers_itself_and_unknown_relations_fall_back()
         {
-            GameStart.Assets.LoadAll();
+            GameStart.GameScene.Build();
             var loc = new GameLoc();
 
             Assert.Equal(("UI_Dialog_AreYouSure", false), (loc.GetLocString("UI_Dialog_AreYouSure"), loc.HasLocString("UI_Dialog_AreYouSure")));

@@ -3,6 +3,7 @@ extern alias AssemblyCSharp;
 using System;
 using System.Linq;
 using AssemblyCSharp::SolriDor;
+using AssemblyCSharp::SolriDor.StateMachine;
 using UnhollowerBaseLib;
 using UnityEngine;
 using Xunit;
@@ -59,6 +60,22 @@ namespace Tests
             Assert.Equal(glow.Pointer, sprite.material.Pointer);
             view.ChangeMat("");
             Assert.Equal(own.Pointer, sprite.material.Pointer);
+        }
+
+        [Fact]
+        public void FirstSceneOpensATutorialNodesPagesInOneShippedTutorialUI()
+        {
+            GameStart.GameScene.Build();
+            var node = (TutorialNode)new StoryGraph().AddNode(typeof(TutorialNode));
+            node.resources = new[] { "Tutorial/a", "Tutorial/b" };
+
+            Assert.Null(node.OnActive());
+            node.OnActive();
+
+            TutorialUI ui = UIManager.instance.GetComponentInChildren<TutorialUI>();
+            Assert.Equal((2, true), (ui.pages.Count, ui.gameObject.activeSelf));
+            Assert.Equal(new[] { "0=Tutorial/a", "1=Tutorial/b" }, ui.pages[1].vars.Select(v => v.Key + "=" + v.Value).ToArray());
+            Assert.Empty(Engine.Exceptions);
         }
 
         [Fact]

@@ -34,7 +34,11 @@ namespace GameStart
             Root(roots, "SplashImageLoadingProgress").AddComponent<SolriDor.Test.SplashImageLoadingProgress>();
             Root(roots, "ShitimuManager").AddComponent<ShitimuManager>();
             Root(roots, "StoryManager").AddComponent<StoryManager>();
-            Root(roots, "UIManager").AddComponent<UIManager>();
+            GameObject uiManager = Root(roots, "UIManager");
+            UIWulinMenu wulinMenu = Child(uiManager, "UIWulinMenu").AddComponent<UIWulinMenu>();
+            wulinMenu.vouchersPanel = Child(wulinMenu.gameObject, "VouchersPanel");
+            wulinMenu.vouchersPanel.SetActive(false);
+            uiManager.AddComponent<UIManager>().ui.uiwulinMenu = wulinMenu;
             Root(roots, "Sys_Fight").AddComponent<Sys_Fight>();
 
             GameObject audio = Root(roots, "GlobalAudioManager");

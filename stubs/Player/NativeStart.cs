@@ -11,11 +11,15 @@
 //    TalkingNpcAtMap); a new game's start (GameManager.StartNewGameInternal) has the scene's
 //    StoryManager load the story config (its private LoadConfig, which no code of the game calls
 //    directly).
+//  - LocDataScriptObject.TryGetData, as the managed FactionDataScriptObject.TryGetData looks up:
+//    a key starting with a digit by its row's id, then any key by its row's name (fileName); the
+//    two indexes are made from the table's rows on first use.
 //  - MonoSingleton<T>.Instance for the scene's singletons: the scene's object of T (made if the
 //    scene has none, GameCharacterManager with its save container), Init run once on first use.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using GameData;
 using SolriDor;
 using SolriDor.StateMachine;
 using UnhollowerBaseLib;
@@ -76,6 +80,24 @@ namespace GameStart
             {
                 ((Action)Delegate.CreateDelegate(typeof(Action), UnityEngine.Object.FindObjectOfType<StoryManager>(), "LoadConfig"))();
                 return IntPtr.Zero;
+            });
+            NativeRuntime.Register("LocDataScriptObject", "NativeMethodInfoPtr_TryGetData_Public_LocData_String_0", (obj, args) =>
+            {
+                var table = new LocDataScriptObject(obj);
+                if (table.nameDict == null)
+                {
+                    table.data = new Il2CppSystem.Collections.Generic.Dictionary<int, LocData>();
+                    table.nameDict = new Il2CppSystem.Collections.Generic.Dictionary<string, LocData>();
+                    foreach (LocData row in table.LocData)
+                    {
+                        table.data[row.id] = row;
+                        table.nameDict[row.fileName] = row;
+                    }
+                }
+                string idOrName = IL2CPP.Il2CppStringToManaged(args[0]);
+                LocData found;
+                if (char.IsNumber(idOrName[0]) && int.TryParse(idOrName, out int id) && table.data.TryGetValue(id, out found)) return found.Pointer;
+                return table.nameDict.TryGetValue(idOrName, out found) ? found.Pointer : IntPtr.Zero;
             });
             Singleton<UIRoot>();
             Singleton<StoryManager>();
