@@ -36,7 +36,6 @@ namespace Tests
         public void TranslucentImage_proxies_reach_runtime_and_static_field_round_trips()
         {
             IntPtr mesh = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Mesh>.NativeClassPtr);
-            Native.On("ScalableBlur", "NativeMethodInfoPtr_get_Material_Public_Virtual_Final_New_get_Material_0", (obj, args) => IntPtr.Zero);
             var blur = new ScalableBlur();
             blur.config = new ScalableBlurConfig(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScalableBlurConfig>.NativeClassPtr));
             Extensions.fullscreenTriangle = new Mesh(mesh);

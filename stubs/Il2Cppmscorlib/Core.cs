@@ -3,10 +3,12 @@
 // into one assembly with part 008, whose String and DateTimeFormatInfo are partial halves.
 using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         static Object()
@@ -39,6 +41,7 @@ namespace Il2CppSystem
         public unsafe T Unbox<T>() where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(Pointer);
     }
 
+    [StructLayout(LayoutKind.Sequential)]
     public class ValueType : Object
     {
         static ValueType()
@@ -145,7 +148,7 @@ namespace Il2CppSystem
             System.Delegate d = NativeRuntime.DelegateOf(Pointer);
             if (d != null)
             {
-                object r = d.DynamicInvoke(args);
+                object r = NativeRuntime.DynamicInvoke(d, args);
                 if (r == null) return IntPtr.Zero;
                 if (r.GetType().IsValueType) return BoxManaged(r);
                 return NativeRuntime.PointerOf(r);

@@ -96,6 +96,11 @@ namespace UnhollowerBaseLib
         {
         }
 
+        /// <summary>An int length would otherwise bind to the pointer constructor (IntPtr is nint).</summary>
+        public Il2CppReferenceArray(int size) : base(Allocate(size))
+        {
+        }
+
         public Il2CppReferenceArray(T[] arr) : base(Allocate(arr.Length))
         {
             for (int i = 0; i < arr.Length; i++) this[i] = arr[i];

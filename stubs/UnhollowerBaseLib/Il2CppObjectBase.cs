@@ -2,9 +2,13 @@
 using System;
 using System.Collections.Concurrent;
 using System.Reflection;
+using System.Runtime.InteropServices;
 
 namespace UnhollowerBaseLib
 {
+    // Sequential, as the proxies of native value types ([StructLayout(Sequential)] classes) need
+    // their whole base chain to be.
+    [StructLayout(LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         public IntPtr Pointer { get; private set; }
@@ -12,13 +16,27 @@ namespace UnhollowerBaseLib
         public Il2CppObjectBase(IntPtr pointer)
         {
             Pointer = pointer;
-            // A managed class deriving from a proxy gets its native object through the proxy's
-            // constructor; having no (IntPtr) constructor itself, it is the one object of its pointer.
-            if (pointer != IntPtr.Zero && !Wrappable.GetOrAdd(GetType(), t => t.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null) != null))
-                NativeRuntime.RegisterManaged(this);
+            // A managed class deriving from a proxy (no (IntPtr) constructor, or state in its own
+            // fields) is the one object of its pointer: the first made is registered, and a wrapper
+            // that a proxy makes later (new T(pointer)) takes that object's fields.
+            if (pointer == IntPtr.Zero || !KeepsState.GetOrAdd(GetType(), IsManaged)) return;
+            Il2CppObjectBase one = NativeRuntime.Managed(pointer);
+            if (one == null || !GetType().IsInstanceOfType(one)) NativeRuntime.RegisterManaged(this);
+            else
+                for (Type t = GetType(); t != typeof(Il2CppObjectBase); t = t.BaseType)
+                    foreach (FieldInfo f in t.GetFields(Declared)) f.SetValue(this, f.GetValue(one));
         }
 
-        private static readonly ConcurrentDictionary<Type, bool> Wrappable = new ConcurrentDictionary<Type, bool>();
+        private const BindingFlags Declared = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+        private static readonly ConcurrentDictionary<Type, bool> KeepsState = new ConcurrentDictionary<Type, bool>();
+
+        private static bool IsManaged(Type type)
+        {
+            if (NativeRuntime.PointerConstructor(type) == null) return true;
+            for (Type t = type; t != typeof(Il2CppObjectBase); t = t.BaseType)
+                if (t.GetFields(Declared).Length > 0) return true;
+            return false;
+        }
 
         /// <summary>Managed classes (no IntPtr constructor) get a native object of their own class.</summary>
         protected Il2CppObjectBase()

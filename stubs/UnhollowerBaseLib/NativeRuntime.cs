@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 
 namespace UnhollowerBaseLib
@@ -171,7 +172,7 @@ namespace UnhollowerBaseLib
         private static readonly Dictionary<IntPtr, NativeBody> Bodies = new Dictionary<IntPtr, NativeBody>();
         private static readonly Dictionary<string, NativeBody> BodiesByName = new Dictionary<string, NativeBody>();
         private static readonly Dictionary<(IntPtr, Type), object> SideTable = new Dictionary<(IntPtr, Type), object>();
-        private static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> ManagedObjects = new Dictionary<IntPtr, WeakReference<Il2CppObjectBase>>();
+        private static readonly Dictionary<IntPtr, Il2CppObjectBase> ManagedObjects = new Dictionary<IntPtr, Il2CppObjectBase>();
         private static readonly IntPtr ZeroBox = (IntPtr)NativeMemory.AllocZeroed(4096);
 
         /// <summary>Every call that reached the runtime, oldest first.</summary>
@@ -618,13 +619,14 @@ namespace UnhollowerBaseLib
 
         public static void RegisterManaged(Il2CppObjectBase o)
         {
-            lock (Gate) ManagedObjects[o.Pointer] = new WeakReference<Il2CppObjectBase>(o);
+            lock (Gate) ManagedObjects[o.Pointer] = o;
         }
 
-        /// <summary>The managed object made with the pointer, if a managed class allocated it.</summary>
+        /// <summary>The one object of the pointer, if a managed class made or first wrapped it; held
+        /// as long as its native object, which is never freed.</summary>
         public static Il2CppObjectBase Managed(IntPtr obj)
         {
-            lock (Gate) return ManagedObjects.TryGetValue(obj, out var w) && w.TryGetTarget(out var o) ? o : null;
+            lock (Gate) return ManagedObjects.TryGetValue(obj, out var o) ? o : null;
         }
 
         /// <summary>A wrapper of type <paramref name="t"/> over a native object (the managed object
@@ -636,12 +638,15 @@ namespace UnhollowerBaseLib
             Il2CppObjectBase managed = Managed(obj);
             if (managed != null && t.IsInstanceOfType(managed)) return managed;
             if (t.IsValueType) return Marshal.PtrToStructure(Unbox(obj), t);
-            ConstructorInfo ctor = t.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null);
+            ConstructorInfo ctor = PointerConstructor(t);
             if (ctor == null) throw new InvalidCastException(t + " has no (IntPtr) constructor to wrap a native object");
             return ctor.Invoke(new object[] { obj });
         }
 
         public static T Wrap<T>(IntPtr obj) => (T)Wrap(typeof(T), obj);
+
+        /// <summary>The (IntPtr) constructor that wraps a native object, if the type has one.</summary>
+        public static ConstructorInfo PointerConstructor(Type t) => t.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null);
 
         public static IntPtr PointerOf(object o) => o switch
         {
@@ -731,7 +736,7 @@ namespace UnhollowerBaseLib
                 IntPtr slot = args[i];
                 values[i] = t.IsValueType ? Marshal.PtrToStructure(slot, t) : Wrap(t, slot);
             }
-            object result = d.DynamicInvoke(values);
+            object result = DynamicInvoke(d, values);
             if (result == null) return IntPtr.Zero;
             Type rt = result.GetType();
             if (rt.IsValueType)
@@ -742,6 +747,20 @@ namespace UnhollowerBaseLib
                 return Box(klass, tmp);
             }
             return PointerOf(result);
+        }
+
+        /// <summary>Calls a managed delegate; an exception it throws comes out as thrown, not wrapped.</summary>
+        public static object DynamicInvoke(Delegate d, object[] args)
+        {
+            try
+            {
+                return d.DynamicInvoke(args);
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Throw(e.InnerException);
+                throw;
+            }
         }
 
         /// <summary>A native System.Exception carrying <paramref name="message"/>.</summary>

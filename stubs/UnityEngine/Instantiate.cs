@@ -88,7 +88,7 @@ namespace UnityEngine
         private static unsafe Object CloneInstance(Object o)
         {
             ClassRecord klass = NativeRuntime.ClassOfObject(o.Pointer);
-            Object copy = ReferenceEquals(NativeRuntime.Managed(o.Pointer), o)
+            Object copy = NativeRuntime.PointerConstructor(o.GetType()) == null
                 ? (Object)Activator.CreateInstance(o.GetType(), true)
                 : (Object)NativeRuntime.Wrap(o.GetType(), IL2CPP.il2cpp_object_new(klass.Handle));
             int size = klass.InstanceSize - NativeRuntime.HeaderSize;

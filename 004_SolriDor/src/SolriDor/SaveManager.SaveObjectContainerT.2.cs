@@ -36,7 +36,7 @@ namespace SolriDor
 				IntPtr exc = default(IntPtr);
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveData, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return result == IntPtr.Zero ? null : (T)Activator.CreateInstance(typeof(T), result);
+				return IL2CPP.PointerToValueGeneric<T>(result, false, false);
 			}
 		}
 
