@@ -36,9 +36,6 @@ namespace Tests
             Singleton(typeof(AssemblyCSharp::MonoSingleton<PlayerTeamManager>), team.Pointer);
             On("PlayerTeamManager", P + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (o, a) => player.Pointer);
             On("PlayerTeamManager", P + "GetLoyalToFactionID_Public_Int32_0", (o, a) => NativeRuntime.Box(9));
-            var resources = new ResourceManager();
-            NativeRuntime.RegisterManaged(resources);
-            Singleton(typeof(GTSingleton<ResourceManager>), resources.Pointer);
             GameStart.NativeStart.Install();
             manager = GameCharacterManager.Instance;
             save = manager.dataContainer.SaveData;

@@ -96,7 +96,6 @@ namespace Tests
         {
             Native.LocTable(entries);
             GameStart.GameScene.Build();
-            Singleton(typeof(AssemblyCSharp::SolriDor.GameFrameworks.GTSingleton<GameLoc>), new GameLoc());
             return UIManager.Instance.BoardGroup;
         }
 

@@ -56,9 +56,7 @@ namespace Tests
         {
             GameStart.NativeStart.Install();
             Native.LocTable(entries);
-            var loc = new GameLoc();
-            Singleton(typeof(AssemblyCSharp::SolriDor.GameFrameworks.GTSingleton<GameLoc>), loc);
-            return loc;
+            return GameLoc.Instance;
         }
 
         /// <summary>A UI root whose canvas holds the five layer objects, found as UIRoot.Instance.</summary>
@@ -549,7 +547,7 @@ namespace Tests
         public void A_key_missing_from_the_shipped_table_answers_itself_and_unknown_relations_fall_back()
         {
             GameStart.GameScene.Build();
-            var loc = new GameLoc();
+            GameLoc loc = GameLoc.Instance;
 
             Assert.Equal(("UI_Dialog_AreYouSure", false), (loc.GetLocString("UI_Dialog_AreYouSure"), loc.HasLocString("UI_Dialog_AreYouSure")));
             Assert.Equal(("他", "平易近人", ""), (GTDefine.GetRelationStr(5), GTDefine.GetRelationStr(5, false, true), GTDefine.FeelingWithPlayer(0)));

@@ -16,6 +16,8 @@
 //    two indexes are made from the table's rows on first use.
 //  - MonoSingleton<T>.Instance for the scene's singletons: the scene's object of T (made if the
 //    scene has none, GameCharacterManager with its save container), Init run once on first use.
+//  - GTSingleton<T>.Instance for the game's plain singletons (GameLoc, ResourceManager, ...): one T,
+//    made on first use.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -103,7 +105,16 @@ namespace GameStart
             Singleton<StoryManager>();
             Singleton<GameCharacterManager>(m => m.dataContainer = NewContainer<SaveObjectGameCharacter>());
             Singleton<GlobalAudioManager>();
+            foreach (Type t in typeof(GameLoc).Assembly.GetTypes())
+                if (!t.IsGenericTypeDefinition && t.BaseType is { IsGenericType: true } b && b.GetGenericTypeDefinition() == typeof(SolriDor.GameFrameworks.GTSingleton<>) && b.GetGenericArguments()[0] == t)
+                    NativeRuntime.Register(InstanceHandle(b), (obj, args) =>
+                    {
+                        if (!singletons.TryGetValue(t, out IntPtr p)) singletons[t] = p = ((Il2CppObjectBase)Activator.CreateInstance(t)).Pointer;
+                        return p;
+                    });
         }
+
+        private static IntPtr InstanceHandle(Type singleton) => (IntPtr)singleton.GetField("NativeMethodInfoPtr_get_Instance_Public_Static_T_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
         private static SaveObjectContainer<T> NewContainer<T>() where T : SaveObjectBase, new()
         {
@@ -114,8 +125,7 @@ namespace GameStart
 
         private static void Singleton<T>(Action<T> made = null) where T : MonoSingleton<T>
         {
-            var handle = (IntPtr)typeof(MonoSingleton<T>).GetField("NativeMethodInfoPtr_get_Instance_Public_Static_T_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            NativeRuntime.Register(handle, (obj, args) =>
+            NativeRuntime.Register(InstanceHandle(typeof(MonoSingleton<T>)), (obj, args) =>
             {
                 if (singletons.TryGetValue(typeof(T), out IntPtr p) && NativeRuntime.Managed(p) is T known && known != null) return p;
                 T instance = UnityEngine.Object.FindObjectOfType<T>();
