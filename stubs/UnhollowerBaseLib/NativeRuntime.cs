@@ -73,11 +73,8 @@ namespace UnhollowerBaseLib
             foreach (Assembly a in assemblies)
             {
                 if (a.IsDynamic || a.GetName().Name + ".dll" != Assembly) continue;
-                Type[] types;
-                try { types = a.GetTypes(); }
-                catch (ReflectionTypeLoadException e) { types = e.Types; }
-                foreach (Type t in types)
-                    if (t != null && t.Name == Name && t.IsAbstract && t.IsSealed) return t;
+                foreach (Type t in a.GetTypes())
+                    if (t.Name == Name && t.IsAbstract && t.IsSealed) return t;
             }
             return null;
         }
