@@ -17,26 +17,28 @@ namespace Tests
     {
         public override void Dispose()
         {
-            AttributeGroupHandler.Groups.Clear();
             FactionStateMachine.Player.currentState.faction = null;
             FactionStateMachine.Player.currentState.OnStateTaskEnd = null;
             base.Dispose();
         }
 
-        /// <summary>The player's character, the owner of every story node.</summary>
+        /// <summary>The player's character, the owner of every story node, in the start's scene.</summary>
         private GameCharacterInstance Player()
         {
             Singleton<PlayerTeamManager>();
             var character = NativeRuntime.Wrap<GameCharacterInstance>(NativeRuntime.NewObject<GameCharacterInstance>());
             On("PlayerTeamManager", P + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (obj, args) => character.Pointer);
+            GameStart.NativeStart.Install();
             return character;
         }
 
-        private static AttributeGroup Group(string name, params (string name, double value)[] attributes)
+        /// <summary>A partner: the character of that id in the start's character manager, with these attributes in its group.</summary>
+        private static AttributeGroup Partner(int id, params (string name, double value)[] attributes)
         {
-            var group = new AttributeGroup { name = name };
-            foreach (var a in attributes) group.Add(new CharacterAttribute(a.name, a.value));
-            return group;
+            var partner = NativeRuntime.Wrap<GameCharacterInstance>(NativeRuntime.NewObject<GameCharacterInstance>());
+            GameCharacterManager.Instance.dataContainer.SaveData.createdCharacter.Add(id, partner);
+            foreach (var a in attributes) partner.GetHpgroup().Add(new CharacterAttribute(a.name, a.value));
+            return partner.GetHpgroup();
         }
 
         private static ChangePropertyNode Property(Selection selection, string type, PropMode mode, int num, float per = 0f, int index = -1)
@@ -48,16 +50,29 @@ namespace Tests
         }
 
         [Fact]
+        public void ChangeProperty_ChangesTheCharacterOfThePartnersIdInTheStartsManager()
+        {
+            Player();
+            Partner(6, ("力量", 40));
+            Partner(5, ("力量", 30));
+
+            Property(Selection.代入成员, "力量", PropMode.基础, 7).OnResult();
+
+            var characters = GameCharacterManager.Instance;
+            Assert.Equal((7d, 40d), (characters.GetCharacter(5).GetHpgroup()["力量"].GetBaseValue(), characters.GetCharacter(6).GetHpgroup()["力量"].GetBaseValue()));
+        }
+
+        [Fact]
         public void ChangeProperty_HealthOfPartner_AlsoChangesTheOwnersMaximum()
         {
             GameCharacterInstance player = Player();
             player.GetHpgroup().Add(new CharacterAttribute("最大生命值", 100));
-            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 30), ("生命值", 100));
+            AttributeGroup group = Partner(5, ("力量", 30), ("生命值", 100));
 
             Property(Selection.代入成员, "生命值", PropMode.基础, 150).OnResult();
 
-            Assert.Equal(150, AttributeGroupHandler.Groups[5]["生命值"].GetBaseValue());
-            Assert.Equal(30, AttributeGroupHandler.Groups[5]["力量"].GetBaseValue());
+            Assert.Equal(150, group["生命值"].GetBaseValue());
+            Assert.Equal(30, group["力量"].GetBaseValue());
             Assert.Equal(150, player.GetHpgroup()["最大生命值"].GetBaseValue());
         }
 
@@ -70,11 +85,11 @@ namespace Tests
         public void ChangeProperty_ValueModes(PropMode mode, int num, float per, double expectedBase, double expectedCurrent)
         {
             Player();
-            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 200));
+            AttributeGroup group = Partner(5, ("力量", 200));
 
             Property(Selection.代入成员, "力量", mode, num, per).OnResult();
 
-            CharacterAttribute strength = AttributeGroupHandler.Groups[5]["力量"];
+            CharacterAttribute strength = group["力量"];
             Assert.Equal(expectedBase, strength.GetBaseValue(), 3);
             Assert.Equal(expectedCurrent, strength.ModifyValue, 3);
         }
@@ -83,12 +98,12 @@ namespace Tests
         public void ChangeProperty_MaximumModeWithZero_ClearsTheBonusAndResetsTheValue()
         {
             Player();
-            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 200));
-            AttributeGroupHandler.Groups[5]["力量"].AddBonusValue(40);
+            AttributeGroup group = Partner(5, ("力量", 200));
+            group["力量"].AddBonusValue(40);
 
             Property(Selection.代入成员, "力量", PropMode.最大, 0).OnResult();
 
-            CharacterAttribute strength = AttributeGroupHandler.Groups[5]["力量"];
+            CharacterAttribute strength = group["力量"];
             Assert.Equal((0d, 200d), (strength.GetBonusValue(), strength.GetValue()));
         }
 
@@ -96,22 +111,22 @@ namespace Tests
         public void ChangeProperty_Index_PicksTheAttributeByPositionWhateverItsName()
         {
             Player();
-            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 30), ("身法", 40));
+            AttributeGroup group = Partner(5, ("力量", 30), ("身法", 40));
 
             Property(Selection.代入成员, "力量", PropMode.基础, 7, index: 1).OnResult();
 
-            Assert.Equal((30d, 7d), (AttributeGroupHandler.Groups[5]["力量"].GetBaseValue(), AttributeGroupHandler.Groups[5]["身法"].GetBaseValue()));
+            Assert.Equal((30d, 7d), (group["力量"].GetBaseValue(), group["身法"].GetBaseValue()));
         }
 
         [Fact]
         public void ChangeProperty_IndexOutOfRange_LogsAnErrorAndChangesNothing()
         {
             Player();
-            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 30));
+            AttributeGroup group = Partner(5, ("力量", 30));
 
             Property(Selection.代入成员, "力量", PropMode.基础, 7, index: 1).OnResult();
 
-            Assert.Equal(30, AttributeGroupHandler.Groups[5]["力量"].GetBaseValue());
+            Assert.Equal(30, group["力量"].GetBaseValue());
             Assert.Contains("Error: 左侧生效属性系统按钮数量为1而索引设置为1，不存在此属性 ", Engine.Log);
         }
 
@@ -120,11 +135,11 @@ namespace Tests
         {
             GameCharacterInstance player = Player();
             player.GetHpgroup().Add(new CharacterAttribute("最大生命值", 100));
-            AttributeGroupHandler.Groups[6] = Group("阿青", ("生命值", 100));
+            AttributeGroup group = Partner(6, ("生命值", 100));
 
             Property(Selection.代入成员, "生命值", PropMode.基础, 150).OnResult();
 
-            Assert.Equal((100d, 100d), (AttributeGroupHandler.Groups[6]["生命值"].GetBaseValue(), player.GetHpgroup()["最大生命值"].GetBaseValue()));
+            Assert.Equal((100d, 100d), (group["生命值"].GetBaseValue(), player.GetHpgroup()["最大生命值"].GetBaseValue()));
         }
 
         [Theory]
@@ -134,8 +149,8 @@ namespace Tests
         public void ChangeProperty_ReadMember_WritesTheValueIntoThePartnersBlock(PropMode mode, float per, int expected)
         {
             Player();
-            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 50));
-            AttributeGroupHandler.Groups[5]["力量"].AddBonusValue(20);
+            AttributeGroup group = Partner(5, ("力量", 50));
+            group["力量"].AddBonusValue(20);
 
             Property(Selection.读取成员, "力量", mode, 0, per).OnResult();
 
@@ -146,11 +161,11 @@ namespace Tests
         public void ChangeProperty_IntoRole_GivesTheOwnerThePartnersGroup()
         {
             GameCharacterInstance player = Player();
-            AttributeGroupHandler.Groups[5] = Group("阿青", ("力量", 50));
+            AttributeGroup group = Partner(5, ("力量", 50));
 
             Property(Selection.代入角色, "力量", PropMode.基础, 0).OnResult();
 
-            Assert.Same(AttributeGroupHandler.Groups[5], player.GetHpgroup());
+            Assert.Same(group, player.GetHpgroup());
         }
 
         private ChangeHpNode Hp(GameCharacterInstance player, int hp)

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 namespace SolriDor
 {
 	/// <summary>
-	/// A character's attributes (CharacterAttribute) in button order, found by index or by name;
-	/// the partner's <see cref="name"/> is what story nodes pick it by (idh).
+	/// A character's attributes (CharacterAttribute) in button order, found by index or by name.
 	/// </summary>
 	public class AttributeGroup : List<CharacterAttribute>
 	{
-		public string name;
-
 		public List<CharacterAttribute> CharacterAttributes => this;
 
 		/// <summary>The first attribute of that name; null when there is none.</summary>

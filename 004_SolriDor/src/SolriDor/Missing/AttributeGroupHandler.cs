@@ -4,20 +4,19 @@ using System.Collections.Generic;
 namespace SolriDor
 {
 	/// <summary>
-	/// The attribute groups story nodes change (ChangePropertyNode): the partners' groups by id,
-	/// and each character's own group (its hp group, holding health, energy and their maximums).
+	/// The attribute groups story nodes change (ChangePropertyNode): each character's own group (its
+	/// hp group, holding health, energy and their maximums); a partner's is that of the game's
+	/// character of the partner's id.
 	/// </summary>
 	public static class AttributeGroupHandler
 	{
-		public static readonly Dictionary<int, AttributeGroup> Groups = new Dictionary<int, AttributeGroup>();
-
 		/// <summary>Each character's own group, by the character's pointer (one object per pointer).</summary>
 		private static readonly Dictionary<IntPtr, AttributeGroup> characterGroups = new Dictionary<IntPtr, AttributeGroup>();
 
-		/// <summary>The partner's group; null when that id has none.</summary>
+		/// <summary>The group of the character of that instance id (GameBase); null when there is none.</summary>
 		public static AttributeGroup GetAttributeGroupById(int id)
 		{
-			return Groups.TryGetValue(id, out AttributeGroup group) ? group : null;
+			return GameBase.CurActivie?.GetHumanBase(id)?.GetHpgroup();
 		}
 
 		/// <summary>The character's own group, an empty one until it has attributes.</summary>

@@ -1,20 +1,18 @@
-using System.Linq;
-
 namespace SolriDor.StateMachine
 {
-	/// <summary>Partner names and ids: those of the partners' attribute groups (AttributeGroupHandler.Groups).</summary>
+	/// <summary>Partner names and ids: those of the game's characters (GameBase), full name and instance id, as the NPC nodes sync theirs.</summary>
 	public static class idh
 	{
-		/// <summary>The id of the partner of that name; -1 when there is none.</summary>
+		/// <summary>The id of the character of that name; -1 when there is none.</summary>
 		public static int FindId(string name)
 		{
-			return AttributeGroupHandler.Groups.Where(x => x.Value.name == name).Select(x => x.Key).DefaultIfEmpty(-1).First();
+			return GameBase.CurActivie?.GetHuman(name)?.InstanceId ?? -1;
 		}
 
-		/// <summary>The name of the partner of that id; null when there is none.</summary>
+		/// <summary>The name of the character of that id; null when there is none.</summary>
 		public static string FindName(int id)
 		{
-			return AttributeGroupHandler.GetAttributeGroupById(id)?.name;
+			return GameBase.CurActivie?.GetHumanBase(id)?.FullName;
 		}
 	}
 }
