@@ -143,6 +143,21 @@ namespace Tests
         }
 
         [Fact]
+        public void FootSoldier_blinks_after_three_seconds_for_its_blink_duration()
+        {
+            GameObject go = Character("Soldier", typeof(SkeletonAnimation), typeof(FootSoldierExample));
+            go.SetActive(true);
+            Spine.Slot eyes = go.GetComponent<SkeletonAnimation>().skeleton.FindSlot("eyes");
+            Engine.RunFrames(175);
+            Assert.Equal("eyes-open", eyes.Attachment.Name);
+
+            Engine.RunFrames(8);
+            Assert.Equal("eyes-blink", eyes.Attachment.Name);
+            Engine.RunFrames(12);
+            Assert.Equal("eyes-open", eyes.Attachment.Name);
+        }
+
+        [Fact]
         public void FootSoldier_walks_left_facing_left_and_keeps_the_walk_playing()
         {
             GameObject go = Character("Soldier", typeof(SkeletonAnimation), typeof(FootSoldierExample));
@@ -376,21 +391,24 @@ namespace Tests
         }
 
         [Fact]
-        public void SkeletonUtilityEyeConstraint_moves_the_eyes_toward_the_target_each_frame()
+        public void SkeletonUtilityEyeConstraint_moves_each_eye_from_its_origin_toward_the_target_by_its_radius()
         {
             var rig = new GameObject("Spineboy", typeof(SkeletonUtility));
             var eyes = Inactive("Eyes");
             eyes.transform.SetParent(rig.transform, false);
             var constraint = eyes.AddComponent<SkeletonUtilityEyeConstraint>();
             Transform left = new GameObject("Left").transform, right = new GameObject("Right").transform;
+            left.position = new Vector3(-0.3f, 2, 0);
+            right.position = new Vector3(0.3f, 2, 0);
             constraint.eyes = new[] { left, right };
             constraint.target = new GameObject("Target").transform;
-            constraint.target.position = new Vector3(10, 0, 0);
+            constraint.target.position = new Vector3(6, 2, 0);
             eyes.SetActive(true);
-            Engine.RunFrame();
+            Engine.RunFrames(120);
 
+            Near(new Vector3(0.1f, 2, 0), left.position);
+            Near(new Vector3(0.7f, 2, 0), right.position);
             Vector3 moved = left.position;
-            Assert.True(moved.x > 0 && moved.y == 0, "the eye went to " + moved);
             eyes.SetActive(false);
             Engine.RunFrame();
             Near(moved, left.position);

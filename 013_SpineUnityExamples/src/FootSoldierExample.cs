@@ -22,6 +22,7 @@ namespace Spine.Unity.Examples {
 
 		void Awake () {
 			skeletonAnimation = GetComponent<SkeletonAnimation>();
+			StartCoroutine(Blink());
 		}
 
 		void Apply (SkeletonRenderer skeletonRenderer) {

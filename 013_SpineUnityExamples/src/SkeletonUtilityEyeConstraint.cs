@@ -12,7 +12,15 @@ namespace Spine.Unity.Examples {
 		public Vector3[] origins;
 		public Vector3 centerPoint;
 
-		protected override void OnEnable () { base.OnEnable(); }
+		protected override void OnEnable () {
+			base.OnEnable();
+			origins = new Vector3[eyes.Length];
+			centerPoint = Vector3.zero;
+			for (int i = 0; i < eyes.Length; i++) {
+				origins[i] = eyes[i].position;
+				centerPoint += origins[i] / eyes.Length;
+			}
+		}
 		protected override void OnDisable () { base.OnDisable(); }
 		public override void DoUpdate () {
 			if (target != null) {
@@ -22,11 +30,11 @@ namespace Spine.Unity.Examples {
 			// Offset is capped by the target's distance from centerPoint, so a target closer than
 			// radius shrinks it toward zero.
 			float dynamicRadius = Mathf.Min(radius, (centerPoint - targetPosition).magnitude);
-			Vector3 arcDir = (targetPosition - transform.position).normalized;
+			Vector3 arcDir = (targetPosition - centerPoint).normalized;
 
 			for (int i = 0; i < eyes.Length; i++) {
 				Transform eye = eyes[i];
-				Vector3 eyeTargetPosition = transform.position + ((targetPosition - transform.position) * 4);
+				Vector3 eyeTargetPosition = origins[i];
 
 				eyeTargetPosition.x += (arcDir.x * dynamicRadius);
 				eyeTargetPosition.y += (arcDir.y * dynamicRadius);
