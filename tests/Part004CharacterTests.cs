@@ -39,8 +39,6 @@ namespace Tests
             GameStart.NativeStart.Install();
             manager = GameCharacterManager.Instance;
             save = manager.dataContainer.SaveData;
-            int nextId = 7;
-            On("SaveObjectGameCharacter", P + "GetNewInstanceId_Public_Int32_0", (o, a) => NativeRuntime.Box(nextId++));
         }
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
@@ -81,10 +79,10 @@ namespace Tests
 
             GameCharacterInstance made = manager.CreateCharacter(10, 5);
 
-            GameCharacterInstance found = manager.GetCharacter(7);
+            GameCharacterInstance found = manager.GetCharacter(1);
             Assert.Equal(made.Pointer, found.Pointer);
             Assert.Equal(look.Pointer, found.templete.Pointer);
-            Assert.Null(manager.GetCharacter(8));
+            Assert.Null(manager.GetCharacter(2));
             Assert.Same(face, GameCharacterManager.GetPortrait(out string name, 0, found, PortraitType.Life, null, null));
             Assert.Equal("c10_face21", name);
         }
@@ -109,8 +107,8 @@ namespace Tests
             Sprite face = Face("c10_face25");
 
             Assert.Same(face, GameCharacterManager.GetPortrait(13, null, PortraitType.Life, null, null));
-            GameCharacterInstance made = manager.GetCharacter(7);
-            Assert.Equal(made.Pointer, manager.GetOrCreateCharacter(7).Pointer);
+            GameCharacterInstance made = manager.GetCharacter(1);
+            Assert.Equal(made.Pointer, manager.GetOrCreateCharacter(1).Pointer);
             Assert.Equal(1, save.createdCharacter.Count);
         }
 
@@ -121,13 +119,24 @@ namespace Tests
             Pool(26);
             GameCharacterInstance made = manager.CreateCharacter(14, 5);
 
-            Assert.False(manager.RemoveCharacter(8));
-            Assert.True(manager.RemoveCharacter(7));
-            Assert.Null(manager.GetCharacter(7));
+            Assert.False(manager.RemoveCharacter(2));
+            Assert.True(manager.RemoveCharacter(1));
+            Assert.Null(manager.GetCharacter(1));
             Assert.False(manager.RemoveCharacter(made));
         }
 
         // ------------------------------------------------------------ creation rules
+
+        [Fact]
+        public void Each_new_character_takes_the_next_id_its_save_has_not_used()
+        {
+            CharacterPoolData look = Pool(27);
+            GameCharacterInstance loaded = save.createdCharacter[2] = Character(look);
+
+            GameCharacterInstance first = manager.CreateCharacter(look, 5), second = manager.CreateCharacter(look, 5);
+
+            Assert.Equal(new[] { first.Pointer, loaded.Pointer, second.Pointer }, new[] { 1, 2, 3 }.Select(id => manager.GetCharacter(id).Pointer));
+        }
 
         [Fact]
         public void Template_id_0_is_refused_before_any_lookup()

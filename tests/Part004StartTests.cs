@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The game's start: its first scene on the Player (stubs/Player/GameScene.cs).</summary>
-    public class Part004StartTests : IDisposable
+    public unsafe class Part004StartTests : IDisposable
     {
         public Part004StartTests()
         {
@@ -76,6 +76,55 @@ namespace Tests
             Assert.Equal((2, true), (ui.pages.Count, ui.gameObject.activeSelf));
             Assert.Equal(new[] { "0=Tutorial/a", "1=Tutorial/b" }, ui.pages[1].vars.Select(v => v.Key + "=" + v.Value).ToArray());
             Assert.Empty(Engine.Exceptions);
+        }
+
+        [Fact]
+        public void LoadingASaveOfAnotherLevelLoadsItsSceneThroughTheFirstScenesDoozyAdaptor()
+        {
+            GameStart.GameScene.Build();
+            var save = NativeRuntime.Wrap<SaveManager.SaveDataInfo>(NativeRuntime.NewObject<SaveManager.SaveDataInfo>());
+            save.isValid = true;
+            save.LevelData = new LevelManager.LevelData { Chapter = 2, Level = 5 };
+            var esc = new GameObject("EscUI");
+            esc.SetActive(false);
+
+            esc.AddComponent<EscUI>().OnLoadInternal(save);
+
+            NativeCall load = Native.Last("NativeMethodInfoPtr_LoadSceneWithBlackScreen_Public_Void_String_0");
+            Assert.Equal((UnityEngine.Object.FindObjectOfType<AssemblyCSharp::DoozyAdaptor>().Pointer, "2_5"), (load.Object, Native.Str(load.Args[0])));
+        }
+
+        [Fact]
+        public void NewGameRoamsWithThePlayerOnItsBornCellStartsAPredefinedBattleAndQuitsToTheMenu()
+        {
+            GameStart.GameScene.Build();
+            Engine.RunFrames(3);
+            GameStart.GameScene.NewGame();
+            Engine.RunFrames(2);
+
+            Assert.Empty(Engine.Exceptions);
+            var player = RoamingManager.Instance.player;
+            Assert.Equal((RoamingManager.CurrentMap.root.transform, new Vector3(12, 8, 0)), (player.transform.parent, player.transform.localPosition));
+            Assert.Contains(player, RoamingManager.CurrentMap.entities);
+
+            GameManager.Instance.StartPredefinedBattle("duel");
+            Assert.Equal(GameManager.Instance.Pointer, Native.Last("NativeMethodInfoPtr_StartPredefinedBattleInternal_Private_IEnumerator_BattleFieldData_0").Object);
+
+            GameManager.QuitToMenu();
+            Assert.Null(UnityEngine.Object.FindObjectOfType<RoamingManager>());
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<MainMenuUI>());
+        }
+
+        [Fact]
+        public void A_script_exception_in_the_new_game_call_is_counted_and_logged_not_thrown()
+        {
+            GameStart.GameScene.Build();
+            NativeRuntime.Register("GameManager", "NativeMethodInfoPtr_StartNewGameInternal_Private_ETTask_0", (o, a) => throw new InvalidOperationException("broken story config"));
+
+            GameStart.GameScene.NewGame();
+
+            Assert.Equal("broken story config", Assert.Single(Engine.Exceptions).Message);
+            Assert.Contains(Engine.Log, l => l.Contains("broken story config"));
         }
 
         [Fact]

@@ -81,9 +81,13 @@ namespace Tests
             string config = Path.Combine(DataPathUtility.ConfigPath, "Story.json"), shipped = File.ReadAllText(config), graphs = Path.Combine(DataPathUtility.ConfigPath, "Story");
             Directory.CreateDirectory(graphs);
             File.WriteAllText(config, "[{\"graphNameList\":[\"g0\"]},{\"graphNameList\":[\"x\",\"g1\"]}]");
-            File.WriteAllText(Path.Combine(graphs, "0.bytes"), "{\"name\":\"g0\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t1\"}}]}");
+            // npc1 has an event in both groups, each with its id: the second graph's takes the first's record.
+            const string idOne = "{\"type\":\"SolriDor.StateMachine.StoryDataNode\",\"fields\":{\"value\":\"1\"}}";
+            File.WriteAllText(Path.Combine(graphs, "0.bytes"), "{\"name\":\"g0\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t1\",\"unOpenTime\":3}}," +
+                idOne + "],\"links\":[{\"from\":1,\"port\":\"output\",\"to\":0,\"toPort\":\"id\"}]}");
             File.WriteAllText(Path.Combine(graphs, "1.bytes"), "{\"name\":\"g1\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.StoryStartPlayNode\"}," +
-                "{\"type\":\"SolriDor.StateMachine.LunarCalendarCondition\"}],\"links\":[{\"from\":0,\"port\":\"conditionPort\",\"to\":1,\"toPort\":\"stateIn\"}]}");
+                "{\"type\":\"SolriDor.StateMachine.LunarCalendarCondition\"},{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t2\"}}," + idOne +
+                "],\"links\":[{\"from\":0,\"port\":\"conditionPort\",\"to\":1,\"toPort\":\"stateIn\"},{\"from\":3,\"port\":\"output\",\"to\":2,\"toPort\":\"id\"}]}");
             ClearConfigCache();
             try
             {
@@ -102,7 +106,8 @@ namespace Tests
             Assert.Equal((2, 2), (manager.StoryGroupConfigList.Count, manager.GraphList.Count));
             Assert.Equal(manager.StoryGroupConfigList[1].Pointer, manager.GraphList["1"].groupData.Pointer);
             Assert.Equal("1", manager.GraphList["1"].groupData.StoryName);
-            Assert.Single(Field<Dictionary<string, List<Node>>>(manager, "eventNodeDic")["npc1"]);
+            Assert.Empty(Engine.Exceptions);
+            Assert.Equal(3, ((EventNode)Assert.Single(Field<Dictionary<string, List<Node>>>(manager, "eventNodeDic")["npc1"])).unOpenTime);
             NodePort lunar = Field<Dictionary<Type, List<NodePort>>>(manager, "conditionType2conditionsDic")[typeof(LunarCalendarCondition)].Single();
             Assert.False(((LunarCalendarCondition)lunar.node).CheckExtra(null));
         }

@@ -1,7 +1,10 @@
 // The game's first scene (stand-in for the scene file of the build, which the host loads; the
 // scene itself is not in the project): its start-up objects with the fields the scene wires, built
 // asleep and woken root by root as a scene load does, after the assets of Resources/ are loaded
-// and the native members the start passes through have their bodies (NativeStart.cs).
+// and the native members the start passes through have their bodies (NativeStart.cs). Also the
+// roaming scene a new game loads over it (stand-in for the game's world scene, likewise not in the
+// project).
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,6 +37,7 @@ namespace GameStart
             Root(roots, "SplashImageLoadingProgress").AddComponent<SolriDor.Test.SplashImageLoadingProgress>();
             Root(roots, "ShitimuManager").AddComponent<ShitimuManager>();
             Root(roots, "StoryManager").AddComponent<StoryManager>();
+            Root(roots, "DoozyAdaptor").AddComponent<DoozyAdaptor>();
             GameObject uiManager = Root(roots, "UIManager");
             UIWulinMenu wulinMenu = Child(uiManager, "UIWulinMenu").AddComponent<UIWulinMenu>();
             wulinMenu.vouchersPanel = Child(wulinMenu.gameObject, "VouchersPanel");
@@ -72,9 +76,51 @@ namespace GameStart
             Debug.Log("[Start] new game");
             UnityEngine.Object.FindObjectOfType<MainMenuUI>().CreatePlayer();
             GameManager.SetGameDiff(0);
-            GameManager.Instance.StartNewGameInternal();
+            try
+            {
+                GameManager.Instance.StartNewGameInternal();
+            }
+            catch (Exception e)
+            {
+                // As the player loop does with a script's exception: counted and logged.
+                Engine.Exceptions.Add(e);
+                Debug.LogException(e);
+                return;
+            }
             StoryManager story = UnityEngine.Object.FindObjectOfType<StoryManager>();
             Debug.Log($"[Start] story config: {story.StoryGroupConfigList.Count} groups, {story.GraphList.Count} graphs; indexed {Indexed(story, "eventNodeDic")} event nodes, {Indexed(story, "conditionType2conditionsDic")} condition ports");
+        }
+
+        /// <summary>The roaming scene, loaded over the first scene (GameManager.CreateWorldAndStartRoaming):
+        /// RoamingManager and the map it roams (RoamingManager.CurrentMap), with its root object and the
+        /// cell the player is born on; a frame later the game's OnMapCreated and CreatePlayer. Logs
+        /// where the player stands.</summary>
+        public static IEnumerator Roam()
+        {
+            var scene = new GameObject("Roaming");
+            scene.SetActive(false);
+            GameObject map = Child(scene, "Map");
+            RoamingManager.CurrentMap = new RoamingMap { root = map };
+            RoamingManager.CurrentMap.unitCreators.playerBornData.cellPos = new Vector3Int(12, 8, 0);
+            RoamingManager.CurrentMap.unitCreators.playerBornData.parent = map.transform;
+            scene.AddComponent<RoamingManager>();
+            scene.SetActive(true);
+            yield return null;
+            RoamingManager.Instance.OnMapCreated();
+            RoamingManager.Instance.CreatePlayer();
+            Transform player = RoamingManager.Instance.player.transform;
+            Debug.Log("[Start] roaming: the player on " + player.parent.name + " at " + player.localPosition);
+        }
+
+        /// <summary>Back to the menu (GameManager.QuitToMenuInternal): the roaming scene unloads, which
+        /// leaves the first scene.</summary>
+        public static IEnumerator BackToMenu()
+        {
+            RoamingManager roaming = UnityEngine.Object.FindObjectOfType<RoamingManager>();
+            if (roaming != null) UnityEngine.Object.DestroyImmediate(roaming.gameObject);
+            RoamingManager.CurrentMap = null;
+            Debug.Log("[Start] back to the menu: " + string.Join(", ", Engine.GameObjects().Where(g => g.transform.parent == null && g.activeSelf).Select(g => g.name)));
+            yield break;
         }
 
         /// <summary>How many entries the story manager's index <paramref name="field"/> holds, over all its keys.</summary>
