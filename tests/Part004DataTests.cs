@@ -16,12 +16,27 @@ namespace Tests
         {
             var bits = new BitData();
 
-            bits.SetBitData(40, 3);
-            bits.SetBitData(28, 0xAB);
             bits.SetBitData(8, 5);
             bits.SetBitData(16, 3);
+            bits.SetBitData(28, 0xAB);
+            bits.SetBitData(40, 3);
 
             Assert.Equal((5, 3, 0xAB, 3), (bits.GetBitData(8, 8), bits.GetBitData(16, 8), bits.GetBitData(28, 8), bits.GetBitData(40, 8)));
+        }
+
+        [Fact]
+        public void Bit_data_written_at_an_index_replaces_what_it_held_and_keeps_the_bits_below()
+        {
+            var bits = new BitData();
+            bits.SetBitData(0, 0x7F);
+
+            bits.SetBitData(8, 5);
+            bits.SetBitData(8, 2);
+
+            Assert.Equal((2, 0x7F), (bits.GetBitData(8, 3), bits.GetBitData(0, 8)));
+            bits.SetBitData(28, 0xAB);
+            bits.SetBitData(28, 0);
+            Assert.Equal(0, bits.GetBitData(28, 8));
         }
 
         [Fact]

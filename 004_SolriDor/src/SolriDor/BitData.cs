@@ -63,11 +63,12 @@ namespace SolriDor
             // index 40 with 32-bit words gives word 1, offset 8, Remainder 24.
             int offset = index % this.DataBitNum;
             int Remainder = this.DataBitNum - offset;
-            // data goes in at its offset beside the values already there; the bits that run past
-            // the word go to the low bits of the next one.
-            mBitData[num] = mBitData[num] | (data << offset);
-            if (Remainder < 32 && data >>> Remainder != 0)
-                mBitData[num + 1] = mBitData[num + 1] | (data >>> Remainder);
+            // data replaces the 32 bits from index: the word's bits from offset up are cleared before
+            // it goes in, and past the word the next one's low offset bits (where there is a next word).
+            int below = (1 << offset) - 1;
+            mBitData[num] = (mBitData[num] & below) | (data << offset);
+            if (Remainder < 32 && num + 1 < mArraySize)
+                mBitData[num + 1] = (mBitData[num + 1] & ~below) | (data >>> Remainder);
 
             return mBitData[num];
         }
