@@ -174,6 +174,19 @@ namespace Tests
             Assert.Equal(new[] { (0, 1, (bool?)null), (1, 1, (bool?)null) }, Listed(pack).Select(i => (i.TempleteId, i.m_stack, i.hasAmount)).ToArray());
         }
 
+        [Fact]
+        public void Item_button_shows_a_kungfu_in_its_rarity_frame_with_no_count_or_tip()
+        {
+            var button = Script<ItemButton>();
+            (button.rarity, button.icon, button.amount) = (button.gameObject.AddComponent<Image>(), new GameObject("icon").AddComponent<Image>(), button.gameObject.AddComponent<TextMeshProUGUI>());
+            var kungfu = Obj<KungfuInstance>();
+
+            button.Init(kungfu);
+
+            Assert.Equal(kungfu.Pointer, button.Info.DisplayingObject.Pointer);
+            Assert.Equal((true, true, "", false), (button.rarity.enabled, button.icon.enabled, button.amount.text, button.m_HasTip));
+        }
+
         // ---- the reputation display ----
 
         private int repExp, repLevel;

@@ -128,7 +128,7 @@ namespace SolriDor
             if (this.rarity != null)
             {
                 this.rarity.enabled = true;
-                this.rarity.sprite = this.Info.GameItemInstance.GetIconRarity();
+                this.rarity.sprite = this.Info.GameItemInstance?.GetIconRarity();
             }
             this.icon.enabled = true;
             // The icon sprite is only replaced for a real, non-empty item with a nonzero id.
