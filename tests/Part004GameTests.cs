@@ -203,6 +203,19 @@ namespace Tests
         }
 
         [Fact]
+        public void The_starts_sound_player_plays_a_one_shot_with_the_clip_it_loaded()
+        {
+            GameStart.GameScene.Build();
+            var clip = Obj<AudioClip>();
+            Engine.AddAsset("boom", clip);
+            AudioPlayer sfx = GlobalAudioManager.Instance.globalSfxAp;
+
+            sfx.PlayLoopWithCoroutine("boom", false, 0.5f);
+
+            Assert.Same(clip, sfx.GetAudioClip("boom"));
+        }
+
+        [Fact]
         public void The_start_ships_the_skill_sound_tables_and_the_global_audio_manager_they_play_on()
         {
             GameStart.GameScene.Build();

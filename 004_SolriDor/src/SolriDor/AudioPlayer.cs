@@ -271,7 +271,7 @@ namespace SolriDor
         {
             if (!clipName.EndsWith(".wav")) clipName += ".wav";
       GlobalManager.Instance.audioSystem.LoadAudio(clipName);
-      return null;
+      return GetAudioClipByName(clipName);
         }
 
         public AudioClip GetAudioClipByName(string clipName)
