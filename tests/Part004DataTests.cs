@@ -50,6 +50,15 @@ namespace Tests
         }
 
         [Fact]
+        public void Tier_5_items_and_icons_are_an_opaque_colour_of_their_own()
+        {
+            Color tier5 = GTDefine.GetItemColor(5);
+
+            Assert.Equal((1f, tier5), (tier5.a, GTDefine.GetIconColor(5)));
+            Assert.DoesNotContain(tier5, Enumerable.Range(0, 5).Select(GTDefine.GetItemColor));
+        }
+
+        [Fact]
         public void The_players_relation_0_is_neither_friendly_nor_hostile()
         {
             Assert.Equal(("", "平易近人", "盛气凌人"), (GTDefine.FeelingWithPlayer(0, true), GTDefine.FeelingWithPlayer(1, true), GTDefine.FeelingWithPlayer(-1, true)));

@@ -397,10 +397,13 @@ namespace SolriDor.Defines
         /// <summary>
         /// Each colour and rich-text colour tag is the plain colour its name says. The player's
         /// relation thresholds sit either side of 0, as everyone else's do, so that 0 is neither.
+        /// Color_Shishi, the tier above gold, is red: the one plain colour of the tags that neither a
+        /// lower tier nor gold's near neighbour yellow already shows.
         /// </summary>
         static GTDefine()
         {
             Color_Gold = new Color(1f, 0.84f, 0f);
+            Color_Shishi = new Color(1f, 0f, 0f);
             Color_white = new Color(1f, 1f, 1f);
             Color_green = new Color(0f, 1f, 0f);
             Color_bule = new Color(0f, 0f, 1f);
