@@ -20,8 +20,9 @@ namespace Tests
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
 
         [Fact]
-        public void Item_HotKey_rebinds_its_hotkey_to_the_key_pressed()
+        public void Item_HotKey_rebinds_its_hotkey_to_the_key_pressed_and_saves_it_in_the_settings_save()
         {
+            GameStart.NativeStart.Install();
             var hotKey = Obj<HotKeyEntity>();
             new GameObject("region").AddComponent<HotkeySettingRegion>().HotKeys = new Il2CppSystem.Collections.Generic.List<HotKeyEntity>();
             var row = new GameObject("row").AddComponent<Item_HotKey>();
@@ -35,6 +36,7 @@ namespace Tests
             Engine.RunFrames(2);
 
             Assert.Equal((true, KeyCode.W, "W"), (edit.IsCompleted, hotKey.DownKey, row.KeyText.text));
+            Assert.Equal(HotKeyEntityExt.dataContainer.Pointer, Native.Last("NativeMethodInfoPtr_Save").Object);
         }
 
         [Fact]

@@ -53,6 +53,7 @@ namespace GameStart
             singletons.Clear();
             GameManager.dataContainer = NewContainer<SaveObjectGame>();
             GameManager.globalDataContainer = NewContainer<SaveObjectGameGlobal>();
+            HotKeyEntityExt.dataContainer = NewContainer<SaveObjectSetting>(); // the settings save a rebound hotkey is saved by
             NativeRuntime.Register("SaveObjectContainer`1", "SetFactory(System.Func<T>)System.Void", (obj, args) =>
             {
                 NativeRuntime.State(obj, () => new Container()).Factory = NativeRuntime.DelegateOf(args[0]);
