@@ -113,7 +113,7 @@ namespace Tests
         public void Esc_menu_switches_its_panels_and_saves_a_slot_then_loads_it_back()
         {
             EscUI esc = Esc(out var buttons);
-            SaveManager.SaveDataInfo[] slots = Saves(2);
+            SaveManager.SaveDataInfo[] slots = Saves(3);
             Dialogs();
             Level(1, 2);
 
@@ -127,10 +127,11 @@ namespace Tests
 
             esc.ShowLoad();
             Assert.Equal(new[] { false, false, true, false }, buttons.Values.Select(Shown));
-            SaveInfoDisplayer listed = esc.GetComponentsInChildren<SaveInfoDisplayer>().Single(d => d.cachedInfo != null);
-            Assert.Equal("loadRect", listed.transform.parent.name);
+            SaveInfoDisplayer[] listed = esc.GetComponentsInChildren<SaveInfoDisplayer>().Where(d => d.cachedInfo != null).ToArray();
+            Assert.Equal(slots.Select(s => s.Pointer), listed.Select(d => d.cachedInfo.Pointer));
+            Assert.All(listed, d => Assert.Equal("loadRect", d.transform.parent.name));
 
-            esc.OnLoadClick(listed.cachedInfo);
+            esc.OnLoadClick(listed[1].cachedInfo);
             Assert.Equal("game of slot 1", loaded);
             Assert.Null(UIManager.Instance.BoardGroup.info);
 

@@ -35,6 +35,7 @@ namespace SolriDor
 		/// <summary>
 		/// One displayer per manual save slot, copied from the load list's prefab while the load list
 		/// is on and from the save list's otherwise; reload first rereads the save infos from disk.
+		/// Each copy hides the ones made before it, so the slots' copies are shown once all are made.
 		/// </summary>
 		private void ShowLoadSlots(bool reload)
 		{
@@ -43,10 +44,14 @@ namespace SolriDor
 				SaveManager.Instance.ReloadSaveInfo();
 			}
 			SaveInfoDisplayer prafab = this.loadRect.gameObject.activeSelf ? this.loadDisplayer : this.saveDisplayer;
+			List<SaveInfoDisplayer> slots = new List<SaveInfoDisplayer>();
 			foreach (SaveManager.SaveDataInfo saveDataInfo in SaveManager.Instance.manualSaveDataInfos)
 			{
-				this.CopySaveInfoDisplayer(prafab).cachedInfo = saveDataInfo;
+				SaveInfoDisplayer displayer = this.CopySaveInfoDisplayer(prafab);
+				displayer.cachedInfo = saveDataInfo;
+				slots.Add(displayer);
 			}
+			slots.ForEach(displayer => displayer.gameObject.SetActive(true));
 		}
 
 		private void UpdateTip(int index)
