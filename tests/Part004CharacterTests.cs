@@ -100,16 +100,16 @@ namespace Tests
         }
 
         [Fact]
-        public void A_portrait_with_no_character_is_of_the_one_its_id_makes_and_an_existing_id_hands_its_character_back()
+        public void A_portrait_with_no_character_is_of_the_one_its_template_id_makes_once_and_hands_back_after()
         {
-            Pool(13, new Dictionary<int, int[]> { [5] = new[] { 25 } });
-            Pool(25, null, (0, "c10_face25"));
-            Sprite face = Face("c10_face25");
+            CharacterPoolData look = Pool(27, null, (0, "c10_face27"));
+            Sprite face = Face("c10_face27");
 
-            Assert.Same(face, GameCharacterManager.GetPortrait(13, null, PortraitType.Life, null, null));
-            GameCharacterInstance made = manager.GetCharacter(1);
-            Assert.Equal(made.Pointer, manager.GetOrCreateCharacter(1).Pointer);
-            Assert.Equal(1, save.createdCharacter.Count);
+            Assert.Same(face, GameCharacterManager.GetPortrait(27, null, PortraitType.Life, null, null));
+            GameCharacterInstance made = save.createdCharacter.Single().Value;
+            Assert.Equal(look.Pointer, made.templete.Pointer);
+            Assert.Equal(made.Pointer, manager.GetOrCreateCharacter(27).Pointer);
+            Assert.Single(save.createdCharacter);
         }
 
         [Fact]

@@ -156,9 +156,13 @@ namespace SolriDor
         /// <returns></returns>
         public GameCharacterInstance GetOrCreateCharacter(int id, bool allowCreateCache = false, int dataInstanceId = 0)
         {
-            // An existing character is handed back; otherwise one is made from the pool template of
-            // that id, with no faction (the pool-wide pick).
-            return GetCharacter(id) ?? CreateCharacter(id, 0);
+            // id is a template id: the character made from that template is handed back; with none
+            // yet, one is made from the template row itself, with no faction.
+            foreach (var pair in dataContainer.SaveData.createdCharacter)
+                if (pair.Value.templete?.id == id)
+                    return pair.Value;
+            var templete = GameConfig.Instance.CharacterPoolDataScriptObject.TryGetData(""+id);
+            return templete == null ? null : CreateCharacter(templete, 0);
         }
 
         public GameCharacterInstance GetOrCreateCharacter(string uniqueName, bool needAttachHP = false,
