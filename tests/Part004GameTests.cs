@@ -429,17 +429,20 @@ namespace Tests
             Assert.Equal(new[] { 0x1234, 7 }, bits.mBitData);
         }
 
-        private sealed class AiStep(bool accepts, int x) : IBattleActorAIBehaviour
-        {
-            public int Asked;
+        private const string AiCheck = P + "Check_Public_Virtual_New_Boolean_ActiveActorStateMachineData_byref_Vector3Int_byref_KungfuActionCastData_0";
 
-            public bool Check(ActiveActorStateMachineData data, out Vector3Int finalCell, out KungfuActionCastData kungfuActionCastData)
+        /// <summary>The game's AI behaviours; their native Check records which was asked, accepts unless it is <paramref name="refusing"/> and picks the cell (n, 0, 0) for the n-th asked.</summary>
+        private List<IntPtr> AiBehaviours(IntPtr refusing, KungfuActionCastData cast)
+        {
+            var asked = new List<IntPtr>();
+            On("BattleActorAIBehaviourBasic", AiCheck, (o, a) =>
             {
-                Asked++;
-                finalCell = new Vector3Int(x, 0, 0);
-                kungfuActionCastData = null;
-                return accepts;
-            }
+                asked.Add(o);
+                *(Vector3Int*)a[1] = new Vector3Int(asked.Count, 0, 0);
+                *(IntPtr*)a[2] = cast?.Pointer ?? IntPtr.Zero;
+                return NativeRuntime.Box(o != refusing);
+            });
+            return asked;
         }
 
         private static BattleActor Actor(int x)
@@ -470,11 +473,16 @@ namespace Tests
         [Fact]
         public void Battle_AI_takes_the_first_accepting_behaviour_and_the_managed_effects_work()
         {
-            AiStep no = new AiStep(false, 1), yes = new AiStep(true, 2), later = new AiStep(true, 3);
+            BattleActorAIBehaviourBasic no = Obj<BattleActorAIBehaviourBasic>(), yes = Obj<BattleActorAIBehaviourBasic>(), later = Obj<BattleActorAIBehaviourBasic>();
+            KungfuActionCastData cast = Obj<KungfuActionCastData>();
+            List<IntPtr> asked = AiBehaviours(no.Pointer, cast);
+            var data = Obj<ActiveActorStateMachineData>();
             var ai = new BattleActorAI();
             ai.aiBehaviours = new List<IBattleActorAIBehaviour> { no, yes, later };
-            ai.Check(null, out Vector3Int cell, out _);
-            Assert.Equal((new Vector3Int(2, 0, 0), 1, 0), (cell, no.Asked, later.Asked));
+            ai.Check(data, out Vector3Int cell, out KungfuActionCastData chosen);
+            Assert.Equal((new Vector3Int(2, 0, 0), cast.Pointer), (cell, chosen.Pointer));
+            Assert.Equal(new[] { no.Pointer, yes.Pointer }, asked);
+            Assert.Equal(data.Pointer, Native.Last(AiCheck).Args[0]);
 
             On("BattleActor", P + "get_IsDeadOnBattle_Public_Boolean_0", (o, a) => NativeRuntime.Box(false));
             BattleActor near = Actor(1), far = Actor(3);
@@ -535,8 +543,10 @@ namespace Tests
         [Fact]
         public void Battle_AI_without_an_accepting_behaviour_throws()
         {
+            BattleActorAIBehaviourBasic refusing = Obj<BattleActorAIBehaviourBasic>();
+            AiBehaviours(refusing.Pointer, null);
             var ai = new BattleActorAI();
-            ai.aiBehaviours = new List<IBattleActorAIBehaviour> { new AiStep(false, 1) };
+            ai.aiBehaviours = new List<IBattleActorAIBehaviour> { refusing };
 
             Assert.Throws<Exception>(() => { ai.Check(null, out _, out _); });
         }

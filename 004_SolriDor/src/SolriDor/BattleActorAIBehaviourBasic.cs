@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace SolriDor;
 
-public class BattleActorAIBehaviourBasic : Il2CppSystem.Object
+public class BattleActorAIBehaviourBasic : Il2CppSystem.Object, IBattleActorAIBehaviour
 {
 	[System.Serializable]
 	[ObfuscatedName("SolriDor.BattleActorAIBehaviourBasic/<>c")]
@@ -161,6 +161,26 @@ public class BattleActorAIBehaviourBasic : Il2CppSystem.Object
 		// works only from state already stored on this object.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheSortedMovePosesList_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual bool Check(SolriDor.StateMachine.ActiveActorStateMachineData data, out Vector3Int finalCell, out KungfuActionCastData kungfuActionCastData)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		// finalCell and the cast data go by reference: the native body writes the chosen cell and
+		// the cast, and the wrapper hands them back.
+		Vector3Int cell = default(Vector3Int);
+		IntPtr castPtr = IntPtr.Zero;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
+		ptr[1] = (IntPtr)(&cell);
+		ptr[2] = (IntPtr)(&castPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Check_Public_Virtual_New_Boolean_ActiveActorStateMachineData_byref_Vector3Int_byref_KungfuActionCastData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		finalCell = cell;
+		kungfuActionCastData = (castPtr == IntPtr.Zero) ? null : new KungfuActionCastData(castPtr);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
 	}
 
 	[CallerCount(3)]
