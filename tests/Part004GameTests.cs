@@ -552,6 +552,19 @@ namespace Tests
         }
 
         [Fact]
+        public void Zhenjingbaili_reads_the_rate_of_the_highest_point_reached_from_the_jiangfu_table()
+        {
+            GameStart.GameScene.Build();
+            Engine.RunFrames(1);
+            GameManager.Instance.SetInGameInt(GlobalName.businessPoint_point_fangyu, 10);
+            double rate = -1;
+
+            Part004StoryTests.WithConfig(() => rate = new ActorZhenjingbaili().GetVal(null, null), ("jiangfu.json", "{\"0\":0.1,\"30\":0.25,\"40\":0.5}"));
+
+            Assert.Equal(0.25, rate);
+        }
+
+        [Fact]
         public void A_repel_moves_nobody_when_turned_off_or_the_dealer_is_dead()
         {
             bool dead = false;

@@ -75,32 +75,52 @@ namespace Tests
         private static void ClearConfigCache() =>
             ((System.Collections.IDictionary)typeof(ConfigContainer).GetField("cache", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
 
-        [Fact]
-        public void NewGame_LoadsAStoryConfigWithGroupsAndIndexesTheirGraphs()
+        /// <summary>Runs <paramref name="run"/> with the config files (path in the config folder, text) in place of the shipped ones, which come back after.</summary>
+        internal static void WithConfig(Action run, params (string file, string text)[] files)
         {
-            string config = Path.Combine(DataPathUtility.ConfigPath, "Story.json"), shipped = File.ReadAllText(config), graphs = Path.Combine(DataPathUtility.ConfigPath, "Story");
-            Directory.CreateDirectory(graphs);
-            File.WriteAllText(config, "[{\"graphNameList\":[\"g0\"]},{\"graphNameList\":[\"x\",\"g1\"]}]");
-            // npc1 has an event in both groups, each with its id: the second graph's takes the first's record.
-            const string idOne = "{\"type\":\"SolriDor.StateMachine.StoryDataNode\",\"fields\":{\"value\":\"1\"}}";
-            File.WriteAllText(Path.Combine(graphs, "0.bytes"), "{\"name\":\"g0\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t1\",\"unOpenTime\":3}}," +
-                idOne + "],\"links\":[{\"from\":1,\"port\":\"output\",\"to\":0,\"toPort\":\"id\"}]}");
-            File.WriteAllText(Path.Combine(graphs, "1.bytes"), "{\"name\":\"g1\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.StoryStartPlayNode\"}," +
-                "{\"type\":\"SolriDor.StateMachine.LunarCalendarCondition\"},{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t2\"}}," + idOne +
-                "],\"links\":[{\"from\":0,\"port\":\"conditionPort\",\"to\":1,\"toPort\":\"stateIn\"},{\"from\":3,\"port\":\"output\",\"to\":2,\"toPort\":\"id\"}]}");
+            var shipped = new List<(string path, string text)>();
+            foreach ((string file, string text) in files)
+            {
+                string path = Path.Combine(DataPathUtility.ConfigPath, file);
+                shipped.Add((path, File.Exists(path) ? File.ReadAllText(path) : null));
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                File.WriteAllText(path, text);
+            }
             ClearConfigCache();
             try
             {
-                GameStart.GameScene.Build();
-                Engine.RunFrames(3);
-                GameStart.GameScene.NewGame();
+                run();
             }
             finally
             {
-                File.WriteAllText(config, shipped);
-                Directory.Delete(graphs, true);
+                foreach ((string path, string text) in shipped)
+                    if (text == null) File.Delete(path);
+                    else File.WriteAllText(path, text);
                 ClearConfigCache();
             }
+        }
+
+        /// <summary>The start's scene, whose new game loads the story config; <paramref name="ready"/> runs on its StoryManager first.</summary>
+        private static void NewGame(Action<StoryManager> ready = null)
+        {
+            GameStart.GameScene.Build();
+            Engine.RunFrames(3);
+            ready?.Invoke(UnityEngine.Object.FindObjectOfType<StoryManager>());
+            GameStart.GameScene.NewGame();
+        }
+
+        [Fact]
+        public void NewGame_LoadsAStoryConfigWithGroupsAndIndexesTheirGraphs()
+        {
+            // npc1 has an event in both groups, each with its id: the second graph's takes the first's record.
+            const string idOne = "{\"type\":\"SolriDor.StateMachine.StoryDataNode\",\"fields\":{\"value\":\"1\"}}";
+            WithConfig(() => NewGame(),
+                ("Story.json", "[{\"graphNameList\":[\"g0\"]},{\"graphNameList\":[\"x\",\"g1\"]}]"),
+                ("Story/0.bytes", "{\"name\":\"g0\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t1\",\"unOpenTime\":3}}," +
+                    idOne + "],\"links\":[{\"from\":1,\"port\":\"output\",\"to\":0,\"toPort\":\"id\"}]}"),
+                ("Story/1.bytes", "{\"name\":\"g1\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.StoryStartPlayNode\"}," +
+                    "{\"type\":\"SolriDor.StateMachine.LunarCalendarCondition\"},{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t2\"}}," + idOne +
+                    "],\"links\":[{\"from\":0,\"port\":\"conditionPort\",\"to\":1,\"toPort\":\"stateIn\"},{\"from\":3,\"port\":\"output\",\"to\":2,\"toPort\":\"id\"}]}"));
 
             StoryManager manager = UnityEngine.Object.FindObjectOfType<StoryManager>();
             Assert.Equal((2, 2), (manager.StoryGroupConfigList.Count, manager.GraphList.Count));
@@ -110,6 +130,31 @@ namespace Tests
             Assert.Equal(3, ((EventNode)Assert.Single(Field<Dictionary<string, List<Node>>>(manager, "eventNodeDic")["npc1"])).unOpenTime);
             NodePort lunar = Field<Dictionary<Type, List<NodePort>>>(manager, "conditionType2conditionsDic")[typeof(LunarCalendarCondition)].Single();
             Assert.False(((LunarCalendarCondition)lunar.node).CheckExtra(null));
+        }
+
+        [Fact]
+        public void NewGame_AnEventOfANewerGraphClearsFromTheSaveTheTagTheStoryConfigRecordsForIt()
+        {
+            string Graph(string name, string tag) => "{\"name\":\"" + name + "\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"" + tag + "\"}}," +
+                "{\"type\":\"SolriDor.StateMachine.StoryDataNode\",\"fields\":{\"value\":\"5\"}}],\"links\":[{\"from\":1,\"port\":\"output\",\"to\":0,\"toPort\":\"id\"}]}";
+            var story = new Story { holder = { "old", "t2" } };
+
+            WithConfig(() => NewGame(manager => manager.dataContainer.SaveData.storyList.Add(story)),
+                ("Story.json", "[{\"graphNameList\":[\"g0\"]},{\"graphNameList\":[\"g1\"]}]"), ("Story/0.bytes", Graph("g0", "t1")), ("Story/1.bytes", Graph("g1", "t2")),
+                ("storyConfig.json", "{\"old\":{\"id\":5,\"graphName\":\"g1\"}}"));
+
+            Assert.Equal(new[] { "t2" }, story.holder);
+        }
+
+        [Fact]
+        public void A_completed_story_that_the_happen_list_names_leaves_its_npc_dialog()
+        {
+            StoryManager manager = Manager();
+            StoryGraph listed = new StoryGraph { groupData = Group("24", "g24") }, other = new StoryGraph { groupData = Group("25", "g25") };
+
+            WithConfig(() => { Call(manager, "OnComplated", listed); Call(manager, "OnComplated", other); }, ("happenStory.json", "[\"24\"]"));
+
+            Assert.Equal((true, false), (HappenNpnDialogManager.dialogs.Contains("24"), HappenNpnDialogManager.dialogs.Contains("25")));
         }
 
         [Fact]

@@ -1,14 +1,16 @@
+using System.Collections.Generic;
+
 namespace SolriDor
 {
 	/// <summary>
-	/// The "happen" stories (events that leave an NPC dialog when they finish). Nothing in the
-	/// game's data or story config marks a story as one, so no story is.
+	/// The "happen" stories (events that leave an NPC dialog when they finish): the story names the
+	/// config's happenStory.json lists.
 	/// </summary>
 	public static class HappenFactory
 	{
 		public static bool IsHappenStory(string storyName)
 		{
-			return false;
+			return JsonUtility<List<string>>.FromJson(ConfigContainer.GetCache("happenStory"), true).Contains(storyName);
 		}
 	}
 }
