@@ -212,7 +212,21 @@ namespace Tests
 
             sfx.PlayLoopWithCoroutine("boom", false, 0.5f);
 
+            Assert.DoesNotContain("Warning: PlayOneShot was called with a null AudioClip.", Engine.Log);
             Assert.Same(clip, sfx.GetAudioClip("boom"));
+        }
+
+        [Fact]
+        public void AudioPlayer_one_shot_of_a_clip_it_has_not_loaded_is_warned_of_and_plays_nothing()
+        {
+            AudioPlayer player = Script<AudioPlayer>("ap", out GameObject go);
+            go.AddComponent<AudioSource>();
+            go.SetActive(true);
+
+            player.PlayLoopWithCoroutine("hit", false, 0.5f);
+
+            Assert.Contains("Warning: PlayOneShot was called with a null AudioClip.", Engine.Log);
+            Assert.False(player.IsPlaying());
         }
 
         [Fact]

@@ -149,10 +149,15 @@ namespace UnityEngine
 
         public void Stop() => A.playing = false;
 
-        /// <summary>Plays the clip once beside the source's own clip, at volume x the source's volume.</summary>
+        /// <summary>Plays the clip once beside the source's own clip, at volume x the source's volume;
+        /// a null clip is warned of and plays nothing, as in Unity.</summary>
         public void PlayOneShot(AudioClip clip, float volumeScale)
         {
-            if (clip == null) throw new ArgumentNullException(nameof(clip));
+            if (clip == null)
+            {
+                Debug.LogWarning("PlayOneShot was called with a null AudioClip.");
+                return;
+            }
             A.oneShots.Add((clip.Pointer, volumeScale));
         }
     }

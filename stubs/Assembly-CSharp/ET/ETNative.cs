@@ -1,9 +1,9 @@
 // Stand-in for the native side of ET's tasks and cancellation tokens (the game's ET framework,
 // natively compiled into Assembly-CSharp): bodies for the ETTask, ETTask<T>, ETTaskCompleted and
 // ETCancellationToken proxies of src/ET, given to the runtime when the assembly loads. A task's
-// state is kept per pointer: it completes once, with a result or an exception, and then runs the
-// continuation awaiting it (at once when it is already done); a token runs the callbacks added to
-// it when it is cancelled.
+// state is kept per pointer: it completes once, with a result or an exception (a second is refused),
+// and then runs the continuation awaiting it (at once when it is already done); a token runs the
+// callbacks added to it when it is cancelled.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -80,6 +80,8 @@ namespace ET
         private static IntPtr Complete(IntPtr task, IntPtr result, IntPtr error)
         {
             TaskState t = Task(task);
+            // As ET's own ETTask does, a task that is done takes no second result or exception.
+            if (t.Done) throw new InvalidOperationException("TaskT_TransitionToFinal_AlreadyCompleted");
             (t.Done, t.Result, t.Error) = (true, result, error);
             IntPtr next = t.Next;
             t.Next = IntPtr.Zero;
