@@ -11,7 +11,6 @@ using DOTweenPart::DG.Tweening.Plugins;
 using DOTweenPart::DG.Tweening.Plugins.Core;
 using DOTweenPart::DG.Tweening.Plugins.Options;
 using Firstpass::AllIn1SpriteShader;
-using Firstpass::DG.Tweening;
 using Firstpass::ES3Types;
 using Firstpass::XNode.Examples.LogicToy;
 using Firstpass::XNode.Examples.RuntimeMathNodes;
@@ -45,55 +44,6 @@ namespace Tests
             Assert.Equal(material.Pointer, Native.Last("NativeMethodInfoPtr_DOFlip_Public_Static_Int32_Material_0").Args[0]);
             go.transform.DOTogglePause();
             Assert.Equal(go.transform.Pointer, Native.Last("NativeMethodInfoPtr_DOTogglePause_Public_Static_Int32_Component_0").Args[0]);
-        }
-
-        [Fact]
-        public void Game_shortcuts_pass_their_arguments_and_wrap_the_native_tween()
-        {
-            Transform target = new GameObject("mover").transform;
-            IntPtr native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tweener>.NativeClassPtr);
-            string seen = null;
-            Native.On("ShortcutExtensions", "NativeMethodInfoPtr_DOMove_Public_Static_TweenerCore_3_Vector3_Vector3_VectorOptions_Transform_Vector3_Single_Boolean_0",
-                (obj, args) => { seen = $"{args[0] == target.Pointer} {*(Vector3*)args[1]} {*(float*)args[2]} {*(bool*)args[3]}"; return native; });
-            Native.On("ShortcutExtensions", "NativeMethodInfoPtr_DORotate_Public_Static_TweenerCore_3_Quaternion_Vector3_QuaternionOptions_Transform_Vector3_Single_RotateMode_0",
-                (obj, args) => { seen = $"{*(Vector3*)args[1]} {*(float*)args[2]} {*(RotateMode*)args[3]}"; return native; });
-            Native.On("ShortcutExtensions", "NativeMethodInfoPtr_DOPunchScale_Public_Static_Tweener_Transform_Vector3_Single_Int32_Single_0",
-                (obj, args) => { seen = $"{*(Vector3*)args[1]} {*(float*)args[2]} {*(int*)args[3]} {*(float*)args[4]}"; return native; });
-
-            TweenerCore<Vector3, Vector3, VectorOptions> move = target.DOMove(new Vector3(1, 2, 3), 0.35f);
-            Assert.Equal("True (1.00, 2.00, 3.00) 0.35 False", seen);
-            Assert.Equal(native, move.Pointer);
-            Assert.Equal(native, target.DORotate(new Vector3(0, 0, 90), 2f, RotateMode.FastBeyond360).Pointer);
-            Assert.Equal("(0.00, 0.00, 90.00) 2 FastBeyond360", seen);
-            Assert.Equal(native, target.DOPunchScale(new Vector3(0.1f, 0.2f, 0), 0.5f, 10, 1f).Pointer);
-            Assert.Equal("(0.10, 0.20, 0.00) 0.5 10 1", seen);
-
-            // No native tween comes back as null, which the game's chained settings pass through.
-            Assert.Null(target.DOScale(Vector3.one, 1f).SetEase(Ease.Linear));
-            Assert.Equal(target.Pointer, Native.Last("NativeMethodInfoPtr_DOScale_Public_Static_TweenerCore_3_Vector3_Vector3_VectorOptions_Transform_Vector3_Single_0").Args[0]);
-            target.DOPunchRotation(Vector3.up, 1f, 5, 0.5f);
-            Assert.Equal(target.Pointer, Native.Last("NativeMethodInfoPtr_DOPunchRotation_Public_Static_Tweener_Transform_Vector3_Single_Int32_Single_0").Args[0]);
-        }
-
-        [Fact]
-        public void Module_shortcuts_of_the_firstpass_pass_their_arguments()
-        {
-            RectTransform panel = new GameObject("panel").AddComponent<RectTransform>();
-            IntPtr native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tweener>.NativeClassPtr);
-            string seen = null;
-            Native.On("DOTweenModuleUI", "NativeMethodInfoPtr_DOAnchorPos3D_Public_Static_TweenerCore_3_Vector3_Vector3_VectorOptions_RectTransform_Vector3_Single_Boolean_0",
-                (obj, args) => { seen = $"{args[0] == panel.Pointer} {*(Vector3*)args[1]} {*(float*)args[2]} {*(bool*)args[3]}"; return native; });
-            Native.On("DOTweenModuleUI", "NativeMethodInfoPtr_DOPunchAnchorPos_Public_Static_Tweener_RectTransform_Vector2_Single_Int32_Single_Boolean_0",
-                (obj, args) => { seen = $"{*(Vector2*)args[1]} {*(float*)args[2]} {*(int*)args[3]} {*(float*)args[4]} {*(bool*)args[5]}"; return native; });
-            Native.On("DOTweenModuleAudio", "NativeMethodInfoPtr_DOFade_Public_Static_TweenerCore_3_Single_Single_FloatOptions_AudioSource_Single_Single_0",
-                (obj, args) => { seen = $"{*(float*)args[1]} {*(float*)args[2]}"; return native; });
-
-            Assert.Equal(native, panel.DOAnchorPos3D(new Vector3(4, 5, 6), 0.25f, true).Pointer);
-            Assert.Equal("True (4.00, 5.00, 6.00) 0.25 True", seen);
-            Assert.Equal(native, panel.DOPunchAnchorPos(new Vector3(7, 8, 9), 0.5f, 3, 0.75f).Pointer);
-            Assert.Equal("(7.00, 8.00) 0.5 3 0.75 False", seen);
-            Assert.Equal(native, NewNative<AudioSource>().DOFade(0f, 1.5f).Pointer);
-            Assert.Equal("0 1.5", seen);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 extern alias AssemblyCSharp;
-extern alias DOTweenPart;
 
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using AssemblyCSharp::ET;
 using AssemblyCSharp::GameData;
 using AssemblyCSharp::SolriDor;
 using AssemblyCSharp::SolriDor.StateMachine;
-using DOTweenPart::DG.Tweening;
 using TMPro;
 using UnhollowerBaseLib;
 using UnityEngine;
@@ -184,9 +182,6 @@ namespace Tests
             AudioPlayer player = Script<AudioPlayer>("ap", out GameObject go);
             AudioSource source = go.AddComponent<AudioSource>();
             go.SetActive(true);
-            float volume = 1f;
-            On("DOTweenModuleAudio", P + "DOFade_Public_Static_TweenerCore_3_Single_Single_FloatOptions_AudioSource_Single_Single_0",
-                (o, a) => DOTween.To(() => volume, v => source.volume = volume = v, *(float*)a[1], *(float*)a[2]).Pointer);
 
             player.PlayOneShot("hit", 0.5f);
             player.PlayOneShot("hit", true, false, 0.5f);
@@ -506,7 +501,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Main_menu_birds_launch_from_the_last_child_toward_the_target()
+        public void Main_menu_birds_launch_from_the_last_child_and_fly_toward_the_target()
         {
             MainMenuFlock flock = Script<MainMenuFlock>("flock", out GameObject go);
             flock.flockFrom = Child<Transform>(go, "from");
@@ -514,15 +509,16 @@ namespace Tests
             flock.flockTo = Child<Transform>(go, "to");
             flock.flockTo.position = new Vector3(9, 4, 0);
             for (int i = 0; i < 2; i++) Child<Animator>(Child<Transform>(flock.flockFrom.gameObject, "bird" + i).gameObject, "body");
-            Vector3 target = default;
-            On("ShortcutExtensions", P + "DOMove_Public_Static_TweenerCore_3_Vector3_Vector3_VectorOptions_Transform_Vector3_Single_Boolean_0",
-                (o, a) => { target = *(Vector3*)a[1]; return IntPtr.Zero; });
 
             go.SetActive(true);
+            Engine.RunFrames(15);
 
             Assert.Equal(new[] { "bird1", "bird0" }, flock.birds.Select(b => b.transform.parent.name).ToArray());
             Animator first = flock.birds[0];
-            Assert.Equal((new Vector3(-5, 1, 0), new Vector3(9, 4, 0)), (first.transform.position, target));
+            // 0.25 s of a straight 10 to 14 s flight from (-5, 1) toward (9, 4): 0.25 to 0.35 along x.
+            Vector3 flown = first.transform.position - new Vector3(-5, 1, 0);
+            Assert.InRange(flown.x, 0.249f, 0.351f);
+            Assert.Equal(flown.x * 3 / 14, flown.y, 4);
             Assert.InRange(first.speed, 1.2f, 2f);
             Assert.Equal(1f, flock.birds[1].speed);
         }

@@ -18,7 +18,6 @@ using AssemblyCSharp::EvneTia;
 using AssemblyCSharp::GameData;
 using AssemblyCSharp::SolriDor;
 using DOTweenPart::DG.Tweening;
-using DOTweenPart::DG.Tweening.Core;
 using TMPro;
 using UnhollowerBaseLib;
 using UnityEngine;
@@ -54,15 +53,9 @@ namespace Tests
 
         // ------------------------------------------------------------ Doozy UIAnimator
 
-        /// <summary>A panel with a fader and a linear animation; the runtime's DOTween shortcuts tween the panel's values.</summary>
+        /// <summary>A panel with a fader and a linear animation; the DOTween stand-in's shortcuts tween the panel's values.</summary>
         private (RectTransform, UIAnimation) Panel(float duration = 0.5f)
         {
-            On("DOTweenModuleUI", P + "DOAnchorPos3D_Public_Static_TweenerCore_3_Vector3_Vector3_VectorOptions_RectTransform_Vector3_Single_Boolean_0",
-                (o, a) => { var t = new RectTransform(a[0]); return Drive(t, () => t.anchoredPosition3D, v => t.anchoredPosition3D = v, a); });
-            On("ShortcutExtensions", P + "DORotate_Public_Static_TweenerCore_3_Quaternion_Vector3_QuaternionOptions_Transform_Vector3_Single_RotateMode_0",
-                (o, a) => { var t = new Transform(a[0]); return Drive(t, () => t.eulerAngles, v => t.eulerAngles = v, a); });
-            On("ShortcutExtensions", P + "DOScale_Public_Static_TweenerCore_3_Vector3_Vector3_VectorOptions_Transform_Vector3_Single_0",
-                (o, a) => { var t = new Transform(a[0]); return Drive(t, () => t.localScale, v => t.localScale = v, a); });
             var panel = new GameObject("panel").AddComponent<RectTransform>();
             panel.gameObject.AddComponent<UIFader>();
             UIAnimation animation = Asset<UIAnimation>();
@@ -70,13 +63,6 @@ namespace Tests
             animation.Move.Ease = animation.Rotate.Ease = animation.Scale.Ease = animation.Fade.Ease = animation.Ease = Ease.Linear;
             animation.Duration = duration;
             return (panel, animation);
-        }
-
-        private static IntPtr Drive(Component target, DOGetter<Vector3> get, DOSetter<Vector3> set, IntPtr* a)
-        {
-            Tween tween = DOTween.To(get, set, *(Vector3*)a[1], *(float*)a[2]);
-            tween.target = target;
-            return tween.Pointer;
         }
 
         private static void Animate(RectTransform panel, UIAnimation animation, Action onStart = null, Action onComplete = null)
@@ -116,6 +102,24 @@ namespace Tests
             Engine.RunFrames(30);
 
             Assert.Equal("(50.00, 20.00, 0.00) (1.00, 1.00, 0.50) 45.00 0.50", State(panel));
+        }
+
+        [Fact]
+        public void Punches_shake_the_target_toward_the_punch_and_end_at_rest()
+        {
+            (RectTransform panel, UIAnimation animation) = Panel();
+            (animation.MovePunchSpeed, animation.RotatePunchAngle, animation.ScalePunchRange, animation.Vibrato, animation.Elasticity) = (new Vector2(10, 0), 30, new Vector2(0.5f, 0.5f), 10, 1);
+
+            UIAnimator.MovePunch(panel, animation, Vector3.zero);
+            UIAnimator.RotatePunch(panel, animation, Vector3.zero);
+            UIAnimator.ScalePunch(panel, animation, Vector3.one);
+            Engine.RunFrames(1);
+            string shaken = S(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale);
+            Engine.RunFrames(30);
+
+            // The first of five shakes (vibrato 10 a second for 0.5 s) lasts 1/15 of the time: one frame goes half way.
+            Assert.Equal("(5.00, 0.00, 0.00) 15.00 (1.25, 1.25, 1.50)", shaken);
+            Assert.Equal("(0.00, 0.00, 0.00) 0.00 (1.00, 1.00, 1.00)", S(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale));
         }
 
         [Fact]

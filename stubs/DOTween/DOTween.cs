@@ -43,8 +43,7 @@ namespace DG.Tweening
                 (a, b, t) => (float)a + ((float)b - (float)a) * t, (a, b) => Math.Abs((float)b - (float)a));
 
         public static TweenerCore<Vector3, Vector3, VectorOptions> To(DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 endValue, float duration)
-            => TweenManager.Drive(new TweenerCore<Vector3, Vector3, VectorOptions>(), () => getter(), v => setter((Vector3)v), endValue, duration,
-                (a, b, t) => (Vector3)a + ((Vector3)b - (Vector3)a) * t, (a, b) => ((Vector3)b - (Vector3)a).magnitude);
+            => TweenManager.Drive(new TweenerCore<Vector3, Vector3, VectorOptions>(), getter, setter, endValue, duration);
 
         // Each "All" call acts on every live tween the engine drives and returns how many it changed.
         public static int CompleteAll(bool withCallbacks = false) => TweenManager.ForAll(t => TweenManager.Complete(t, withCallbacks));
@@ -95,6 +94,11 @@ namespace DG.Tweening
             Tweens.Add(t);
             return t;
         }
+
+        /// <summary>Drives a Vector3 value (a position, a scale, Euler angles) from where it is to <paramref name="endValue"/>.</summary>
+        public static T Drive<T>(T t, DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 endValue, float duration) where T : Tween
+            => Drive(t, () => getter(), v => setter((Vector3)v), endValue, duration,
+                (a, b, f) => (Vector3)a + ((Vector3)b - (Vector3)a) * f, (a, b) => ((Vector3)b - (Vector3)a).magnitude);
 
         public static int ForAll(Func<Tween, bool> act)
         {

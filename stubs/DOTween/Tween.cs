@@ -1,8 +1,8 @@
 // Stand-in for DOTween's tween classes (outside code, natively in DOTween.dll beside part 002):
 // Tween, Tweener, TweenerCore, Sequence and the callback types. A tween is a native object; its
 // settings and progress live in the runtime keyed by its pointer, so every wrapper of one pointer
-// sees one tween. Tweens made by DOTween.To are driven each frame by TweenManager; tweens made by
-// the native shortcuts only keep the settings given to them.
+// sees one tween. Tweens made by DOTween.To and the shortcuts (Shortcuts.cs) are driven each frame
+// by TweenManager.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
