@@ -50,7 +50,7 @@ namespace Tests
             task.SetResult(true);
             Il2CppException refused = Assert.Throws<Il2CppException>(() => task.SetResult(false));
 
-            Assert.Equal((true, "TaskT_TransitionToFinal_AlreadyCompleted"), (task.GetResult(), refused.Message));
+            Assert.Equal((true, "The task has already finished."), (task.GetResult(), refused.Message));
         }
 
         [Fact]

@@ -117,8 +117,9 @@ namespace Tests
             string shaken = S(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale);
             Engine.RunFrames(30);
 
-            // The first of five shakes (vibrato 10 a second for 0.5 s) lasts 1/15 of the time: one frame goes half way.
-            Assert.Equal("(5.00, 0.00, 0.00) 15.00 (1.25, 1.25, 1.50)", shaken);
+            // Five swings (vibrato 10 a second for 0.5 s): a frame, 1/30 of the time, is 1/6 of the first
+            // swing, sin(30 degrees) of the punch less 1/30 for the weakening, 0.483.
+            Assert.Equal("(4.83, 0.00, 0.00) 14.50 (1.24, 1.24, 1.48)", shaken);
             Assert.Equal("(0.00, 0.00, 0.00) 0.00 (1.00, 1.00, 1.00)", S(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale));
         }
 

@@ -47,31 +47,20 @@ namespace DG.Tweening
             return tween.Pointer;
         });
 
-        /// <summary>DOTween.Punch with the shortcut's duration, vibrato and elasticity (arguments 2 to
-        /// 4): the value shakes by <paramref name="direction"/> and back, vibrato shakes a second, each
-        /// shake weaker and each swing back elasticity as far, the shake i lasting (i + 1) parts of the
-        /// duration, and ends where it started. Here the tween's ease runs over the whole punch.</summary>
+        /// <summary>A punch with the shortcut's duration, vibrato and elasticity (arguments 2 to 4): the
+        /// value swings out by <paramref name="direction"/> and back vibrato times a second, each swing
+        /// weaker than the last, each swing the other way elasticity as far, and ends where it started.</summary>
         private static Tweener Punch(DOGetter<Vector3> getter, DOSetter<Vector3> setter, Vector3 direction, IntPtr* a)
         {
-            float duration = *(float*)a[2], elasticity = Mathf.Clamp01(*(float*)a[4]), strength = direction.magnitude;
-            int n = Math.Max(2, (int)(*(int*)a[3] * duration));
-            float decay = strength / n;
-            var to = new Vector3[n + 1];
-            for (int i = 0; i < n - 1; i++, strength -= decay)
-                to[i + 1] = i == 0 ? direction : i % 2 != 0 ? -Clamp(direction, strength * elasticity) : Clamp(direction, strength);
+            float duration = *(float*)a[2], elasticity = Mathf.Clamp01(*(float*)a[4]);
+            int swings = Math.Max(1, (int)(*(int*)a[3] * duration));
             Tweener t = TweenManager.Drive(new Tweener(), getter, setter, Vector3.zero, duration);
-            // Shake i runs from to[i] to to[i + 1] (offsets from the start) and ends at the fraction
-            // (i + 1)(i + 2) / n(n + 1) of the whole.
             t.S.lerp = (start, end, f) =>
             {
-                int i = 0;
-                while (i < n - 1 && f > (i + 1f) * (i + 2) / (n * (n + 1f))) i++;
-                float from = i * (i + 1f) / (n * (n + 1f)), until = (i + 1f) * (i + 2) / (n * (n + 1f));
-                return (Vector3)start + Vector3.Lerp(to[i], to[i + 1], (f - from) / (until - from));
+                float swing = MathF.Sin(f * swings * MathF.PI) * (1 - f);
+                return (Vector3)start + direction * (swing < 0 ? swing * elasticity : swing);
             };
             return t;
         }
-
-        private static Vector3 Clamp(Vector3 v, float max) => v.magnitude > max ? v * (max / v.magnitude) : v;
     }
 }

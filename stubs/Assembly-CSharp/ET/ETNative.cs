@@ -80,8 +80,8 @@ namespace ET
         private static IntPtr Complete(IntPtr task, IntPtr result, IntPtr error)
         {
             TaskState t = Task(task);
-            // As ET's own ETTask does, a task that is done takes no second result or exception.
-            if (t.Done) throw new InvalidOperationException("TaskT_TransitionToFinal_AlreadyCompleted");
+            // A task that is done takes no second result or exception.
+            if (t.Done) throw new InvalidOperationException("The task has already finished.");
             (t.Done, t.Result, t.Error) = (true, result, error);
             IntPtr next = t.Next;
             t.Next = IntPtr.Zero;
