@@ -22,6 +22,9 @@ namespace Tests
 
         public static string Str(IntPtr p) => IL2CPP.Il2CppStringToManaged(p);
 
+        /// <summary>Runs the start (stubs/Player) with these arguments, as `dotnet run --project stubs/Player --` does; returns its exit code.</summary>
+        public static int Start(params string[] args) => (int)typeof(GameStart.GameScene).Assembly.EntryPoint.Invoke(null, new object[] { args });
+
         /// <summary>The localisation table GameLoc loads, its rows named by key, with ids 1, 2, ... and SChinese text.</summary>
         public static void LocTable(params (string key, string text)[] entries)
         {

@@ -180,7 +180,7 @@ namespace Tests
             var clip = Obj<AudioClip>();
             Engine.AddAsset("hit", clip);
             AudioPlayer player = Script<AudioPlayer>("ap", out GameObject go);
-            AudioSource source = go.AddComponent<AudioSource>();
+            AudioSource source = go.GetComponent<AudioSource>();
             go.SetActive(true);
 
             player.PlayOneShot("hit", 0.5f);
@@ -247,7 +247,6 @@ namespace Tests
             Singleton(typeof(AssemblyCSharp::MonoSingleton<GlobalAudioManager>), audio);
             Engine.AddAsset("hit2", Obj<AudioClip>());
             AudioPlayer sfx = Script<AudioPlayer>("sfx", out GameObject go);
-            go.AddComponent<AudioSource>();
             go.SetActive(true);
             audio.globalSfxAp = sfx;
 

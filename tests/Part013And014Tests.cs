@@ -484,6 +484,18 @@ namespace Tests
             Assert.Null(transitions.GetTransition(walk, idle));
         }
 
+        // ------------------------------------------------------------ 013 from the start
+
+        private static GameObject Named(string name) => Engine.GameObjects().Single(g => g.name == name);
+
+        [Fact]
+        public void The_start_adds_the_components_JitterEffectExample_requires()
+        {
+            Assert.Equal(0, Native.Start("Spine.Unity.Examples.JitterEffectExample"));
+
+            Assert.Equal(new[] { "Transform", "MeshRenderer", "MeshFilter", "SkeletonRenderer", "JitterEffectExample" }, Named("JitterEffectExample").GetComponents<Component>().Select(c => c.GetType().Name));
+        }
+
         // ------------------------------------------------------------ 013 proxies
 
         [Theory]

@@ -80,7 +80,7 @@ internal static class Program
                 var go = new GameObject(string.Join("+", Array.ConvertAll(group, t => t.Name)));
                 go.SetActive(false);
                 foreach (Type t in group) go.AddComponent(t);
-                foreach (Type t in group) Wire(go.GetComponent(t), skeleton);
+                foreach (Component c in go.GetComponents<Component>()) Wire(c, skeleton);
                 go.SetActive(true);
                 named.Add(go);
             }

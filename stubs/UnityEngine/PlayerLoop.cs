@@ -174,6 +174,9 @@ namespace UnityEngine
                 St.Of<ObjectState>(old.Pointer).destroyed = true;
                 return rt;
             }
+            // The components the script requires come first, as Unity adds them.
+            foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
+                if (go.GetComponent(r.m_Type0) == null) AddComponent(go, r.m_Type0);
             Component c = Create(type);
             Attach(go, c);
             if (go.activeInHierarchy) Wake(c);

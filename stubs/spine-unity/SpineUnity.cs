@@ -102,6 +102,7 @@ namespace Spine.Unity
     public delegate void MeshGeneratorDelegate(MeshGeneratorBuffers buffers);
 
     /// <summary>Holds a skeleton made from its data asset and builds its mesh each LateUpdate.</summary>
+    [RequireComponent(typeof(MeshRenderer)), RequireComponent(typeof(MeshFilter))]
     public class SkeletonRenderer : MonoBehaviour
     {
         private sealed class State
