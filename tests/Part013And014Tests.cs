@@ -486,6 +486,8 @@ namespace Tests
 
         // ------------------------------------------------------------ 013 from the start
 
+        private static readonly string Spineboy = System.IO.Path.Combine(AppContext.BaseDirectory, "../../../../013_SpineUnityExamples/Examples/spineboy.json");
+
         private static GameObject Named(string name) => Engine.GameObjects().Single(g => g.name == name);
 
         [Fact]
@@ -494,6 +496,17 @@ namespace Tests
             Assert.Equal(0, Native.Start("Spine.Unity.Examples.JitterEffectExample"));
 
             Assert.Equal(new[] { "Transform", "MeshRenderer", "MeshFilter", "SkeletonRenderer", "JitterEffectExample" }, Named("JitterEffectExample").GetComponents<Component>().Select(c => c.GetType().Name));
+        }
+
+        [Fact]
+        public void The_start_gives_a_skeleton_without_art_a_blank_material_so_SkeletonGhost_shows_ghosts()
+        {
+            Assert.Equal(0, Native.Start("--skeleton", Spineboy, "Spine.Unity.SkeletonAnimation+Spine.Unity.Examples.SkeletonGhost"));
+
+            GameObject go = Named("SkeletonAnimation+SkeletonGhost");
+            SkeletonGhostRenderer shown = go.GetComponentsInChildren<SkeletonGhostRenderer>().Single(g => g.meshRenderer.enabled);
+            Assert.Equal(go.GetComponent<SkeletonAnimation>().skeleton, shown.Skeleton);
+            Assert.NotNull(go.GetComponent<MeshRenderer>().sharedMaterial);
         }
 
         // ------------------------------------------------------------ 013 proxies

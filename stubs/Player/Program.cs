@@ -115,7 +115,8 @@ internal static class Program
     /// <summary>What the scene holds for a script: its empty serialized fields (and a proxy's or
     /// stand-in's settable properties) of a component type hold the component of that type on its
     /// GameObject, added (and wired in turn) when missing; those of SkeletonDataAsset hold the
-    /// --skeleton asset. Unity's own components are left as they are made.</summary>
+    /// --skeleton asset, and a skeleton's renderer draws with a blank material (the skeleton has no
+    /// art). Unity's own components are left as they are made.</summary>
     private static void Wire(Component c, SkeletonDataAsset skeleton)
     {
         const BindingFlags members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
@@ -138,6 +139,8 @@ internal static class Program
                 set(held);
             }
         }
+        if (c is SkeletonRenderer && skeleton != null && c.GetComponent<MeshRenderer>() is MeshRenderer r && r.sharedMaterial == null)
+            r.sharedMaterial = new Material((Shader)null) { name = skeleton.name };
     }
 
     /// <summary>A type by full name ("A.B.Outer.Inner") in the assemblies beside the start.</summary>
