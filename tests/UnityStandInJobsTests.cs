@@ -55,5 +55,14 @@ namespace Tests
             Assert.Equal(new[] { "Baihui", "Baihui", "Baihui" }, new[] { point.Dxuewei, point.Jihuo, point.Select }.Select(v => v.GetComponent<Text>().text));
             Assert.Equal((false, true, false), (point.Dxuewei.activeSelf, point.Jihuo.activeSelf, point.Select.activeSelf));
         }
+
+        [Fact]
+        public void The_start_gives_a_script_s_empty_GameObject_field_a_child_of_its_own()
+        {
+            Assert.Equal(0, Native.Start("SolriDor.BlurBg"));
+
+            BlurBg blur = Engine.GameObjects().Select(g => g.GetComponent<BlurBg>()).Single(b => b != null);
+            Assert.Equal(("bg", blur.transform.Pointer, false), (blur.bg.name, blur.bg.transform.parent.Pointer, blur.bg.activeSelf));
+        }
     }
 }

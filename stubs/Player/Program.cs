@@ -114,25 +114,33 @@ internal static class Program
 
     /// <summary>What the scene holds for a script: its empty serialized fields (and a proxy's or
     /// stand-in's settable properties) of a component type hold the component of that type on its
-    /// GameObject, added (and wired in turn) when missing; those of SkeletonDataAsset hold the
-    /// --skeleton asset, and a skeleton's renderer draws with a blank material (the skeleton has no
-    /// art). Unity's own components are left as they are made.</summary>
+    /// GameObject, added (and wired in turn) when missing; those of GameObject or Transform hold a
+    /// child GameObject of the script's own, named after the field; those of SkeletonDataAsset hold
+    /// the --skeleton asset, and a skeleton's renderer draws with a blank material (the skeleton
+    /// has no art). Unity's own components are left as they are made.</summary>
     private static void Wire(Component c, SkeletonDataAsset skeleton)
     {
         const BindingFlags members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         for (Type t = c.GetType(); t.Assembly != typeof(Component).Assembly; t = t.BaseType)
         {
-            var slots = new List<(Type type, Func<object> get, Action<object> set)>();
+            var slots = new List<(string name, Type type, Func<object> get, Action<object> set)>();
             foreach (FieldInfo f in t.GetFields(members))
                 if (f.IsPublic && !f.IsNotSerialized || f.IsDefined(typeof(SerializeField)))
-                    slots.Add((f.FieldType, () => f.GetValue(c), v => f.SetValue(c, v)));
+                    slots.Add((f.Name, f.FieldType, () => f.GetValue(c), v => f.SetValue(c, v)));
             foreach (PropertyInfo p in t.GetProperties(members))
                 if (p.GetMethod?.IsPublic == true && p.SetMethod?.IsPublic == true && p.GetIndexParameters().Length == 0)
-                    slots.Add((p.PropertyType, () => p.GetValue(c), v => p.SetValue(c, v)));
-            foreach ((Type type, Func<object> get, Action<object> set) in slots)
+                    slots.Add((p.Name, p.PropertyType, () => p.GetValue(c), v => p.SetValue(c, v)));
+            foreach ((string name, Type type, Func<object> get, Action<object> set) in slots)
             {
                 if (get() != null) continue;
                 if (type == typeof(SkeletonDataAsset)) set(skeleton);
+                if (type == typeof(GameObject) || typeof(Transform).IsAssignableFrom(type))
+                {
+                    var child = new GameObject(name);
+                    child.transform.SetParent(c.transform, false);
+                    set(type == typeof(GameObject) ? child : child.AddComponent(type));
+                    continue;
+                }
                 if (!typeof(Component).IsAssignableFrom(type)) continue;
                 Component held = c.GetComponent(type);
                 if (held == null && !type.IsAbstract) Wire(held = c.gameObject.AddComponent(type), skeleton);
