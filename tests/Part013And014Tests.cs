@@ -491,6 +491,14 @@ namespace Tests
         private static GameObject Named(string name) => Engine.GameObjects().Single(g => g.name == name);
 
         [Fact]
+        public void The_start_presses_the_pointer_on_a_DraggableTransform_and_drags_it_by_the_pointer_s_motion()
+        {
+            Assert.Equal(0, Native.Start("--2d", "--press", "960,540:1068,540:1068,648", "Spine.Unity.Examples.DraggableTransform+UnityEngine.BoxCollider"));
+
+            Near(new Vector3(1, 1, 0), Named("DraggableTransform+BoxCollider").transform.position);
+        }
+
+        [Fact]
         public void The_start_adds_the_components_JitterEffectExample_requires()
         {
             Assert.Equal(0, Native.Start("Spine.Unity.Examples.JitterEffectExample"));

@@ -1,10 +1,10 @@
 // The start (stand-in for the host player, not rebuilt): builds a scene on the Unity stand-in,
 // runs frames and prints the log. With no type named, the scene is the game's first scene
 // (GameScene.cs; --new-game then starts a new game from its menu after the frames and runs as many
-// again); else a plain scene with each named MonoBehaviour on its own GameObject (types joined with
-// '+' share one), wired as a scene would hold it (Wire); --key and --mouse hold a key and the
-// pointer for the run.
-//   dotnet run --project stubs/Player -- [--frames N] [--new-game] [--skeleton FILE.json] [--key NAME] [--mouse X,Y] [Namespace.Type[+Namespace.Type...] ...]
+// again); else a plain scene with each named script or component on its own GameObject (types
+// joined with '+' share one), wired as a scene would hold it (Wire), a 2D scene with --2d; --key
+// and --mouse hold a key and the pointer for the run, --press presses, drags and releases it.
+//   dotnet run --project stubs/Player -- [--frames N] [--new-game] [--skeleton FILE.json] [--key NAME] [--mouse X,Y] [--press X,Y[:X,Y...]] [--2d] [Namespace.Type[+Namespace.Type...] ...]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,7 +17,8 @@ internal static class Program
     private static int Main(string[] args)
     {
         int frames = 3;
-        bool newGame = false;
+        bool newGame = false, flat = false;
+        var press = new List<Vector3>();
         SkeletonDataAsset skeleton = null;
         var types = new List<Type[]>();
         for (int i = 0; i < args.Length; i++)
@@ -46,14 +47,27 @@ internal static class Program
             }
             if (args[i] == "--mouse")
             {
-                string[] xy = ++i < args.Length ? args[i].Split(',') : new string[0];
-                if (xy.Length != 2 || !float.TryParse(xy[0], out float x) || !float.TryParse(xy[1], out float y)) return Usage("--mouse needs X,Y");
-                Engine.SetMousePosition(new Vector3(x, y, 0));
+                if (++i >= args.Length || !Point(args[i], out Vector3 at)) return Usage("--mouse needs X,Y");
+                Engine.SetMousePosition(at);
+                continue;
+            }
+            if (args[i] == "--press")
+            {
+                foreach (string point in ++i < args.Length ? args[i].Split(':') : new[] { "" })
+                {
+                    if (!Point(point, out Vector3 at)) return Usage("--press needs X,Y[:X,Y...]");
+                    press.Add(at);
+                }
+                continue;
+            }
+            if (args[i] == "--2d")
+            {
+                flat = true;
                 continue;
             }
             Type[] group = Array.ConvertAll(args[i].Split('+'), FindType);
             foreach (Type t in group)
-                if (t == null || !typeof(MonoBehaviour).IsAssignableFrom(t) || t.IsAbstract) return Usage("no MonoBehaviour named " + args[i]);
+                if (t == null || !typeof(Component).IsAssignableFrom(t) || t.IsAbstract) return Usage("no component named " + args[i]);
             types.Add(group);
         }
 
@@ -62,17 +76,17 @@ internal static class Program
         {
             List<GameObject> roots = GameStart.GameScene.Build();
             Console.WriteLine("Player: the game's first scene " + string.Join(", ", roots.ConvertAll(g => g.name)) + "; " + frames + " frames");
-            RunFrames(frames);
+            RunFrames(frames, press);
             GameStart.GameScene.Report();
             if (newGame)
             {
                 GameStart.GameScene.NewGame();
-                RunFrames(frames);
+                RunFrames(frames, press);
             }
         }
         else
         {
-            PlainScene();
+            PlainScene(flat);
             var named = new List<GameObject>();
             foreach (Type[] group in types)
             {
@@ -85,7 +99,7 @@ internal static class Program
                 named.Add(go);
             }
             Console.WriteLine("Player: scene " + string.Join(", ", Engine.GameObjects().ConvertAll(g => g.name)) + "; " + frames + " frames");
-            RunFrames(frames);
+            RunFrames(frames, press);
             foreach (GameObject go in named)
                 Console.WriteLine("Player: " + go.name + " at " + go.transform.position + " holds " + string.Join(", ", Array.ConvertAll(go.GetComponents<Component>(), c => c.GetType().Name)));
         }
@@ -93,20 +107,38 @@ internal static class Program
         return Engine.Exceptions.Count == 0 ? 0 : 1;
     }
 
-    private static void RunFrames(int frames)
+    /// <summary>Runs the frames; the pointer pressed goes down at its first point in the first
+    /// frame, moves to the next point each frame and comes up in the frame after the last.</summary>
+    private static void RunFrames(int frames, List<Vector3> press)
     {
         for (int f = 1; f <= frames; f++)
         {
-            Console.WriteLine($"-- frame {Time.frameCount + 1} (time {Time.time + Engine.FrameTime:F3})");
+            int step = Time.frameCount;
+            string pointer = "";
+            if (step < press.Count)
+            {
+                Engine.SetMousePosition(press[step]);
+                if (step == 0) Engine.SetMouseButton(true);
+                pointer = $", pointer {(step == 0 ? "down" : "moved")} at ({press[step].x}, {press[step].y})";
+            }
+            else if (step == press.Count && step > 0)
+            {
+                Engine.SetMouseButton(false);
+                pointer = ", pointer up";
+            }
+            Console.WriteLine($"-- frame {Time.frameCount + 1} (time {Time.time + Engine.FrameTime:F3}){pointer}");
             Engine.RunFrame();
         }
     }
 
-    /// <summary>What a new Unity scene holds: a main camera and a directional light.</summary>
-    private static void PlainScene()
+    /// <summary>What a new Unity scene holds: a main camera and a directional light; a new 2D scene
+    /// (<paramref name="flat"/>): an orthographic main camera.</summary>
+    private static void PlainScene(bool flat)
     {
         var camera = new GameObject("Main Camera", typeof(Camera), typeof(AudioListener)) { tag = "MainCamera" };
-        camera.transform.position = new Vector3(0, 1, -10);
+        camera.transform.position = new Vector3(0, flat ? 0 : 1, -10);
+        camera.GetComponent<Camera>().orthographic = flat;
+        if (flat) return;
         var light = new GameObject("Directional Light", typeof(Light));
         light.transform.position = new Vector3(0, 3, 0);
         light.transform.rotation = Quaternion.Euler(50, -30, 0);
@@ -176,7 +208,17 @@ internal static class Program
     private static int Usage(string problem)
     {
         Console.Error.WriteLine("Player: " + problem);
-        Console.Error.WriteLine("usage: dotnet run --project stubs/Player -- [--frames N] [--new-game] [--skeleton FILE.json] [--key NAME] [--mouse X,Y] [Namespace.Type[+Namespace.Type...] ...]");
+        Console.Error.WriteLine("usage: dotnet run --project stubs/Player -- [--frames N] [--new-game] [--skeleton FILE.json] [--key NAME] [--mouse X,Y] [--press X,Y[:X,Y...]] [--2d] [Namespace.Type[+Namespace.Type...] ...]");
         return 2;
+    }
+
+    /// <summary>A screen point "X,Y" in pixels.</summary>
+    private static bool Point(string text, out Vector3 point)
+    {
+        string[] xy = text.Split(',');
+        float x = 0, y = 0;
+        bool ok = xy.Length == 2 && float.TryParse(xy[0], out x) && float.TryParse(xy[1], out y);
+        point = new Vector3(x, y, 0);
+        return ok;
     }
 }

@@ -23,6 +23,10 @@ namespace UnityEngine
         public readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
         public readonly Dictionary<KeyCode, int> pressedFrame = new Dictionary<KeyCode, int>();
         public Vector3 mousePosition;
+        public bool mouseHeld;
+        public int mouseChangedFrame;
+        /// <summary>The objects the press went down on, by 3D (0) and 2D (1) collider.</summary>
+        public readonly IntPtr[] mouseDownHit = new IntPtr[2];
     }
 
     public static partial class Input
@@ -48,8 +52,15 @@ namespace UnityEngine
 
         public static void SetMousePosition(Vector3 position) => Input.State.mousePosition = position;
 
-        /// <summary>Calls a message on the enabled scripts of an active GameObject, as Unity does
-        /// outside the player loop: mouse events on its collider, OnValidate in the editor.</summary>
+        /// <summary>Presses (true) or releases the pointer's button; it changes in the next frame.</summary>
+        public static void SetMouseButton(bool held)
+        {
+            Input.State.mouseHeld = held;
+            Input.State.mouseChangedFrame = Time.frameCount + 1;
+        }
+
+        /// <summary>Calls a message on the enabled scripts of an active GameObject, as Unity sends one
+        /// to an object: the mouse events on its collider, OnValidate in the editor.</summary>
         public static void SendMessage(GameObject go, string message)
         {
             foreach (Component c in go.G.components.ToArray())

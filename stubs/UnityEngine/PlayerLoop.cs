@@ -1,9 +1,9 @@
 // Stand-in for Unity (host engine, not rebuilt): the player loop. Engine is the stand-in's own
 // class (not Unity's): the host runs frames with it. A frame advances Time by a fixed step, runs
 // Start (once, on scripts not yet started), FixedUpdate (once for each fixed step that fell due),
-// Update, the coroutines (Coroutines.cs), LateUpdate, then the destructions that fell due. Unity
-// calls the message methods by name, public or not, on the script's class and its bases (the
-// engine's own classes have none).
+// the mouse events, Update, the coroutines (Coroutines.cs), LateUpdate, then the destructions that
+// fell due. Unity calls the message methods by name, public or not, on the script's class and its
+// bases (the engine's own classes have none).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -45,6 +45,7 @@ namespace UnityEngine
             for (; Time.fixedTime + Time.fixedDeltaTime <= Time.time + 1e-5f; Time.fixedTime += Time.fixedDeltaTime)
                 foreach (MonoBehaviour b in Scripts())
                     if (b.C.started && b.C.enabledCalled && Object.Alive(b)) Send(b, "FixedUpdate");
+            SendMouseEvents();
             foreach (MonoBehaviour b in Scripts())
                 if (b.C.started && b.C.enabledCalled && Object.Alive(b)) Send(b, "Update");
             foreach (Routine r in Routines.ToArray())
@@ -72,6 +73,8 @@ namespace UnityEngine
             Assets.Clear();
             Input.State.held.Clear();
             Input.State.pressedFrame.Clear();
+            Input.State.mouseHeld = false;
+            Array.Clear(Input.State.mouseDownHit);
             Time.Reset();
         }
 
@@ -132,6 +135,53 @@ namespace UnityEngine
         {
             Exceptions.Add(e);
             Debug.LogException(e);
+        }
+
+        // ------------------------------------------------------------ mouse events
+
+        /// <summary>As Unity's SendMouseEvents, for the 3D and the 2D colliders each: OnMouseDown to
+        /// the object under the pointer in the frame the button goes down, OnMouseDrag to that object
+        /// in each frame it stays down, OnMouseUp to it in the frame the button comes up.</summary>
+        private static void SendMouseEvents()
+        {
+            InputState s = Input.State;
+            bool changed = s.mouseChangedFrame == Time.frameCount;
+            for (int i = 0; i < 2; i++)
+            {
+                GameObject down = changed && s.mouseHeld ? UnderPointer(i == 1) : St.Wrap<GameObject>(s.mouseDownHit[i]);
+                if (changed) s.mouseDownHit[i] = s.mouseHeld && down != null ? down.Pointer : IntPtr.Zero;
+                if (down == null || !Object.Alive(down) || !changed && !s.mouseHeld) continue;
+                SendMessage(down, !changed ? "OnMouseDrag" : s.mouseHeld ? "OnMouseDown" : "OnMouseUp");
+            }
+        }
+
+        /// <summary>The object of the nearest enabled collider (2D or 3D) that the ray from the main
+        /// camera through the pointer meets. A collider is a box of its object's scale (a Box
+        /// collider's default size), unrotated; a 2D one is flat at its object's z.</summary>
+        private static GameObject UnderPointer(bool flat)
+        {
+            Camera camera = Camera.main;
+            if (camera == null) return null;
+            Vector3 m = Input.mousePosition, from = camera.ScreenToWorldPoint(new Vector3(m.x, m.y, 0)), dir = camera.ScreenToWorldPoint(new Vector3(m.x, m.y, 1)) - from;
+            GameObject best = null;
+            float nearest = float.PositiveInfinity;
+            foreach (GameObject go in GameObjects())
+                foreach (Component c in go.G.components)
+                {
+                    if (!(flat ? c is Collider2D : c is Collider) || !Object.Alive(c) || !go.activeInHierarchy || c is Behaviour b && !b.enabled) continue;
+                    Vector3 p = go.transform.position, size = go.transform.lossyScale;
+                    float[] o = { from.x - p.x, from.y - p.y, from.z - p.z }, d = { dir.x, dir.y, dir.z }, h = { Math.Abs(size.x) / 2, Math.Abs(size.y) / 2, flat ? 0 : Math.Abs(size.z) / 2 };
+                    float near = 0, far = float.PositiveInfinity;
+                    for (int a = 0; a < 3; a++)
+                    {
+                        if (d[a] == 0) { if (Math.Abs(o[a]) > h[a]) far = -1; continue; }
+                        float t1 = (-h[a] - o[a]) / d[a], t2 = (h[a] - o[a]) / d[a];
+                        near = Math.Max(near, Math.Min(t1, t2));
+                        far = Math.Min(far, Math.Max(t1, t2));
+                    }
+                    if (near <= far && near < nearest) (nearest, best) = (near, go);
+                }
+            return best;
         }
 
         // ------------------------------------------------------------ components and activity
