@@ -146,13 +146,15 @@ internal static class Program
 
     /// <summary>What the scene holds for a script: its empty serialized fields (and a proxy's or
     /// stand-in's settable properties) of a component type hold the component of that type on its
-    /// GameObject, added (and wired in turn) when missing; those of GameObject or Transform hold a
-    /// child GameObject of the script's own, named after the field; those of SkeletonDataAsset hold
+    /// GameObject, added (and wired in turn) when missing, and a further field of the same type one
+    /// of its own on a child GameObject named after the field; those of GameObject or Transform hold
+    /// a child GameObject of the script's own, named after the field; those of SkeletonDataAsset hold
     /// the --skeleton asset, and a skeleton's renderer draws with a blank material (the skeleton
     /// has no art). Unity's own components are left as they are made.</summary>
     private static void Wire(Component c, SkeletonDataAsset skeleton)
     {
         const BindingFlags members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+        var given = new HashSet<Type>();
         for (Type t = c.GetType(); t.Assembly != typeof(Component).Assembly; t = t.BaseType)
         {
             var slots = new List<(string name, Type type, Func<object> get, Action<object> set)>();
@@ -168,19 +170,26 @@ internal static class Program
                 if (type == typeof(SkeletonDataAsset)) set(skeleton);
                 if (type == typeof(GameObject) || typeof(Transform).IsAssignableFrom(type))
                 {
-                    var child = new GameObject(name);
-                    child.transform.SetParent(c.transform, false);
+                    GameObject child = Child(c, name);
                     set(type == typeof(GameObject) ? child : child.AddComponent(type));
                     continue;
                 }
                 if (!typeof(Component).IsAssignableFrom(type)) continue;
-                Component held = c.GetComponent(type);
-                if (held == null && !type.IsAbstract) Wire(held = c.gameObject.AddComponent(type), skeleton);
+                bool again = !given.Add(type);
+                Component held = again ? null : c.GetComponent(type);
+                if (held == null && !type.IsAbstract) Wire(held = (again ? Child(c, name) : c.gameObject).AddComponent(type), skeleton);
                 set(held);
             }
         }
         if (c is SkeletonRenderer && skeleton != null && c.GetComponent<MeshRenderer>() is MeshRenderer r && r.sharedMaterial == null)
             r.sharedMaterial = new Material((Shader)null) { name = skeleton.name };
+    }
+
+    private static GameObject Child(Component c, string name)
+    {
+        var child = new GameObject(name);
+        child.transform.SetParent(c.transform, false);
+        return child;
     }
 
     /// <summary>A type by full name ("A.B.Outer.Inner") in the assemblies beside the start.</summary>
