@@ -146,7 +146,8 @@ namespace GameStart
             return go;
         }
 
-        private static GameObject Child(GameObject parent, string name)
+        /// <summary>A new GameObject under <paramref name="parent"/>.</summary>
+        internal static GameObject Child(GameObject parent, string name)
         {
             var go = new GameObject(name);
             go.transform.SetParent(parent.transform, false);

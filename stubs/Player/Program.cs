@@ -170,26 +170,19 @@ internal static class Program
                 if (type == typeof(SkeletonDataAsset)) set(skeleton);
                 if (type == typeof(GameObject) || typeof(Transform).IsAssignableFrom(type))
                 {
-                    GameObject child = Child(c, name);
+                    GameObject child = GameStart.GameScene.Child(c.gameObject, name);
                     set(type == typeof(GameObject) ? child : child.AddComponent(type));
                     continue;
                 }
                 if (!typeof(Component).IsAssignableFrom(type)) continue;
                 bool again = !given.Add(type);
                 Component held = again ? null : c.GetComponent(type);
-                if (held == null && !type.IsAbstract) Wire(held = (again ? Child(c, name) : c.gameObject).AddComponent(type), skeleton);
+                if (held == null && !type.IsAbstract) Wire(held = (again ? GameStart.GameScene.Child(c.gameObject, name) : c.gameObject).AddComponent(type), skeleton);
                 set(held);
             }
         }
         if (c is SkeletonRenderer && skeleton != null && c.GetComponent<MeshRenderer>() is MeshRenderer r && r.sharedMaterial == null)
             r.sharedMaterial = new Material((Shader)null) { name = skeleton.name };
-    }
-
-    private static GameObject Child(Component c, string name)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(c.transform, false);
-        return child;
     }
 
     /// <summary>A type by full name ("A.B.Outer.Inner") in the assemblies beside the start.</summary>
