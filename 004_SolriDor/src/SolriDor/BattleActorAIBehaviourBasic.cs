@@ -163,7 +163,6 @@ public class BattleActorAIBehaviourBasic : Il2CppSystem.Object, IBattleActorAIBe
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	[CallerCount(0)]
 	public unsafe virtual bool Check(SolriDor.StateMachine.ActiveActorStateMachineData data, out Vector3Int finalCell, out KungfuActionCastData kungfuActionCastData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -4,8 +4,9 @@ using UnityEngine;
 namespace SolriDor
 {
     /// <summary>
-    /// Packs small integers into a row of int words, DataBitNum bits per word; a read or write works
-    /// on the word that holds its index (and the word after it when the value runs over).
+    /// Packs small integers into a row of int words, DataBitNum bits per word; a read works on
+    /// the word that holds its index (and the word after it when the value runs over), a write
+    /// replaces the 32 bits from its index: the rest of that word and the next word's low bits.
     /// </summary>
     public class BitData : Il2CppSystem.Object
     {

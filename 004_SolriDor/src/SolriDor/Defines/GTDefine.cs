@@ -397,8 +397,7 @@ namespace SolriDor.Defines
         /// <summary>
         /// Each colour and rich-text colour tag is the plain colour its name says. The player's
         /// relation thresholds sit either side of 0, as everyone else's do, so that 0 is neither.
-        /// Color_Shishi, the tier above gold, is red: the one plain colour of the tags that neither a
-        /// lower tier nor gold's near neighbour yellow already shows.
+        /// Color_Shishi, the tier above gold, is red, chosen as nothing in the project gives its colour.
         /// </summary>
         static GTDefine()
         {
