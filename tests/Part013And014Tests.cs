@@ -517,6 +517,14 @@ namespace Tests
             Assert.NotNull(go.GetComponent<MeshRenderer>().sharedMaterial);
         }
 
+        [Fact]
+        public void The_start_gives_SkeletonUtilityEyeConstraint_s_unset_eyes_an_empty_array_so_it_runs()
+        {
+            Assert.Equal(0, Native.Start("Spine.Unity.SkeletonUtility+Spine.Unity.Examples.SkeletonUtilityEyeConstraint"));
+
+            Assert.Empty(Named("SkeletonUtility+SkeletonUtilityEyeConstraint").GetComponent<SkeletonUtilityEyeConstraint>().eyes);
+        }
+
         // ------------------------------------------------------------ 013 proxies
 
         [Theory]

@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Spine.Unity;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 internal static class Program
@@ -148,9 +149,10 @@ internal static class Program
     /// stand-in's settable properties) of a component type hold the component of that type on its
     /// GameObject, added (and wired in turn) when missing, and a further field of the same type one
     /// of its own on a child GameObject named after the field; those of GameObject or Transform hold
-    /// a child GameObject of the script's own, named after the field; those of SkeletonDataAsset hold
-    /// the --skeleton asset, and a skeleton's renderer draws with a blank material (the skeleton
-    /// has no art). Unity's own components are left as they are made.</summary>
+    /// a child GameObject of the script's own, named after the field; arrays (a proxy's native ones
+    /// too) an empty one; those of SkeletonDataAsset hold the --skeleton asset, and a skeleton's
+    /// renderer draws with a blank material (the skeleton has no art). Unity's own components are
+    /// left as they are made.</summary>
     private static void Wire(Component c, SkeletonDataAsset skeleton)
     {
         const BindingFlags members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
@@ -168,6 +170,8 @@ internal static class Program
             {
                 if (get() != null) continue;
                 if (type == typeof(SkeletonDataAsset)) set(skeleton);
+                if (type.IsArray) set(Array.CreateInstance(type.GetElementType(), 0));
+                if (type.BaseType?.IsConstructedGenericType == true && type.BaseType.GetGenericTypeDefinition() == typeof(Il2CppArrayBase<>)) set(Activator.CreateInstance(type, 0L));
                 if (type == typeof(GameObject) || typeof(Transform).IsAssignableFrom(type))
                 {
                     GameObject child = GameStart.GameScene.Child(c.gameObject, name);
