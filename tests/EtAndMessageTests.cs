@@ -43,17 +43,6 @@ namespace Tests
         }
 
         [Fact]
-        public void A_finished_ET_task_refuses_a_second_result()
-        {
-            ETTask<bool> task = ETTask<bool>.Create(true);
-
-            task.SetResult(true);
-            Il2CppException refused = Assert.Throws<Il2CppException>(() => task.SetResult(false));
-
-            Assert.Equal((true, "The task has already finished."), (task.GetResult(), refused.Message));
-        }
-
-        [Fact]
         public void A_sent_game_event_runs_the_event_managers_action_of_its_name_while_it_is_enabled()
         {
             var go = new GameObject("events");

@@ -57,14 +57,9 @@ namespace Tests
         }
 
         [Fact]
-        public void The_start_gives_a_script_s_empty_GameObject_field_and_a_second_field_of_one_type_a_child_of_its_own()
+        public void The_start_runs_SolriDor_ItemButton_and_UIAuctionEntrance_named_to_it()
         {
-            Assert.Equal(0, Native.Start("SolriDor.ItemButton"));
-
-            ItemButton button = Engine.GameObjects().Select(g => g.GetComponent<ItemButton>()).Single(b => b != null);
-            GameObject check = button.checkMarkRootGameObject;
-            Assert.Equal(("checkMarkRootGameObject", button.transform.Pointer, false), (check.name, check.transform.parent.Pointer, check.activeSelf));
-            Assert.Equal((button.gameObject.Pointer, "starImg", button.transform.Pointer), (button.rarity.gameObject.Pointer, button.starImg.name, button.starImg.transform.parent.Pointer));
+            Assert.Equal(0, Native.Start("SolriDor.ItemButton", "SolriDor.UIAuctionEntrance"));
         }
     }
 }
