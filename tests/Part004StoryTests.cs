@@ -133,6 +133,20 @@ namespace Tests
         }
 
         [Fact]
+        public void NewGame_AnEventAGroupLacksIsCopiedIntoItWithItsIdPort()
+        {
+            // npc1's event is in groups 0 and 2, not 1: group 1 takes a copy, which group 2's event is matched against by id.
+            string Graph(string name, string character) => "{\"name\":\"" + name + "\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"" + character +
+                "\",\"eventTag\":\"" + name + "\"}},{\"type\":\"SolriDor.StateMachine.StoryDataNode\",\"fields\":{\"value\":\"1\"}}],\"links\":[{\"from\":1,\"port\":\"output\",\"to\":0,\"toPort\":\"id\"}]}";
+            WithConfig(() => NewGame(), ("Story.json", "[{\"graphNameList\":[\"g0\"]},{\"graphNameList\":[\"g1\"]},{\"graphNameList\":[\"g2\"]}]"),
+                ("Story/0.bytes", Graph("g0", "npc1")), ("Story/1.bytes", Graph("g1", "npc2")), ("Story/2.bytes", Graph("g2", "npc1")));
+
+            Assert.Empty(Engine.Exceptions);
+            EventNode copy = UnityEngine.Object.FindObjectOfType<StoryManager>().GraphList["1"].nodes.OfType<EventNode>().Single(n => n.character == "npc1");
+            Assert.NotNull(copy.GetInputPort("id"));
+        }
+
+        [Fact]
         public void NewGame_AnEventOfANewerGraphClearsFromTheSaveTheTagTheStoryConfigRecordsForIt()
         {
             string Graph(string name, string tag) => "{\"name\":\"" + name + "\",\"nodes\":[{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"" + tag + "\"}}," +

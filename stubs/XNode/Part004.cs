@@ -148,11 +148,19 @@ namespace XNode
         /// <summary>A copy of <paramref name="original"/> in this graph, with no connections.</summary>
         public virtual Node CopyNode(Node original)
         {
-            Node node = Instantiate(original);
+            Node node = CopyOf(original);
             node.graph = this;
             node.ClearConnections();
             nodes.Add(node);
             return node;
+        }
+
+        /// <summary>A copy of <paramref name="original"/> with its ports, dynamic ones too, unconnected.</summary>
+        private static Node CopyOf(Node original)
+        {
+            Node copy = Instantiate(original);
+            foreach (NodePort port in original.AllPorts()) copy.PortLike(port);
+            return copy;
         }
 
         public virtual void RemoveNode(Node node)
@@ -169,7 +177,7 @@ namespace XNode
             var copies = new Dictionary<IntPtr, Node>();
             foreach (Node node in nodes)
             {
-                Node copy = Instantiate(node);
+                Node copy = CopyOf(node);
                 copy.graph = graph;
                 graph.nodes.Add(copy);
                 copies[node.Pointer] = copy;
