@@ -63,9 +63,9 @@ public class ES32DArrayType : ES3CollectionType
             IntPtr intPtr = default(IntPtr);
             void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
-            // This uses the same field as the generic store class. Which native method runs
+            // Unlike the generic overload, this uses a field of its own. Which native method runs
             // depends on the value that field holds after the static constructor.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES32DArrayType.NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES32DArrayType.NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppSystem.Object obj;
@@ -106,7 +106,7 @@ public class ES32DArrayType : ES3CollectionType
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reader);
             *(long*)(ptr + 1 * sizeof(void*) / 8) = (long)(void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES32DArrayType.NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ES32DArrayType.NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -124,9 +124,9 @@ static ES32DArrayType()
             ES32DArrayType.NativeMethodInfoPtr__ctor_Public_Void_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663913U);
             ES32DArrayType.NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ES3Writer_ReferenceMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663914U);
             ES32DArrayType.NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663915U);
-            ES32DArrayType.NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663916U);
+            ES32DArrayType.NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663916U);
             ES32DArrayType.NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663917U);
-            ES32DArrayType.NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663918U);
+            ES32DArrayType.NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ES32DArrayType>.NativeClassPtr, 100663918U);
         }
 
         /// <summary>
@@ -151,14 +151,14 @@ static ES32DArrayType()
 
         private static readonly IntPtr NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Extra_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_1;
 
         private static readonly IntPtr NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Extra_1;
+        private static readonly IntPtr NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_1;
 
         /// <summary>
-        /// One cached generic method pointer per T, built from the shared Read pointer on the first
+        /// One cached generic method pointer per T, built from the generic Read pointer on the first
         /// use of that T.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Read_Public_Virtual_Object_ES3Reader_0<T>
