@@ -65,7 +65,7 @@ namespace ES3Types
             nint exceptionPtr = default;
             void** args = stackalloc void*[1];
             args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(reader);
-            var method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0);
+            var method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_1);
             var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Zero maps to null, as in the generic overload. A non-zero result is wrapped without
@@ -82,7 +82,7 @@ namespace ES3Types
             void** args = stackalloc void*[2];
             args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(reader);
             args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(obj);
-            var method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0);
+            var method = UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_1);
             var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -99,8 +99,8 @@ namespace ES3Types
             NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ES3Writer_ReferenceMode_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ES3QueueType>.NativeClassPtr, 100663963);
             NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ES3QueueType>.NativeClassPtr, 100663964);
             NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ES3QueueType>.NativeClassPtr, 100663965);
-            NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ES3QueueType>.NativeClassPtr, 100663966);
-            NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ES3QueueType>.NativeClassPtr, 100663967);
+            NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ES3QueueType>.NativeClassPtr, 100663966);
+            NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_1 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ES3QueueType>.NativeClassPtr, 100663967);
         }
 
         /// <summary>
@@ -137,5 +137,7 @@ namespace ES3Types
         private static readonly nint NativeMethodInfoPtr_Write_Public_Virtual_Void_Object_ES3Writer_ReferenceMode_0;
         private static readonly nint NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_0;
         private static readonly nint NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_0;
+        private static readonly nint NativeMethodInfoPtr_Read_Public_Virtual_Object_ES3Reader_1;
+        private static readonly nint NativeMethodInfoPtr_ReadInto_Public_Virtual_Void_ES3Reader_Object_1;
     }
 }
