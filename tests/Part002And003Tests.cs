@@ -166,11 +166,11 @@ namespace Tests
             not.OnInputChanged();
             Assert.False(not.output);
 
-            // A toggle has no fallback: with nothing connected its output goes off, and its only
-            // valued port is "output".
+            // A toggle has no fallback: with nothing connected its input goes off and its output
+            // holds (it flips only on a rising input), and its only valued port is "output".
             var toggle = new ToggleNode { input = true, output = true };
             toggle.OnInputChanged();
-            Assert.False(toggle.output);
+            Assert.Equal((false, true), (toggle.input, toggle.output));
             Assert.True(toggle.led);
             Assert.Null(toggle.GetValue(toggle.AddDynamicOutput(typeof(bool), "other")));
         }

@@ -17,9 +17,11 @@ namespace XNode.Examples.LogicToy {
         }
 
         public override void OnInputChanged() {
-            // Output is true if any connected input is true; with no connections it becomes false.
-            output = GetInputValues<bool>("input")
+            // Input is true if any connected input is true; output flips when input turns from false to true.
+            bool newInput = GetInputValues<bool>("input")
                 .Any(x => x == true);
+            if (newInput && !input) output = !output;
+            input = newInput;
         }
 
         public override object GetValue(NodePort port) {
