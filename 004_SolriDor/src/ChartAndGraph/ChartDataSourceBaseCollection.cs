@@ -263,7 +263,7 @@ public class ChartDataSourceBaseCollection<T> : Il2CppSystem.Object
             // managed exception here, not as a null result.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wraps the returned native object as T; a zero pointer gives null.
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, newObject: false, isFieldPointer: true);
+            return IL2CPP.PointerToValueGeneric<T>(intPtr, newObject: false, isFieldPointer: false);
         }
     }
 
