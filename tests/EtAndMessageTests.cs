@@ -1,13 +1,16 @@
 extern alias AssemblyCSharp;
+extern alias DOTweenPart;
 
 using System.Collections.Generic;
 using AssemblyCSharp::Doozy.Engine;
 using AssemblyCSharp::ET;
 using AssemblyCSharp::SolriDor;
+using DOTweenPart::DG.Tweening;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.Events;
 using Xunit;
+using DOTweenExt = AssemblyCSharp::DOTweenExt;
 using DoozyEventManager = AssemblyCSharp::DoozyEventManager;
 using Message = AssemblyCSharp::Doozy.Engine.Message;
 
@@ -60,6 +63,18 @@ namespace Tests
             Message.Send(Event("Open"));
 
             Assert.Equal(1, opened);
+        }
+
+        [Fact]
+        public void Waiting_for_a_tween_ends_once_when_it_completes_and_is_then_killed()
+        {
+            Transform mover = new GameObject("mover").transform;
+
+            ETTask wait = DOTweenExt.WaitForCompletionAsync(mover.DOMove(Vector3.one, 0.1f));
+            Engine.RunFrames(10);
+
+            Assert.True(wait.IsCompleted);
+            Assert.Empty(Engine.Exceptions);
         }
 
         private static GameEventMessage Event(string name) => new GameEventMessage(NativeRuntime.NewObject<GameEventMessage>()) { EventName = name };
