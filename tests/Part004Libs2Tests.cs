@@ -92,6 +92,20 @@ namespace Tests
         }
 
         [Fact]
+        public void An_instant_action_sets_the_end_values_at_once_and_runs_both_callbacks()
+        {
+            (RectTransform panel, UIAnimation animation) = Panel();
+            string events = "";
+            UIAnimator.Move(panel, animation, new Vector3(-100, 0, 0), new Vector3(50, 20, 0), true, (Action)(() => events += "start "), (Action)(() => events += "done"));
+            UIAnimator.Rotate(panel, animation, Vector3.zero, new Vector3(0, 0, 90), true);
+            UIAnimator.Scale(panel, animation, Vector3.zero, new Vector3(2, 2, 1), true);
+            UIAnimator.Fade(panel, animation, 0f, 1f, true);
+
+            Assert.Equal("start done", events);
+            Assert.Equal("(50.00, 20.00, 0.00) (2.00, 2.00, 1.00) 90.00 1.00", State(panel));
+        }
+
+        [Fact]
         public void StopAnimations_stops_the_other_kinds_on_the_target_and_leaves_the_kind_passed()
         {
             (RectTransform panel, UIAnimation animation) = Panel();

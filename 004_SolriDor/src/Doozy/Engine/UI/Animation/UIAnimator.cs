@@ -129,6 +129,14 @@ namespace Doozy.Engine.UI.Animation
             if (animation.MoveTween != null)
                 animation.MoveTween.Kill();
 
+            if (instantAction)
+            {
+                target.anchoredPosition3D = endValue;
+                onStartCallback?.Invoke();
+                onCompleteCallback?.Invoke();
+                return;
+            }
+
             animation.MoveTween = MoveTween(target, animation, startValue, endValue);
             // Each call replaces both callbacks. Callbacks given to an earlier call never fire
             // once it has been replaced.
@@ -279,6 +287,14 @@ namespace Doozy.Engine.UI.Animation
             if (animation.RotateTween != null)
                 animation.RotateTween.Kill();
 
+            if (instantAction)
+            {
+                target.localEulerAngles = endValue;
+                onStartCallback?.Invoke();
+                onCompleteCallback?.Invoke();
+                return;
+            }
+
             animation.RotateTween = RotateTween(target, animation, startValue, endValue);
             animation.RotateTween.onStart = () => onStartCallback?.Invoke();
             animation.RotateTween.onComplete = () =>
@@ -421,6 +437,14 @@ namespace Doozy.Engine.UI.Animation
             if (animation.ScaleTween != null)
                 animation.ScaleTween.Kill();
 
+            if (instantAction)
+            {
+                target.localScale = endValue;
+                onStartCallback?.Invoke();
+                onCompleteCallback?.Invoke();
+                return;
+            }
+
             animation.ScaleTween = ScaleTween(target, animation, startValue, endValue);
             animation.ScaleTween.onStart = () => onStartCallback?.Invoke();
             animation.ScaleTween.onComplete = () =>
@@ -548,6 +572,14 @@ namespace Doozy.Engine.UI.Animation
 
             if (animation.FadeTween != null)
                 animation.FadeTween.Kill();
+
+            if (instantAction)
+            {
+                target.gameObject.GetComponent<UIFader>().CanvasGroup.alpha = endValue;
+                onStartCallback?.Invoke();
+                onCompleteCallback?.Invoke();
+                return;
+            }
 
             animation.FadeTween = FadeTween(target, animation, startValue, endValue);
             animation.FadeTween.onStart = () => onStartCallback?.Invoke();
