@@ -54,7 +54,7 @@ namespace Tests
             int opened = 0;
             var open = new UnityEvent();
             open.AddListener(() => opened++);
-            manager.eventDic = new Dictionary<string, UnityEvent> { ["Open"] = open };
+            manager.eventDic = new Dictionary<string, UnityEvent> { ["Open"] = open, ["Quit"] = new UnityEvent() };
             go.SetActive(true);
 
             Message.Send(Event("Open"));

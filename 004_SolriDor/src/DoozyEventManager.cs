@@ -23,6 +23,7 @@ public class DoozyEventManager : SerializedMonoBehaviour
     private void RegisterListener() {
         foreach (var eventName in eventDic.Keys) {
             Message.AddListener<GameEventMessage>(OnMessage);
+            break;
         }
     }
 
