@@ -5,7 +5,7 @@ namespace ES3Types
 {
     /// <summary>
     /// Easy Save serializer for MapNpcData; writes the i and j fields in that order and reads them
-    /// back in the same order.
+    /// back by name.
     /// </summary>
     public class ES3UserType_MapNpcData : ES3ObjectType
     {
@@ -29,9 +29,22 @@ namespace ES3Types
         {
             var instance = (SolriDor.SaveObjectMapManager.MapNpcData)obj;
             
-            // Reads are positional here, so i must be read before j, matching the write order.
-            instance.i = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
-            instance.j = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
+            // Reads are matched by property name, so each value is assigned to its own field.
+            foreach(string propertyName in reader.Properties)
+            {
+                switch(propertyName)
+                {
+                    case "i":
+                        instance.i = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
+                        break;
+                    case "j":
+                        instance.j = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
         }
         public override object ReadObject<T>(ES3Reader reader)
         {
