@@ -118,7 +118,7 @@ namespace Tests
             Assert.True(manager.isActive);
             Assert.Same(manager, fog._postProcessManager);
             Assert.Equal(data.cameraData.renderer.cameraColorTarget, manager.sourceTarget);
-            Assert.Equal(new[] { "Blit " + manager.sourceTarget + " -> " + (RenderTargetIdentifier)manager.renderTexture }, Executed());
+            Assert.Equal(new[] { "Blit " + manager.sourceTarget + " -> " + (RenderTargetIdentifier)manager.renderTexture + " through " }, Executed());
         }
 
         [Fact]

@@ -72,7 +72,7 @@ namespace UnityEngine.Rendering
 
         internal List<string> Commands => NativeRuntime.State(Pointer, () => new List<string>());
 
-        public void Blit(RenderTargetIdentifier source, RenderTargetIdentifier dest) => Commands.Add("Blit " + source + " -> " + dest);
+        public void Blit(RenderTargetIdentifier source, RenderTargetIdentifier dest, Material mat) => Commands.Add("Blit " + source + " -> " + dest + " through " + mat?.name);
     }
 
     public partial class Volume : Behaviour

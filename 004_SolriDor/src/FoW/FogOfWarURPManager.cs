@@ -134,9 +134,9 @@ namespace FoW
         /// </summary>
         public override void BlitToScreen()
         {
-            // Records the copy from the camera colour target into renderTexture, then submits the
-            // whole buffer to the context.
-            _cmd.Blit(sourceTarget, renderTexture);
+            // Records the fog pass from the camera colour target into renderTexture through the
+            // fog material, then submits the whole buffer to the context.
+            _cmd.Blit(sourceTarget, renderTexture, _material);
             _context.ExecuteCommandBuffer(_cmd);
         }
     }
