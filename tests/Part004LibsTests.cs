@@ -90,6 +90,12 @@ namespace Tests
             Assert.Equal(PathCompleteState.Complete, path.CompleteState);
             Assert.Equal(new[] { 1f, 2f, 3f, 4f, 5f }, Xs(path.allNodes));
             Assert.Equal(new Vector3(3, 0, 0), path.startPoint);
+
+            ConstantPath none = ConstantPath.Construct(new Vector3(3.2f, 0, 0), 2500);
+            none.enabledTags = 0;
+            AstarPath.StartPath(none);
+
+            Assert.Equal(PathCompleteState.Error, none.CompleteState);
         }
 
         [Fact]

@@ -73,6 +73,11 @@ namespace Pathfinding
 			{
 				this.startNode = AstarPath.active.GetNearest(this.startPoint, this.nnConstraint).node;
 			}
+			if (this.startNode == null)
+			{
+				this.FailWithError("Could not find close node to the start point");
+				return;
+			}
 			// Measure from the node's position, not the raw input point.
 			this.startPoint = (Vector3)this.startNode.position;
 		}
