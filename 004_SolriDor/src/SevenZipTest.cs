@@ -203,8 +203,8 @@ public class SevenZipTest : MonoBehaviour
                     }
                 t = Time.time;
 
-                buff = File.ReadAllBytes(ppath + "7z" + "/" + myFile.Replace(".7z", "") + ".module");
-                fixedOutBuffer = File.ReadAllBytes(ppath + "7z" + "/" + myFile.Replace(".7z", "") + ".module");
+                buff = File.ReadAllBytes(ppath + "7z" + "/" + myFile.Replace(".7z", ""));
+                fixedOutBuffer = File.ReadAllBytes(ppath + "7z" + "/" + myFile.Replace(".7z", ""));
                 fixedInBuffer = (byte[])buff.Clone();
 
                 var eTime = DateTime.Now;
