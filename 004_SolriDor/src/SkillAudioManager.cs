@@ -100,7 +100,7 @@ public class SkillAudioManager : GTSingleton<SkillAudioManager>
                             item.longTime = bool.Parse(array4[k]);
                             break;
                         case 4:
-                            item.time = float.Parse(array4[k]);
+                            item.time = float.Parse(array4[k], System.Globalization.CultureInfo.InvariantCulture);
                             break;
                     }
                 }
