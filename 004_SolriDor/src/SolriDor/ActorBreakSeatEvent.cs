@@ -27,7 +27,7 @@ namespace SolriDor
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActorBreakSeatEvent>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorBreakSeatEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)0, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorBreakSeatEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)0, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
