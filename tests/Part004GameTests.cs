@@ -187,13 +187,16 @@ namespace Tests
             player.PlayOneShot("hit", true, false, 0.5f);
             Assert.Equal(new[] { "hit" }, player.playingAudio.ToArray());
             Assert.True(AudioSystem.Instance.clipDic.ContainsKey("hit.wav"));
+            // Once the clip (blank: no samples) has played out, its name may play again.
+            Engine.RunFrames(1);
+            Assert.Empty(player.playingAudio);
 
             source.clip = clip;
             source.Play();
             player.Fadeout(0.5f, true);
             Engine.RunFrames(60);
 
-            Assert.Equal((0f, false), (source.volume, player.IsPlaying()));
+            Assert.Equal((1f, false), (source.volume, player.IsPlaying()));
             Assert.Empty(player.playingAudio);
         }
 

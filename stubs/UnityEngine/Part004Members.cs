@@ -120,6 +120,12 @@ namespace UnityEngine
         }
     }
 
+    public sealed partial class AudioClip
+    {
+        /// <summary>Seconds of sound the clip holds, kept per clip; a blank clip holds no samples, so 0.</summary>
+        public float length => St.Of<Part004Values>(Pointer).Get<float>("length");
+    }
+
     public sealed partial class Shader
     {
         private static readonly Dictionary<string, int> Ids = new Dictionary<string, int>();

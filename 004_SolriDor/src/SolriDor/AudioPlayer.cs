@@ -327,8 +327,7 @@ namespace SolriDor
                 yield break;
             }
             // This check comes before stopAll, so a blocked repeat returns without stopping
-            // anything else. Names are cleared only by Stop, so with onlyOneShot a name plays once
-            // until Stop runs.
+            // anything else. Names are cleared by Stop or when the clip's length has elapsed.
             if (onlyOneShot)
             {
                 if (playingAudio.Contains(clipName))
@@ -345,6 +344,8 @@ namespace SolriDor
             //采用新的方式播放控制音频
             playingAudio.Add(clipName);
             audioSource.PlayOneShot(clip, volume);
+            yield return new WaitForSeconds(clip.length);
+            playingAudio.Remove(clipName);
 
         }
 
@@ -358,16 +359,17 @@ namespace SolriDor
             if (fadeTweener != null)
                 fadeTweener.Kill();
             fadeTweener = null;
+            float startVolume = audioSource.volume;
             fadeTweener = audioSource.DOFade(0f, fadeOutTime);
             // With autoKill, Stop also clears playingAudio. Otherwise only the source stops and
-            // the names stay marked as playing.
+            // the names stay marked as playing until their clips' lengths elapse.
             if (autoKill)
             {
-                fadeTweener.OnComplete(() => { Stop(); });
+                fadeTweener.OnComplete(() => { Stop(); audioSource.volume = startVolume; });
             }
             else
             {
-                fadeTweener.OnComplete(() => { audioSource.Stop(); });
+                fadeTweener.OnComplete(() => { audioSource.Stop(); audioSource.volume = startVolume; });
             }
 
         }
