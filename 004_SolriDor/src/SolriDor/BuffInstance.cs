@@ -165,6 +165,8 @@ namespace SolriDor
                 // Each effectSequence row holds four leading entries before its per-value ones, so
                 // a row of length 7 yields 3 values. A row shorter than 4 makes this length
                 // negative and throws.
+                if (Templete.effectSequence.Length == 0)
+                    return new decimal[0];
                 var s = new decimal[Templete.effectSequence[0].Length - 4];
                 for (int i = 0; i < Templete.effectSequence[0].Length - 4; ++i)
                 {
