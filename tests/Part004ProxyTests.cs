@@ -297,6 +297,26 @@ namespace Tests
         }
 
         [Fact]
+        public void A_buff_modifier_evaluation_takes_the_values_by_reference_and_hands_back_the_new_array()
+        {
+            var modifier = Obj<DynamicModifierModifyBuffAction.BuffModifier>();
+            var values = new Il2CppStructArray<Il2CppSystem.Decimal>(2L);
+            var evaluated = new Il2CppStructArray<Il2CppSystem.Decimal>(3L);
+            IntPtr passed = IntPtr.Zero;
+            On("BuffModifier", "DoEval_Public_Void_GameCharacterInstance_BuffInstance_byref_ArrayOf_Decimal_0", (obj, args) =>
+            {
+                passed = *(IntPtr*)args[2];
+                *(IntPtr*)args[2] = evaluated.Pointer;
+                return IntPtr.Zero;
+            });
+            IntPtr given = values.Pointer;
+
+            modifier.DoEval(null, null, ref values);
+
+            Assert.Equal((given, evaluated.Pointer), (passed, values.Pointer));
+        }
+
+        [Fact]
         public void BountyHunter_matches_a_story_tag_against_its_limits()
         {
             BountyHunterManager bounty = Obj<BountyHunterManager>();

@@ -242,13 +242,15 @@ namespace SolriDor
                 // Unlike the character and buff, the values array goes through the NotNull
                 // conversion, so a null array fails here on the managed side, before the native
                 // method runs.
-                arguments[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buffValues);
+                IntPtr buffValuesPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(buffValues);
+                arguments[2] = (IntPtr)(&buffValuesPtr);
                 // The method pointer is invoked directly rather than looked up on the instance, so
                 // the call is not dispatched virtually.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoEval_Public_Void_GameCharacterInstance_BuffInstance_byref_ArrayOf_Decimal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
                 // A managed exception thrown inside the native call is only recorded in the out
                 // slot; this line turns it into a managed throw, so it must follow every invoke.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
+                buffValues = buffValuesPtr == IntPtr.Zero ? null : new Il2CppStructArray<Il2CppSystem.Decimal>(buffValuesPtr);
             }
         }
     }
