@@ -117,7 +117,7 @@ namespace SolriDor
             float     totalFlyTime  = 0;
 
             //简单的追踪飞行
-            while (Vector3.SqrMagnitude(m_cahcedPlayer.position - transform.position) > 0.16f) {
+            while (Vector3.SqrMagnitude(m_cahcedPlayer.position + UnityEngine.Vector3.up / 2 - transform.position) > 0.16f) {
                 pos           = Vector3.MoveTowards(pos, m_cahcedPlayer.position + UnityEngine.Vector3.up / 2,
                                                     flyToPlayerSpeed * Time.deltaTime * 2);
                 transform.position = pos;
