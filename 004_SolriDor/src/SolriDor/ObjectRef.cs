@@ -17,7 +17,7 @@ public partial class ObjectRef<T> where T : UnityEngine.Object
      public bool NeedFix()
     {
         //find
-        Transform target = uiRefHelper != null ? uiRefHelper.transform : (value as Component).transform;
+        Transform target = uiRefHelper != null ? uiRefHelper.transform : (value as Component) != null ? (value as Component).transform : null;
         while (target != null)
         {
             var component = target.GetComponent<T>();
