@@ -92,18 +92,23 @@ namespace SolriDor.StateMachine
                 return false;
             }
             //上级有这个node节点 那就是闭环 
-            foreach (NodePort item in checkPort.GetConnections())
+            NodePort upPort = checkPort.node.GetInputPort("stateIn");
+            if (upPort == null)
             {
-                // A loop is found when a port already linked to checkPort belongs to the node
-                // being linked to.
+                return false;
+            }
+            foreach (NodePort item in upPort.GetConnections())
+            {
+                // A loop is found when a port already linked to the input of checkPort's node
+                // belongs to the node being linked to.
                 if (item.node == linkPort.node)
                 {
                     return true;
                 }
             }
-            // Recurse through every port linked to checkPort. A cycle that already exists and does
+            // Recurse through every port linked to that input. A cycle that already exists and does
             // not reach linkPort's node keeps this recursing without end.
-            foreach (NodePort item in checkPort.GetConnections())
+            foreach (NodePort item in upPort.GetConnections())
             {
                 if (CheckErrorCloseLoop(item, linkPort))
                 {
