@@ -156,7 +156,9 @@ namespace Tests
             DateTime day = DateTime.Now.AddDays(daysAway);
             var lunar = (LunarCalendarCondition)new StoryGraph().AddNode(typeof(LunarCalendarCondition));
             lunar.Init();
-            (lunar.MonthNum, lunar.DayNum, lunar.Negate) = (calendar.GetMonth(day), calendar.GetDayOfMonth(day), negate);
+            // The month is stored by its name, 1 to 12: a leap month and the months after it count one less.
+            int month = calendar.GetMonth(day), leap = calendar.GetLeapMonth(calendar.GetYear(day));
+            (lunar.MonthNum, lunar.DayNum, lunar.Negate) = (leap > 0 && month >= leap ? month - 1 : month, calendar.GetDayOfMonth(day), negate);
 
             Assert.Equal(passes, lunar.CheckExtra(null));
         }

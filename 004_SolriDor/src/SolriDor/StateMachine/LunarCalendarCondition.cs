@@ -82,8 +82,19 @@ namespace SolriDor.StateMachine
 
             for (int i = 1; i < lunarDayAhead.Length; i++)
             {
-                if (lunarDayBehind.Contains(s.Substring(1)))
+                if (s.Length < 2)
                     break;
+                if (lunarDayBehind.Contains(s.Substring(1)))
+                {
+                    int a = Array.IndexOf(lunarDayAhead, s.Substring(0, 1));
+                    int b = Array.IndexOf(lunarDayBehind, s.Substring(1));
+                    int c = Array.IndexOf(lunarDayBehind, s.Substring(0, 1));
+                    if (a != -1)
+                        n = a * 10 + (b == 0 ? 10 : b);
+                    else if (c != -1)
+                        n = c * 10 + b;
+                    break;
+                }
                 else
                 {
                     // The first character is dropped so that the next lookup runs on the remaining
@@ -96,45 +107,53 @@ namespace SolriDor.StateMachine
         }
 
         /// <summary>
-        /// There are twelve iterations: i / 10 picks the prefix and i % 10 picks the digit, so i
-        /// from 0 to 9 uses "初" and i of 10 and 11 uses "十".
+        /// There are thirty iterations: i / 10 picks the prefix and i % 10 picks the digit, so i
+        /// from 0 to 9 uses "初", 10 to 19 uses "十" and 20 to 29 uses "廿".
         /// </summary>
         public IEnumerable<ValueDropdownItem> GetDayNameList()
         {
 			//農歷日期以3個成員為1組
-            for (int i = 0; i < lunarDayAhead.Length * 3; i++)
+            for (int i = 0; i < lunarDayBehind.Length * 3; i++)
             {
 				//初/十/廿三種第一個字
                 switch (lunarDayAhead[i / lunarDayBehind.Length].Substring(0))
                 {
-                    // When i is 0 the label is "初十"; when i is 1 to 9 the labels are "十一" to "十九",
+                    // When i is 0 the label is "初十"; when i is 1 to 9 the labels are "初一" to "初九",
                     // and each value comes from converting the name built from the prefix and the
                     // digit.
                     case "初":
 						//初的左邊成員是 初/十/廿/卅 右邊成員是0-9的數字
-						//格式是 初一, 初二, 等等. 但是 初零/初十不被使用, 第一次時直接加初, 第二次起全部加十.
+						//格式是 初一, 初二, 等等. 但是 初零不被使用, 每次都直接加初.
                         if (i % lunarDayBehind.Length == 0)
                         {
                             yield return new ValueDropdownItem(lunarDayAhead[i / lunarDayBehind.Length].Substring(0) + lunarDayBehind[i % lunarDayBehind.Length], DayStringToNum(lunarDayAhead[i / lunarDayBehind.Length].Substring(0) + lunarDayBehind[i % lunarDayBehind.Length]));
                         }
                         else
                         {
-                            yield return new ValueDropdownItem("十" + lunarDayBehind[i % lunarDayBehind.Length], DayStringToNum(lunarDayAhead[i / lunarDayBehind.Length].Substring(0) + lunarDayBehind[i % lunarDayBehind.Length]));
+                            yield return new ValueDropdownItem(lunarDayAhead[i / lunarDayBehind.Length].Substring(0) + lunarDayBehind[i % lunarDayBehind.Length], DayStringToNum(lunarDayAhead[i / lunarDayBehind.Length].Substring(0) + lunarDayBehind[i % lunarDayBehind.Length]));
                         }
                         break;
-                    // Entries with the prefix "十", at i of 10 and 11, add nothing to the list.
+                    // Entries with the prefix "十", at i of 10 to 19, give "二十" and then "十一" to "十九".
                     case "十":
-                        break;
-                    case "廿":
-						//廿的左邊成員是 初/十/廿/卅 右邊成員是0-9的數字
-						//格式是 初一, 初二, 等等. 但是 初零/初十不被使用, 第一次時直接加初, 第二次起全部加十.
                         if (i % lunarDayBehind.Length == 0)
                         {
-                            yield return new ValueDropdownItem(lunarDayAhead[i / lunarDayBehind.Length].Substring(1) + lunarDayBehind[i % lunarDayBehind.Length], DayStringToNum(lunarDayAhead[i / lunarDayBehind.Length].Substring(1) + lunarDayBehind[i % lunarDayBehind.Length]));
+                            yield return new ValueDropdownItem(lunarDayBehind[i / lunarDayBehind.Length + 1] + "十", DayStringToNum(lunarDayBehind[i / lunarDayBehind.Length + 1] + "十"));
                         }
                         else
                         {
-                            yield return new ValueDropdownItem(lunarDayBehind[i % lunarDayBehind.Length] + "十", DayStringToNum(lunarDayAhead[i / lunarDayBehind.Length].Substring(1) + lunarDayBehind[i % lunarDayBehind.Length]));
+                            yield return new ValueDropdownItem(lunarDayAhead[i / lunarDayBehind.Length] + lunarDayBehind[i % lunarDayBehind.Length], DayStringToNum(lunarDayAhead[i / lunarDayBehind.Length] + lunarDayBehind[i % lunarDayBehind.Length]));
+                        }
+                        break;
+                    case "廿":
+						//廿的左邊成員是 初/十/廿/卅 右邊成員是0-9的數字
+						//格式是 廿一, 廿二, 等等. 但是 廿十不被使用, 第一次時是三十, 第二次起全部加廿.
+                        if (i % lunarDayBehind.Length == 0)
+                        {
+                            yield return new ValueDropdownItem(lunarDayBehind[i / lunarDayBehind.Length + 1] + "十", DayStringToNum(lunarDayBehind[i / lunarDayBehind.Length + 1] + "十"));
+                        }
+                        else
+                        {
+                            yield return new ValueDropdownItem(lunarDayAhead[i / lunarDayBehind.Length] + lunarDayBehind[i % lunarDayBehind.Length], DayStringToNum(lunarDayAhead[i / lunarDayBehind.Length] + lunarDayBehind[i % lunarDayBehind.Length]));
                         }
                         break;
                     default:
@@ -154,8 +173,12 @@ namespace SolriDor.StateMachine
         private bool IsTargetDay()
         {
 			//計算現在物件中的日期是否等於當前農歷日期
-            return Negate ? !(MonthNum == cncld.GetMonth(System.DateTime.Now)
-                && DayNum == cncld.GetDayOfMonth(System.DateTime.Now)) : MonthNum == cncld.GetMonth(System.DateTime.Now)
+            int curMonth = cncld.GetMonth(System.DateTime.Now);
+            int leapMonth = cncld.GetLeapMonth(cncld.GetYear(System.DateTime.Now));
+            if (leapMonth > 0 && curMonth >= leapMonth)
+                curMonth--;
+            return Negate ? !(MonthNum == curMonth
+                && DayNum == cncld.GetDayOfMonth(System.DateTime.Now)) : MonthNum == curMonth
                 && DayNum == cncld.GetDayOfMonth(System.DateTime.Now);
         }
     }
