@@ -372,6 +372,7 @@ namespace Tests
             UnityEngine.Video.VideoPlayer player = video.ScreenVideoPlayer;
             Assert.Equal("https://cdn/Bundles/WebGL/Video/Movies/intro/a.mp4", player.url);
             Assert.Equal((video.renderTexture.Pointer, video.renderTexture.Pointer), (player.targetTexture.Pointer, video.ScreenRawImage.texture.Pointer));
+            Assert.True(video.ScreenRawImage.gameObject.activeInHierarchy);
             Assert.False(show.IsCompleted);
 
             video.Stop();

@@ -69,7 +69,7 @@ namespace SolriDor
 			
 			// The render texture matches the current screen size.
 			renderTexture = new RenderTexture(Screen.width, Screen.height, 0);
-			ScreenRawImage.gameObject.SetActive(false);
+			ScreenRawImage.gameObject.SetActive(true);
             
 			ScreenRawImage.texture = renderTexture;
 			ScreenVideoPlayer.renderMode = VideoRenderMode.RenderTexture;
