@@ -110,7 +110,7 @@ public class UIRoot : MonoSingleton<UIRoot>
         if (fullScreenHeight != currentScreenHeight)
         {
             float scaleFullScreen = (float)currentScreenHeight / fullScreenHeight;
-            rootCanvas.gameObject.transform.localScale = new Vector3(scaleFullScreen, scaleFullScreen, 0);
+            rootCanvas.gameObject.transform.localScale = new Vector3(scaleFullScreen, scaleFullScreen, 1);
             rootCanvas.gameObject.RectTransform().sizeDelta = new Vector2(fullScreenWidth, fullScreenHeight);
         }
 
