@@ -116,5 +116,38 @@ namespace Tests
             Assert.False(routine.MoveNext());
             Assert.Equal("", actor.m_CachedHudText);
         }
+
+        [Fact]
+        public void A_view_inited_without_revert_goes_back_to_its_own_material_after_an_effect()
+        {
+            new GameObject("fight").AddComponent<Sys_Fight>().effectMats.Add(Obj<Material>());
+            Sys_Fight.Instance.effectMats[0].name = "glow";
+            var view = new GameObject("view").AddComponent<ViewElemenetAdapator>();
+            var sprite = new GameObject("sprite").AddComponent<SpriteRenderer>();
+            sprite.sharedMaterial = Obj<Material>();
+            sprite.transform.SetParent(view.transform, false);
+            view.Init();
+            Material own = sprite.material;
+
+            view.ChangeMat("glow");
+            view.Init(false);
+            view.ChangeMat("");
+
+            Assert.Equal(own.Pointer, sprite.material.Pointer);
+        }
+
+        [Fact]
+        public void A_flipped_view_away_from_the_origin_is_hit_where_its_sprite_shows()
+        {
+            var view = new GameObject("view").AddComponent<ViewElemenetAdapator>();
+            view.transform.position = new Vector3(5f, 3f, 2f);
+            view.transform.localScale = new Vector3(-2f, 2f, 1f);
+            var sprite = new GameObject("sprite").AddComponent<SpriteRenderer>();
+            sprite.sprite = Sprite.Create(Obj<Texture2D>(), new Rect(0, 0, 100, 100), new Vector2(0.5f, 0.5f));
+            sprite.transform.SetParent(view.transform, false);
+            view.spriteRenderers = new[] { sprite };
+
+            Assert.Equal((true, false), (view.isPosOnSprite(new Vector3(5.8f, 3.5f, -10f)), view.isPosOnSprite(Vector3.zero)));
+        }
     }
 }

@@ -208,6 +208,23 @@ namespace UnityEngine
         public Sprite sprite { get => St.Wrap<Sprite>(St.Of<SpriteRendererState>(Pointer).sprite); set => St.Of<SpriteRendererState>(Pointer).sprite = value?.Pointer ?? IntPtr.Zero; }
 
         public Color color { get => St.Of<SpriteRendererState>(Pointer).color; set => St.Of<SpriteRendererState>(Pointer).color = value; }
+
+        /// <summary>World-space bounds, as Unity's: the box around the sprite's bounds carried through the
+        /// transform, so a rotation widens it and a flipping (negative) scale leaves it the right way out.</summary>
+        public Bounds bounds
+        {
+            get
+            {
+                Bounds local = sprite != null ? sprite.bounds : default;
+                Vector3 center = transform.TransformPoint(local.center), extents = default;
+                foreach (Vector3 axis in new[] { Vector3.Scale(local.extents, Vector3.right), Vector3.Scale(local.extents, Vector3.up), Vector3.Scale(local.extents, Vector3.forward) })
+                {
+                    Vector3 d = transform.TransformPoint(local.center + axis) - center;
+                    extents += new Vector3(Math.Abs(d.x), Math.Abs(d.y), Math.Abs(d.z));
+                }
+                return new Bounds(center, extents * 2);
+            }
+        }
     }
 
     internal sealed class Part004RendererState : ICopiedState

@@ -61,13 +61,19 @@ namespace SolriDor
 		public virtual void Init(bool revert = true)
 		{
 			// Calling OnDestroy here empties the material and glow tables before rebuilding. With
-			// revert false, glow entries are dropped but the current materials stay.
+			// revert false, glow entries are dropped but the current and initial materials stay.
+			var savedInitialMats = new Dictionary<SpriteRenderer, Material>(initialMatDict);
 			OnDestroy();
 
 			if (revert)
 			{
 				ApplyRendererAndMaterial();
 				ChangeMat();
+			}
+			else
+			{
+				foreach (var pair in savedInitialMats)
+					initialMatDict[pair.Key] = pair.Value;
 			}
 		}
 
@@ -183,6 +189,9 @@ namespace SolriDor
 				                {
 				                    spriteRenderers[i].material.SetFloat(
 				                        "_DissolveStrength", eftLerp);
+                                }
+                                for (int i = 0; i < spriteRenderersWithoutEffect.Length; i++)
+                                {
                                     spriteRenderersWithoutEffect[i].material.SetFloat(
                                         "_DissolveStrength", eftLerp);
                                 }
@@ -193,6 +202,9 @@ namespace SolriDor
 			for (int i = 0; i < spriteRenderers.Length; i++)
 			{
 				spriteRenderers[i].material.SetFloat("_DissolveStrength", 0);
+			}
+			for (int i = 0; i < spriteRenderersWithoutEffect.Length; i++)
+			{
 			    spriteRenderersWithoutEffect[i].material.SetFloat("_DissolveStrength", 0);
 			}
 			Sys_Fight.Instance.ChangeMat();
@@ -206,6 +218,9 @@ namespace SolriDor
 					{
 						spriteRenderers[i].material.SetFloat(
 							"_DissolveStrength", 1 - eftLerp);
+                    }
+					for (int i = 0; i < spriteRenderersWithoutEffect.Length; i++)
+					{
 					    spriteRenderersWithoutEffect[i].material.SetFloat(
 					        "_DissolveStrength", 1 - eftLerp);
                     }
@@ -214,6 +229,9 @@ namespace SolriDor
 			for (int i = 0; i < spriteRenderers.Length; i++)
 			{
 				spriteRenderers[i].material.SetFloat("_DissolveStrength", 1);
+			}
+			for (int i = 0; i < spriteRenderersWithoutEffect.Length; i++)
+			{
 			    spriteRenderersWithoutEffect[i].material.SetFloat("_DissolveStrength", 1);
 			}
 			Sys_Fight.Instance.ChangeMat();
@@ -339,8 +357,8 @@ namespace SolriDor
 			float dist = 2000;
 			foreach (var render in spriteRenderers)
 			{
-				var closesPt = render.sprite.bounds.ClosestPoint(pos);
-				var distTemp = Vector3.Distance(closesPt, pos);
+				var closesPt = render.bounds.ClosestPoint(pos);
+				var distTemp = Vector2.Distance(closesPt, pos);
 				if (distTemp < dist)
 					dist = distTemp;
 			}
