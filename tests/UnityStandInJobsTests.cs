@@ -57,6 +57,26 @@ namespace Tests
         }
 
         [Fact]
+        public void UIXw_Init_on_an_incomplete_point_fills_the_child_labels_of_its_hidden_views()
+        {
+            var data = Obj<AssemblyCSharp::GameData.AcupointData>();
+            data.jieshuo = "Baihui";
+            UIXw point = new GameObject("point").AddComponent<UIXw>();
+            point.btn = point.gameObject.AddComponent<Button>();
+            GameObject View(string name)
+            {
+                var view = new GameObject(name);
+                new GameObject("label", typeof(Text)).transform.SetParent(view.transform, false);
+                return view;
+            }
+            (point.Dxuewei, point.Jihuo, point.DJihuo, point.Select, point.BSelect) = (View("Dxuewei"), View("Jihuo"), View("DJihuo"), View("Select"), View("BSelect"));
+
+            point.Init(data);
+
+            Assert.Equal(new[] { "Baihui", "Baihui", "Baihui" }, new[] { point.Dxuewei, point.Jihuo, point.Select }.Select(v => v.GetComponentInChildren<Text>(true).text));
+        }
+
+        [Fact]
         public void The_start_runs_SolriDor_ItemButton_and_UIAuctionEntrance_named_to_it()
         {
             Assert.Equal(0, Native.Start("SolriDor.ItemButton", "SolriDor.UIAuctionEntrance"));

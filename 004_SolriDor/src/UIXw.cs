@@ -27,17 +27,17 @@ public partial class UIXw : MonoBehaviour
 		// twice.
 		this.btn.onClick.AddListener(new UnityAction(this.OnBtnClick));
 		this.Dxuewei.SetActive(!this.IsComplete);
-		this.Dxuewei.GetComponentsInChildren<Text>()[0].text = this.Data.jieshuo;
+		this.Dxuewei.GetComponentsInChildren<Text>(true)[0].text = this.Data.jieshuo;
 		bool flag = this.Jihuo != null;
 		if (flag)
 		{
 			this.Jihuo.SetActive(this.IsComplete);
 			this.DJihuo.SetActive(!this.IsComplete);
-			this.Jihuo.GetComponentsInChildren<Text>()[0].text = this.Data.jieshuo;
+			this.Jihuo.GetComponentsInChildren<Text>(true)[0].text = this.Data.jieshuo;
 			this.Select.SetActive(false);
 			this.BSelect.SetActive(false);
 		}
-		this.Select.GetComponentsInChildren<Text>()[0].text = this.Data.jieshuo;
+		this.Select.GetComponentsInChildren<Text>(true)[0].text = this.Data.jieshuo;
 	}
 
 	public void OnBtnClick()
