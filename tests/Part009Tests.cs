@@ -312,6 +312,20 @@ namespace Tests
             Assert.Throws<InvalidOperationException>(() => broadcaster.StartRecievingData(r => { }));
         }
 
+        [Fact]
+        public void BoundBroadcaster_receives_again_after_its_callback_threw()
+        {
+            using var broadcaster = new BoundBroadcaster(new IPEndPoint(IPAddress.Loopback, 0), IPAddress.Loopback);
+            broadcaster.StartRecievingData(r => throw new InvalidOperationException("unreadable datagram"));
+            broadcaster.Send(new byte[] { 1 });
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => !broadcaster.IsReceivingData, TimeSpan.FromSeconds(10)), "the loop that threw still counts as receiving");
+
+            var heard = new TaskCompletionSource<UdpReceiveResult>();
+            broadcaster.StartRecievingData(r => heard.TrySetResult(r));
+            broadcaster.Send(new byte[] { 2 });
+            Assert.True(heard.Task.Wait(TimeSpan.FromSeconds(10)), "the new loop heard nothing");
+        }
+
         // ------------------------------------------------------------ named colours
 
         [Fact]

@@ -44,15 +44,21 @@ namespace BrimeRio.Networking.Broadcasting
 
             Task.Run(async () =>
             {
-                while(!IsDisposed)
+                try
                 {
-                    // Blocks until a datagram arrives, so the disposed flag is only rechecked
-                    // after each message; disposing the client while waiting makes this await
-                    // fault instead.
-                    var data = await Client.ReceiveAsync();
-                    onDataRecieved(data);
+                    while(!IsDisposed)
+                    {
+                        // Blocks until a datagram arrives, so the disposed flag is only rechecked
+                        // after each message; disposing the client while waiting makes this await
+                        // fault instead.
+                        var data = await Client.ReceiveAsync();
+                        onDataRecieved(data);
+                    }
                 }
-                IsReceivingData = false;
+                finally
+                {
+                    IsReceivingData = false;
+                }
             });
         }
 
