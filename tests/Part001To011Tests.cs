@@ -96,14 +96,15 @@ namespace Tests
             Assert.True(source.enabled);
             Assert.Equal(0.0001f, slider.value, 6);
 
+            Engine.RunFrames(2);
+            Assert.True(source.enabled);
+            slider.value = 0f;
             Engine.RunFrame();
             Assert.False(source.enabled);
 
             slider.value = 0.99995f;
             toggle.Toggle();
-            Engine.RunFrames(2);
             Assert.True(source.enabled);
-            slider.value = 0.3f;
             Engine.RunFrame();
             Assert.False(source.enabled);
 

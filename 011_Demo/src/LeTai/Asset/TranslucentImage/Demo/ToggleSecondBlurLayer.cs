@@ -19,8 +19,8 @@ namespace LeTai.Asset.TranslucentImage.Demo
 
 		private IEnumerator DisableSource()
 		{
-			// Waits until the value reaches 0.0001, then switches the source off.
-			yield return new WaitWhile(() => this.updateRateInput.value < 0.0001f);
+			// Waits until the value drops below 0.0001, then switches the source off.
+			yield return new WaitWhile(() => this.updateRateInput.value >= 0.0001f);
 			this.changer.source.enabled = false;
 			yield break;
 		}
