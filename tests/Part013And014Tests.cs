@@ -114,10 +114,12 @@ namespace Tests
             Assert.Equal(-1f, animator.GetFloat("VerticalSpeed"));
             Assert.Equal(0f, animator.GetFloat("HorizontalSpeed"));
 
-            Engine.RunFrames(95);
+            Engine.RunFrames(44);
+            Assert.True(logic.transform.position.y > 1.4f, "the jump rose " + logic.transform.position.y);
+            Engine.RunFrames(51);
             Assert.True(controller.isGrounded);
             Assert.True(animator.GetBool("Grounded"));
-            Assert.True(logic.transform.position.y > 3, "the jump rose " + logic.transform.position.y);
+            Assert.Equal(0f, logic.transform.position.y);
         }
 
         [Fact]

@@ -55,11 +55,12 @@ namespace Spine.Unity.Examples {
         }
 
         /// <summary>
-        /// Each jump key press starts another coroutine; overlapping runs stack their upward
+        /// Each jump key press starts another coroutine; overlapping runs stack their
         /// movement, and the first one to finish sets isGrounded back to true while the others keep
         /// moving.
         /// </summary>
         IEnumerator FakeJump () {
+            var groundY = logicAnimator.transform.position.y;
             logicAnimator.transform.position += new Vector3(0, 0.01f, 0);
             isGrounded = false;
 
@@ -69,12 +70,16 @@ namespace Spine.Unity.Examples {
 
                 // The horizontal step is a fixed 0.05 per frame, not scaled by deltaTime, so jump
                 // distance depends on frame rate.
-                logicAnimator.transform.position += new Vector3(0.05f * scaleX, speed.y * Time.deltaTime, 0);
+                var verticalStep = durationLeft > jumpDuration * 0.5f ? speed.y : -speed.y;
+                logicAnimator.transform.position += new Vector3(0.05f * scaleX, verticalStep * Time.deltaTime, 0);
 
                 durationLeft -= Time.deltaTime;
                 yield return null;
             }
 
+            var landed = logicAnimator.transform.position;
+            landed.y = groundY;
+            logicAnimator.transform.position = landed;
             isGrounded = true;
         }
     }
