@@ -303,9 +303,12 @@ namespace Tests
             Assert.NotNull(boy.GetComponent<Rigidbody2D>());
 
             Engine.RunFrames(60);
-            Assert.True(boy.transform.position.y > 0, "restoring raises the body");
+            float raised = boy.transform.position.y;
+            Assert.True(raised > 0, "restoring raises the body");
+            Engine.RunFrames(40);
+            Assert.True(boy.transform.position.y < raised, "then lowers it to the ground");
 
-            Engine.RunFrames(90);
+            Engine.RunFrames(50);
             Assert.Null(boy.ragdoll.RootRigidbody);
             Assert.True(boy.naturalCollider.enabled);
             Assert.Null(boy.GetComponent<Rigidbody2D>());

@@ -59,7 +59,7 @@ namespace Spine.Unity.Examples {
 				if(t <= 0){ //makes sure to stop exactly on the restore position
 					transform.position = new Vector3(transform.position.x, 0.0f, transform.position.z);
 				} else {
-					transform.position = new Vector3(transform.position.x, 0.0f + ((restoreDuration - t)/restoreDuration) * (2.0f - 0.0f), transform.position.z);//lerp position
+					transform.position = new Vector3(transform.position.x, 2.0f + ((restoreDuration - t)/restoreDuration) * (0.0f - 2.0f), transform.position.z);//lerp position
 				}
 				ragdoll.RootRigidbody.MoveRotation((1f - t/restoreDuration) * ragdoll.RootRigidbody.rotation);//lerp rotation
 				yield return null;
