@@ -14,7 +14,7 @@ namespace Tests
     public unsafe class Part013And014Tests
     {
         /// <summary>A spineboy-like skeleton: "target" under "hip" under "root"; eyes shown by the
-        /// default skin, visor and gun by the "template-full" skin.</summary>
+        /// default skin, visor and gun by the "template-full" skin; "animation" is keyed to 0.5 s.</summary>
         private const string SkeletonJson = """
             {
               "bones": [ { "name": "root" }, { "name": "hip", "parent": "root", "y": 2 }, { "name": "target", "parent": "hip", "x": 1, "y": 1 } ],
@@ -27,7 +27,7 @@ namespace Tests
                 { "name": "default", "attachments": { "eyes": { "eyes-open": { "width": 1, "height": 0.5 }, "eyes-blink": { "width": 1, "height": 0.1 } } } },
                 { "name": "template-full", "attachments": { "visor": { "visor": { "width": 2, "height": 1 } }, "gun": { "gun": { "width": 3, "height": 1 } } } }
               ],
-              "animations": { "idle": {}, "walk": {}, "shoot": {}, "animation": {} }
+              "animations": { "idle": {}, "walk": {}, "shoot": {}, "animation": { "bones": { "hip": { "rotate": [ { "angle": 0 }, { "time": 0.5, "angle": 10 } ] } } } }
             }
             """;
 
@@ -437,7 +437,7 @@ namespace Tests
                 Assert.Equal(data, sa.skeletonDataAsset);
                 Spine.TrackEntry entry = sa.AnimationState.GetCurrent(0);
                 Assert.Equal("animation", entry.Animation.Name);
-                Assert.InRange(entry.TrackTime, 0f, entry.TrackEnd);
+                Assert.InRange(entry.TrackTime, 0f, 0.5f);
                 Assert.Equal(sa.Skeleton.FlipX, sa.Skeleton.FlipY);
                 Assert.InRange(sa.transform.localPosition.x, -500f, 500f);
                 Assert.InRange(sa.transform.localScale.x, 0.2f, 1.2f);

@@ -37,7 +37,7 @@ namespace Spine.Unity.Examples {
 
 			// Set an animation to play.
 			TrackEntry trackEntry = sa.AnimationState.SetAnimation(0, spineAnimation, true);
-			trackEntry.TrackTime = Random.Range(0f, trackEntry.TrackEnd); // track times also work for looping animations because it is still considered non-completed.
+			trackEntry.TrackTime = Random.Range(0f, spineAnimation.Duration); // track times also work for looping animations because it is still considered non-completed.
 		}
 	}
 }

@@ -1,7 +1,9 @@
 // Stand-in for the Spine runtime's JSON loader (spine-csharp, outside code that no registry
 // serves): reads the parts of a Spine JSON export that the stand-in keeps: bones (name, parent, x,
 // y), slots (name, bone, setup attachment), skins (as an array of {name, attachments}; every
-// attachment is read as a region with its width and height) and animation names.
+// attachment is read as a region with its width and height) and animations (name, and as duration
+// the latest key time of any of its timelines).
+using System;
 using System.Text.Json;
 
 namespace Spine
@@ -57,9 +59,25 @@ namespace Spine
             if (root.TryGetProperty("animations", out JsonElement animations))
             {
                 foreach (JsonProperty a in animations.EnumerateObject())
-                    s.Animations.Add(new Animation(a.Name));
+                    s.Animations.Add(new Animation(a.Name, LastKeyTime(a.Value)));
             }
             return data;
+        }
+
+        /// <summary>The greatest "time" of any key nested in <paramref name="e"/>, or 0 when it has none.</summary>
+        private static float LastKeyTime(JsonElement e)
+        {
+            float last = 0;
+            if (e.ValueKind == JsonValueKind.Object)
+            {
+                foreach (JsonProperty p in e.EnumerateObject())
+                    last = Math.Max(last, p.Name == "time" && p.Value.ValueKind == JsonValueKind.Number ? p.Value.GetSingle() : LastKeyTime(p.Value));
+            }
+            else if (e.ValueKind == JsonValueKind.Array)
+            {
+                foreach (JsonElement v in e.EnumerateArray()) last = Math.Max(last, LastKeyTime(v));
+            }
+            return last;
         }
 
         private static string Text(JsonElement e, string name) => e.TryGetProperty(name, out JsonElement v) ? v.GetString() : null;

@@ -381,20 +381,25 @@ namespace Spine
         private sealed class State
         {
             public string Name;
+            public float Duration;
         }
 
         public Animation(IntPtr pointer) : base(pointer)
         {
         }
 
-        internal Animation(string name)
+        internal Animation(string name, float duration)
         {
             S.Name = name;
+            S.Duration = duration;
         }
 
         private State S => NativeRuntime.State(Pointer, () => new State());
 
         public string Name => S.Name;
+
+        /// <summary>Seconds from the animation's start to its last key.</summary>
+        public float Duration => S.Duration;
     }
 
     public class AnimationStateData : Il2CppSystem.Object
