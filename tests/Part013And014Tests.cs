@@ -472,6 +472,15 @@ namespace Tests
 
             Assert.False(controller.enabled);
             Assert.Empty(Engine.Exceptions);
+
+            // A skeleton assigned later and the component enabled again, as OnValidate does; Start does not run again.
+            MainCamera();
+            GameObject skeleton = Character("Skeleton", typeof(SkeletonAnimation));
+            skeleton.SetActive(true);
+            controller.skeletonAnimation = skeleton.GetComponent<SkeletonAnimation>();
+            controller.enabled = true;
+            Engine.RunFrame();
+            Assert.Empty(Engine.Exceptions);
         }
 
         [Fact]

@@ -29,6 +29,10 @@ namespace Spine.Unity.Examples {
 		}
 
 		void Update () {
+			if (cam == null) {
+				Start();
+				if (cam == null) return;
+			}
 			Vector3 targetWorldPosition = Vector3.zero;
 			Vector3 mousePosition = Input.mousePosition;
 			if (cam.orthographic) {
