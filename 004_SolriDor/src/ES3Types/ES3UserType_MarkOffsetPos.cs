@@ -23,9 +23,22 @@ namespace ES3Types
         {
             var instance = (SolriDor.SaveObjectMapManager.MarkOffsetPos)obj;
             
-            // Fields are read in write order: offsetMoveCount first, then detailDatas.
-            instance.offsetMoveCount = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
-            instance.detailDatas = (SolriDor.SaveObjectMapManager.MapNpcData[])reader.Read<SolriDor.SaveObjectMapManager.MapNpcData[]>(ES3UserType_MapNpcDataArray.Instance);
+            // Reads are matched by property name, so each value is assigned to its own field.
+            foreach(string propertyName in reader.Properties)
+            {
+                switch(propertyName)
+                {
+                    case "offsetMoveCount":
+                        instance.offsetMoveCount = (System.Int32)reader.Read<System.Int32>(ES3Type_int.Instance);
+                        break;
+                    case "detailDatas":
+                        instance.detailDatas = (SolriDor.SaveObjectMapManager.MapNpcData[])reader.Read<SolriDor.SaveObjectMapManager.MapNpcData[]>(ES3UserType_MapNpcDataArray.Instance);
+                        break;
+                    default:
+                        reader.Skip();
+                        break;
+                }
+            }
         }
         public override object ReadObject<T>(ES3Reader reader)
         {
