@@ -52,7 +52,7 @@ namespace SolriDor
                 IntPtr exc = default(IntPtr);
                 // The getter takes no arguments, so a null argument array is passed.
                 void** intPtr = (void**)(void*)0;
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_get_nearestNewEnemy_Public_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_get_nearestNewEnemy_Public_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
                 // A managed exception is raised if the native getter threw; otherwise the pointer
                 // returned is trusted.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,7 +69,7 @@ namespace SolriDor
                 // stack. Null is passed as a zero pointer.
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_set_nearestNewEnemy_Private_Void_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_set_nearestNewEnemy_Private_Void_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -82,7 +82,7 @@ namespace SolriDor
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** intPtr = (void**)(void*)0;
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_get_nearestNewAllie_Public_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_get_nearestNewAllie_Public_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = val;
                 return (!(val == IntPtr.Zero)) ? new BattleActor(intPtr2) : null;
@@ -94,7 +94,7 @@ namespace SolriDor
                 IntPtr exc = default(IntPtr);
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_set_nearestNewAllie_Private_Void_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_set_nearestNewAllie_Private_Void_BattleActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -107,7 +107,7 @@ namespace SolriDor
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** intPtr = (void**)(void*)0;
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_get_offendActors_Public_Dictionary_2_BattleActor_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_get_offendActors_Public_Dictionary_2_BattleActor_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = val;
                 // A new wrapper is returned on each call, but it refers to the same native
@@ -121,7 +121,7 @@ namespace SolriDor
                 IntPtr exc = default(IntPtr);
                 void** intPtr = stackalloc void*[1];
                 *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_set_offendActors_Private_Void_Dictionary_2_BattleActor_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_set_offendActors_Private_Void_Dictionary_2_BattleActor_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -135,7 +135,7 @@ namespace SolriDor
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_Arrange_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)0, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr_Arrange_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)0, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -149,7 +149,7 @@ namespace SolriDor
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActorInBattleReactEvent>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)0, out exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(ActorInBattleReactEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)0, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
