@@ -13,8 +13,8 @@ public class Scroll_Item_BagItem : Il2CppSystem.Object
 			// The first NotNull call only throws early if this wrapper has no native object; its
 			// result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_get_UIItem_Public_UIItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+			IntPtr ptr = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_get_UIItem_Public_UIItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 			// A native exception is rethrown here as a managed one before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero native result maps to null; any other value gets a fresh managed wrapper, so
@@ -27,8 +27,8 @@ public class Scroll_Item_BagItem : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr ptr;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_set_UIItem_Private_Void_UIItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
+			IntPtr ptr = IntPtr.Zero;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_set_UIItem_Private_Void_UIItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
@@ -40,8 +40,8 @@ public class Scroll_Item_BagItem : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(trans);
-		IntPtr ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_BindTrans_Public_Scroll_Item_BagItem_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
+		IntPtr ptr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_BindTrans_Public_Scroll_Item_BagItem_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The native call's return is wrapped anew, not returned as this instance, even when it
 		// refers to the same object.
@@ -52,16 +52,16 @@ public class Scroll_Item_BagItem : Il2CppSystem.Object
 	public unsafe virtual void DestroyWidget()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_DestroyWidget_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		IntPtr ptr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr_DestroyWidget_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
 	[CallerCount(2306)]
 	public unsafe Scroll_Item_BagItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Scroll_Item_BagItem>.NativeClassPtr))
 	{
-		IntPtr ptr;
-		IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
+		IntPtr ptr = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(Scroll_Item_BagItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
