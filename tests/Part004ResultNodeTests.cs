@@ -154,7 +154,7 @@ namespace Tests
 
             Property(Selection.读取成员, "力量", mode, 0, per).OnResult();
 
-            Assert.Equal(expected, tsh.TryGetOrCreateBlock("阿青")["read"]);
+            Assert.Equal(expected, VariableBlocks.TryGetOrCreateBlock("阿青")["read"]);
         }
 
         [Fact]

@@ -26,8 +26,8 @@ namespace SolriDor.StateMachine
 		public IEnumerable<ValueDropdownItem> GetPropertyType()
 		{
 			List<string> list = new List<string>();
-			list.AddRange(sro.PlayerKey);
-			list.AddRange(sro.EnemyKey);
+			list.AddRange(PropertyKeys.PlayerKey);
+			list.AddRange(PropertyKeys.EnemyKey);
 			return list.ConvertAll<ValueDropdownItem>((string x) => new ValueDropdownItem(x));
 		}
 
@@ -36,18 +36,18 @@ namespace SolriDor.StateMachine
 		/// </summary>
 		private void OnPartnerNameChanged()
 		{
-			this.partnerID = idh.FindId(this.partnerName);
+			this.partnerID = PartnerIds.FindId(this.partnerName);
 		}
 
 		private void OnPartnerIDChanged()
 		{
-			this.partnerName = idh.FindName(this.partnerID);
+			this.partnerName = PartnerIds.FindName(this.partnerID);
 		}
 
 		public override void OnResult()
 		{
 			// Makes sure the partner's variable block exists before any read writes to it.
-			tsh.TryGetOrCreateBlock(this.partnerName);
+			VariableBlocks.TryGetOrCreateBlock(this.partnerName);
 			// This is the owner's hp group, not the partner's. It receives the paired maximum
 			// change.
 			AttributeGroup hpgroup = base.GetOwner().character.GetHpgroup();
@@ -80,7 +80,7 @@ namespace SolriDor.StateMachine
 				}
 				else if (this.Index > attributeGroupById.CharacterAttributes.Count - 1)
 				{
-					d.t("左侧生效属性系统按钮数量为" + attributeGroupById.CharacterAttributes.Count.ToFormattedString() + "而索引设置为" + this.Index.ToString() + "，不存在此属性 ", true);
+					StoryLog.Log("左侧生效属性系统按钮数量为" + attributeGroupById.CharacterAttributes.Count.ToFormattedString() + "而索引设置为" + this.Index.ToString() + "，不存在此属性 ", true);
 					return;
 				}
 				else
@@ -112,7 +112,7 @@ namespace SolriDor.StateMachine
 				}
 				else if (this.Index > attributeGroupById.CharacterAttributes.Count - 1)
 				{
-					d.t("属性组数量为" + attributeGroupById.CharacterAttributes.Count.ToFormattedString() + "而索引设置为" + this.Index.ToString() + "，不存在此属性 ", true);
+					StoryLog.Log("属性组数量为" + attributeGroupById.CharacterAttributes.Count.ToFormattedString() + "而索引设置为" + this.Index.ToString() + "，不存在此属性 ", true);
 					return;
 				}
 				else
@@ -265,7 +265,7 @@ namespace SolriDor.StateMachine
 		/// </summary>
 		private void ReadValue(CharacterAttribute attribute, string propertyType, int value, ChangePropertyNode.ValueMode valueMode, bool usePercent = false, float percent = 0f)
 		{
-			StateMachineVariableTable block = tsh.TryGetOrCreateBlock(this.partnerName);
+			StateMachineVariableTable block = VariableBlocks.TryGetOrCreateBlock(this.partnerName);
 			switch (valueMode)
 			{
 			case ChangePropertyNode.ValueMode.独立:

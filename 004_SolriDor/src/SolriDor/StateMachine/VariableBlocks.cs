@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace SolriDor.StateMachine
 {
 	/// <summary>The story's variable blocks (StateMachineVariableTable), one per partner name.</summary>
-	public static class tsh
+	public static class VariableBlocks
 	{
 		private static readonly Dictionary<string, StateMachineVariableTable> blocks = new Dictionary<string, StateMachineVariableTable>();
 

@@ -1,7 +1,7 @@
 namespace SolriDor.StateMachine
 {
 	/// <summary>Partner names and ids: those of the game's characters (GameBase), full name and instance id, as the NPC nodes sync theirs.</summary>
-	public static class idh
+	public static class PartnerIds
 	{
 		/// <summary>The id of the character of that name; -1 when there is none.</summary>
 		public static int FindId(string name)
