@@ -11,7 +11,7 @@ using CharacterPoolData = AssemblyCSharp::GameData.CharacterPoolData;
 
 namespace Tests
 {
-    /// <summary>The actor's roaming mumbles and HUD text (ActorViewElemenetAdapator's managed piece, issue 10).</summary>
+    /// <summary>The actor's roaming mumbles and HUD text (ActorViewElemenetAdapator's managed piece).</summary>
     public unsafe class Part004ActorTests : NativeTest
     {
         public override void Dispose()

@@ -15,7 +15,7 @@ using Il2Generic = Il2CppSystem.Collections.Generic;
 
 namespace Tests
 {
-    /// <summary>GameCharacterManager (issue 10): characters made from the pool, looked up and shown; the two Test scaffolds.</summary>
+    /// <summary>GameCharacterManager: characters made from the pool, looked up and shown; the two Test scaffolds.</summary>
     public unsafe class Part004CharacterTests : NativeTest
     {
         private readonly Dictionary<string, CharacterPoolData> table = new Dictionary<string, CharacterPoolData>();

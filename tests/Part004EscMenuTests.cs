@@ -15,7 +15,7 @@ using Il2Generic = Il2CppSystem.Collections.Generic;
 
 namespace Tests
 {
-    /// <summary>The Esc menu (issue 10, EscUI): its sub-panels, and a slot saved and loaded through the game's SaveManager.</summary>
+    /// <summary>The Esc menu (EscUI): its sub-panels, and a slot saved and loaded through the game's SaveManager.</summary>
     public unsafe class Part004EscMenuTests : NativeTest
     {
         /// <summary>Each panel helper's state after the native Show/Hide calls: true shown, false hidden.</summary>

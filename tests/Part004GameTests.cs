@@ -24,7 +24,7 @@ using UIRolePanel = AssemblyCSharp::UIRolePanel;
 
 namespace Tests
 {
-    /// <summary>Part 004's own managed game code (issue 10): one test a job through the game's classes, then the rules they rest on.</summary>
+    /// <summary>Part 004's own managed game code: one test a job through the game's classes, then the rules they rest on.</summary>
     public unsafe class Part004GameTests : NativeTest
     {
         private static Il2CppReferenceArray<Il2CppSystem.Object> Args(int first) => new Il2CppReferenceArray<Il2CppSystem.Object>(new[] { new Il2CppSystem.Object(NativeRuntime.Box(first)) });

@@ -18,7 +18,7 @@ using UIPagingButton = AssemblyCSharp::UnityEngine.UI.UIPagingButton;
 
 namespace Tests
 {
-    /// <summary>Issue 10, the pack and the reputation display: UIPack listing the player's items by menu and PlayerRepDisplayer showing the player's rep.</summary>
+    /// <summary>The pack and the reputation display: UIPack listing the player's items by menu and PlayerRepDisplayer showing the player's rep.</summary>
     public unsafe class Part004PackTests : NativeTest
     {
         private static readonly ItemType Weapon = (ItemType)1, Medicine = (ItemType)2;

@@ -12,7 +12,7 @@ using Selection = AssemblyCSharp::SolriDor.StateMachine.ChangePropertyNode.Selec
 
 namespace Tests
 {
-    /// <summary>Part 004's story result nodes that change a character's property, HP and faction (issue 9).</summary>
+    /// <summary>Part 004's story result nodes that change a character's property, HP and faction.</summary>
     public unsafe class Part004ResultNodeTests : NativeTest
     {
         public override void Dispose()

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Part 004's story graph (issue 9): a multi-node graph loaded and indexed, run through a condition to its results, the lunar condition and the hearsay write.</summary>
+    /// <summary>Part 004's story graph: a multi-node graph loaded and indexed, run through a condition to its results, the lunar condition and the hearsay write.</summary>
     public unsafe class Part004StoryGraphTests : NativeTest
     {
         private readonly Dictionary<string, decimal> props = new Dictionary<string, decimal>();

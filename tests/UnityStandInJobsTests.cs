@@ -14,7 +14,7 @@ using UIXw = AssemblyCSharp::UIXw;
 
 namespace Tests
 {
-    /// <summary>Jobs of the game's code that rest on the Unity stand-in doing as Unity does (issue 15).</summary>
+    /// <summary>Jobs of the game's code that rest on the Unity stand-in doing as Unity does.</summary>
     public unsafe class UnityStandInJobsTests : NativeTest
     {
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
