@@ -49,7 +49,7 @@ namespace Tests
         private static NativeCall Last(string cls, string method) => NativeRuntime.Calls.FindLast(c => c.Class == cls && c.Name == P + method);
 
         /// <summary>Values as text, two decimals (tweens reach them up to float steps).</summary>
-        private static string S(params object[] values) => string.Join(" ", values.Select(v => v is float f ? f.ToString("F2") : v.ToString()));
+        private static string Format(params object[] values) => string.Join(" ", values.Select(v => v is float f ? f.ToString("F2") : v.ToString()));
 
         // ------------------------------------------------------------ Doozy UIAnimator
 
@@ -73,7 +73,7 @@ namespace Tests
             UIAnimator.Fade(panel, animation, 0f, 1f);
         }
 
-        private static string State(RectTransform panel) => S(panel.anchoredPosition3D, panel.localScale, panel.eulerAngles.z, panel.GetComponent<CanvasGroup>().alpha);
+        private static string State(RectTransform panel) => Format(panel.anchoredPosition3D, panel.localScale, panel.eulerAngles.z, panel.GetComponent<CanvasGroup>().alpha);
 
         [Fact]
         public void UIAnimator_moves_rotates_scales_and_fades_a_RectTransform_over_the_frames()
@@ -128,13 +128,13 @@ namespace Tests
             UIAnimator.RotatePunch(panel, animation, Vector3.zero);
             UIAnimator.ScalePunch(panel, animation, Vector3.one);
             Engine.RunFrames(1);
-            string shaken = S(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale);
+            string shaken = Format(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale);
             Engine.RunFrames(30);
 
             // Five swings (vibrato 10 a second for 0.5 s): a frame, 1/30 of the time, is 1/6 of the first
             // swing, sin(30 degrees) of the punch less 1/30 for the weakening, 0.483.
             Assert.Equal("(4.83, 0.00, 0.00) 14.50 (1.24, 1.24, 1.48)", shaken);
-            Assert.Equal("(0.00, 0.00, 0.00) 0.00 (1.00, 1.00, 1.00)", S(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale));
+            Assert.Equal("(0.00, 0.00, 0.00) 0.00 (1.00, 1.00, 1.00)", Format(panel.anchoredPosition3D, panel.localEulerAngles.z, panel.localScale));
         }
 
         [Fact]
@@ -150,7 +150,7 @@ namespace Tests
             Engine.RunFrames(31);
 
             Assert.Equal("move state", events);
-            Assert.Equal("(10.00, 30.00, 0.00)", S(panel.anchoredPosition3D));
+            Assert.Equal("(10.00, 30.00, 0.00)", Format(panel.anchoredPosition3D));
         }
 
         [Fact]
@@ -166,7 +166,7 @@ namespace Tests
             Vector3 back = panel.anchoredPosition3D;
             Engine.RunFrames(20);
 
-            Assert.Equal("(20.00, -10.00, 0.00) (40.00, -20.00, 0.00) 1", S(back, panel.anchoredPosition3D, done));
+            Assert.Equal("(20.00, -10.00, 0.00) (40.00, -20.00, 0.00) 1", Format(back, panel.anchoredPosition3D, done));
         }
 
         [Fact]
@@ -177,17 +177,17 @@ namespace Tests
             (animation.TargetPosition, animation.TargetAngle) = (new Vector3(300, -40, 9), 90f);
             var start = new Vector3(20, 0, 10);
 
-            Assert.Equal(S(new Vector3(320, -40, 0), new Vector3(20, 0, 0), new Vector3(20, 0, 90), start, Vector3.one, 0.3f),
-                S(UIAnimator.GetAnimationMoveFrom(panel, animation, start), UIAnimator.GetAnimationMoveTo(panel, animation, start), UIAnimator.GetAnimationRotateFrom(animation, start),
+            Assert.Equal(Format(new Vector3(320, -40, 0), new Vector3(20, 0, 0), new Vector3(20, 0, 90), start, Vector3.one, 0.3f),
+                Format(UIAnimator.GetAnimationMoveFrom(panel, animation, start), UIAnimator.GetAnimationMoveTo(panel, animation, start), UIAnimator.GetAnimationRotateFrom(animation, start),
                     UIAnimator.GetAnimationRotateTo(animation, start), UIAnimator.GetAnimationScaleFrom(animation, start), UIAnimator.GetAnimationFadeTo(animation, 0.3f)));
             animation.Direction = UIAnimator.ReverseDirection(Direction.In);
-            Assert.Equal(S(new Vector3(320, -40, 0), new Vector3(20, 0, 90), Vector3.one), S(UIAnimator.GetAnimationMoveTo(panel, animation, start), UIAnimator.GetAnimationRotateTo(animation, start), UIAnimator.GetAnimationScaleTo(animation, start)));
+            Assert.Equal(Format(new Vector3(320, -40, 0), new Vector3(20, 0, 90), Vector3.one), Format(UIAnimator.GetAnimationMoveTo(panel, animation, start), UIAnimator.GetAnimationRotateTo(animation, start), UIAnimator.GetAnimationScaleTo(animation, start)));
 
             (RectTransform destination, _) = Panel();
             (destination.anchoredPosition3D, destination.localScale) = (new Vector3(7, 8, 9), new Vector3(3, 3, 3));
             animation.DestinationTransform = destination;
-            Assert.Equal(S(new Vector3(7, 8, 9), Vector3.zero, new Vector3(3, 3, 3), Vector3.zero),
-                S(UIAnimator.GetAnimationMoveTo(panel, animation, start), UIAnimator.GetToPositionByDirection(panel, animation, start), UIAnimator.GetAnimationScaleTo(animation, start), UIAnimator.GetAnimationRotateFrom(animation, start)));
+            Assert.Equal(Format(new Vector3(7, 8, 9), Vector3.zero, new Vector3(3, 3, 3), Vector3.zero),
+                Format(UIAnimator.GetAnimationMoveTo(panel, animation, start), UIAnimator.GetToPositionByDirection(panel, animation, start), UIAnimator.GetAnimationScaleTo(animation, start), UIAnimator.GetAnimationRotateFrom(animation, start)));
         }
 
         [Fact]
