@@ -45,7 +45,7 @@ namespace Tests
     /// </summary>
     public abstract unsafe class NativeTest : IDisposable
     {
-        protected const string P = "NativeMethodInfoPtr_";
+        protected const string MethodInfoPtr = "NativeMethodInfoPtr_";
         private readonly List<(string, string)> bodies = new List<(string, string)>();
         private readonly List<IntPtr> handles = new List<IntPtr>();
 
@@ -74,18 +74,18 @@ namespace Tests
         }
 
         /// <summary>The native static getter Instance of the GTSingleton/MonoSingleton <paramref name="type"/> hands back <paramref name="o"/>.</summary>
-        protected void Singleton(Type type, IntPtr o) => OnHandle(type, P + "get_Instance_Public_Static_T_0", (obj, args) => o);
+        protected void Singleton(Type type, IntPtr o) => OnHandle(type, MethodInfoPtr + "get_Instance_Public_Static_T_0", (obj, args) => o);
 
         /// <summary>As <see cref="Singleton(Type, IntPtr)"/>, for a managed object the runtime then knows by its pointer.</summary>
         protected void Singleton(Type type, Il2CppObjectBase o)
         {
             NativeRuntime.RegisterManaged(o);
-            OnHandle(type, P + "get_Instance_Public_Static_T_0", (obj, args) => o.Pointer);
+            OnHandle(type, MethodInfoPtr + "get_Instance_Public_Static_T_0", (obj, args) => o.Pointer);
         }
 
         /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> give <paramref name="instance"/>.</summary>
         protected void Singleton<T>(T instance) where T : AssemblyCSharp::MonoSingleton<T>
-            => OnHandle(typeof(AssemblyCSharp::MonoSingleton<T>), P + "get_Instance_Public_Static_T_0", (obj, args) => instance.Pointer);
+            => OnHandle(typeof(AssemblyCSharp::MonoSingleton<T>), MethodInfoPtr + "get_Instance_Public_Static_T_0", (obj, args) => instance.Pointer);
 
         /// <summary>Makes <c>MonoSingleton&lt;T&gt;.Instance</c> a new native T.</summary>
         protected T Singleton<T>() where T : AssemblyCSharp::MonoSingleton<T>

@@ -20,7 +20,7 @@ namespace Tests
             base.Dispose();
         }
 
-        private new void On(string cls, string field, NativeBody body) => base.On(cls, P + field, body);
+        private new void On(string cls, string field, NativeBody body) => base.On(cls, MethodInfoPtr + field, body);
 
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
 

@@ -29,13 +29,13 @@ namespace Tests
             var config = Obj<GameConfig>();
             var pools = Obj<CharacterPoolDataScriptObject>();
             Singleton(typeof(AssemblyCSharp::MonoSingleton<GameConfig>), config.Pointer);
-            On("GameConfig", P + "get_CharacterPoolDataScriptObject_Public_CharacterPoolDataScriptObject_0", (o, a) => pools.Pointer);
-            On("CharacterPoolDataScriptObject", P + "TryGetData_Public_CharacterPoolData_String_0", (o, a) => table.TryGetValue(Native.Str(a[0]), out var row) ? row.Pointer : IntPtr.Zero);
+            On("GameConfig", MethodInfoPtr + "get_CharacterPoolDataScriptObject_Public_CharacterPoolDataScriptObject_0", (o, a) => pools.Pointer);
+            On("CharacterPoolDataScriptObject", MethodInfoPtr + "TryGetData_Public_CharacterPoolData_String_0", (o, a) => table.TryGetValue(Native.Str(a[0]), out var row) ? row.Pointer : IntPtr.Zero);
             var team = Obj<PlayerTeamManager>();
             player = Obj<GameCharacterInstance>();
             Singleton(typeof(AssemblyCSharp::MonoSingleton<PlayerTeamManager>), team.Pointer);
-            On("PlayerTeamManager", P + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (o, a) => player.Pointer);
-            On("PlayerTeamManager", P + "GetLoyalToFactionID_Public_Int32_0", (o, a) => NativeRuntime.Box(9));
+            On("PlayerTeamManager", MethodInfoPtr + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (o, a) => player.Pointer);
+            On("PlayerTeamManager", MethodInfoPtr + "GetLoyalToFactionID_Public_Int32_0", (o, a) => NativeRuntime.Box(9));
             GameStart.NativeStart.Install();
             manager = GameCharacterManager.Instance;
             save = manager.dataContainer.SaveData;
@@ -95,7 +95,7 @@ namespace Tests
 
             GameCharacterInstance made = manager.CreateCharacter(look, 5, false, job);
 
-            NativeCall init = Native.Last(P + "InitCharacter_Public_Void_CharacterPoolData_Int32_FactionJobData_0");
+            NativeCall init = Native.Last(MethodInfoPtr + "InitCharacter_Public_Void_CharacterPoolData_Int32_FactionJobData_0");
             Assert.Equal(new[] { made.Pointer, look.Pointer, job.Pointer }, new[] { init.Object, init.Args[0], init.Args[2] });
         }
 
@@ -144,7 +144,7 @@ namespace Tests
             int before = NativeRuntime.Calls.Count;
             Assert.Null(manager.CreateCharacter(0, 5));
             Assert.Contains(Engine.Log, l => l.Contains("poolId为5"));
-            Assert.DoesNotContain(NativeRuntime.Calls.Skip(before), c => c.Name == P + "TryGetData_Public_CharacterPoolData_String_0");
+            Assert.DoesNotContain(NativeRuntime.Calls.Skip(before), c => c.Name == MethodInfoPtr + "TryGetData_Public_CharacterPoolData_String_0");
         }
 
         [Fact]
@@ -199,7 +199,7 @@ namespace Tests
             Pool(32, null, (0, "c10_face32"));
             Sprite playerFace = Face("c10_face100"), defaultFace = Face("c10_face32");
             GameCharacterInstance npc = Character(Pool(33));
-            On("GameCharacterInstance", P + "get_IsMainCharacter_Public_Boolean_0", (o, a) => NativeRuntime.Box(o == player.Pointer));
+            On("GameCharacterInstance", MethodInfoPtr + "get_IsMainCharacter_Public_Boolean_0", (o, a) => NativeRuntime.Box(o == player.Pointer));
             player.templete = npc.templete;
 
             Assert.Same(defaultFace, GameCharacterManager.GetPortrait(32, npc, PortraitType.Life, null, null));
@@ -227,7 +227,7 @@ namespace Tests
             setter.stateMachine = machine;
             Engine.RunFrames(1);
             setter.SetData();
-            NativeCall set = Native.Last(P + "SetData_Public_Void_StateMachineDataTypes_StateMachineData_0");
+            NativeCall set = Native.Last(MethodInfoPtr + "SetData_Public_Void_StateMachineDataTypes_StateMachineData_0");
             Assert.Equal(machine.Pointer, set.Object);
 
             var npc = Obj<GameCharacterInstance>();
@@ -235,12 +235,12 @@ namespace Tests
             GameItemInstance item = Obj<GameItemInstance>();
             var goods = new Il2Generic.List<GameItemInstance>();
             goods.Add(item);
-            On("GameCharacterInstance", P + "get_BackPack_Public_GameItemPack_0", (o, a) => o == npc.Pointer ? npcPack.Pointer : playerPack.Pointer);
-            On("GameItemPack", P + "get_Contents_Public_List_1_GameItemInstance_0", (o, a) => goods.Pointer);
+            On("GameCharacterInstance", MethodInfoPtr + "get_BackPack_Public_GameItemPack_0", (o, a) => o == npc.Pointer ? npcPack.Pointer : playerPack.Pointer);
+            On("GameItemPack", MethodInfoPtr + "get_Contents_Public_List_1_GameItemInstance_0", (o, a) => goods.Pointer);
             var trader = new GameObject("trade").AddComponent<TradingTest>();
             trader.npc = npc;
             trader.AddItem();
-            NativeCall add = Native.Last(P + "AddItemAsIndependent_Public_Boolean_GameItemInstance_0");
+            NativeCall add = Native.Last(MethodInfoPtr + "AddItemAsIndependent_Public_Boolean_GameItemInstance_0");
             Assert.Equal((playerPack.Pointer, item.Pointer), (add.Object, add.Args[0]));
         }
     }

@@ -38,7 +38,7 @@ namespace Tests
         private EscUI Esc(out Dictionary<EscUI.SubUI, Button> buttons)
         {
             foreach ((string m, bool state) in new[] { ("ShowWithAnim", true), ("HideWithAnim", false), ("HideImmediate", false) })
-                On("CanvasGroupHelper", P + m + "_Public_Void_0", (o, a) => { shown[o] = state; return IntPtr.Zero; });
+                On("CanvasGroupHelper", MethodInfoPtr + m + "_Public_Void_0", (o, a) => { shown[o] = state; return IntPtr.Zero; });
             var go = new GameObject("EscUI");
             go.SetActive(false);
             EscUI esc = go.AddComponent<EscUI>();
@@ -74,7 +74,7 @@ namespace Tests
                 info.saveIndex = i;
                 saves.manualSaveDataInfos.Add(info);
             }
-            On("SaveManager", P + "SaveManual_Public_Void_Int32_String_Boolean_0", (o, a) =>
+            On("SaveManager", MethodInfoPtr + "SaveManual_Public_Void_Int32_String_Boolean_0", (o, a) =>
             {
                 if (!writes) return IntPtr.Zero;
                 SaveManager.SaveDataInfo slot = saves.manualSaveDataInfos[*(int*)a[0]];
@@ -83,7 +83,7 @@ namespace Tests
                 saves.m_saveFile.Save(slot.overrideName, "game of slot " + slot.saveIndex);
                 return IntPtr.Zero;
             });
-            On("SaveManager", P + "Load_Public_Void_SaveDataInfo_0", (o, a) =>
+            On("SaveManager", MethodInfoPtr + "Load_Public_Void_SaveDataInfo_0", (o, a) =>
             {
                 loaded = saves.m_saveFile.Load<string>(new SaveManager.SaveDataInfo(a[0]).overrideName, null);
                 return IntPtr.Zero;
@@ -123,7 +123,7 @@ namespace Tests
 
             esc.OnSaveWithAskClick(slots[1]);
             Assert.Equal((null, "1_2_1"), (slots[0].overrideName, slots[1].overrideName));
-            Assert.Equal("1_2_1", Native.Str(Native.Last(P + "SaveManual_Public_Void_Int32_String_Boolean_0").Args[1]));
+            Assert.Equal("1_2_1", Native.Str(Native.Last(MethodInfoPtr + "SaveManual_Public_Void_Int32_String_Boolean_0").Args[1]));
 
             esc.ShowLoad();
             Assert.Equal(new[] { false, false, true, false }, buttons.Values.Select(Shown));
@@ -148,7 +148,7 @@ namespace Tests
             EscUI.instance = esc;
             var calls = new List<string>();
             foreach (string m in new[] { "Show", "Hide" })
-                On("UiSingletonPrefab`1", P + m + "_Public_Virtual_Void_Boolean_0", (o, a) => { calls.Add(m + " " + *(bool*)a[0]); return IntPtr.Zero; });
+                On("UiSingletonPrefab`1", MethodInfoPtr + m + "_Public_Virtual_Void_Boolean_0", (o, a) => { calls.Add(m + " " + *(bool*)a[0]); return IntPtr.Zero; });
 
             EscUI.TrySwitch();
             esc.gameObject.SetActive(false);
@@ -207,7 +207,7 @@ namespace Tests
             Level(1, 1);
             AssemblyCSharp::DoozyAdaptor.instance = Obj<AssemblyCSharp::DoozyAdaptor>();
             string scene = null;
-            On("DoozyAdaptor", P + "LoadSceneWithBlackScreen_Public_Void_String_0", (o, a) => { scene = Native.Str(a[0]); return IntPtr.Zero; });
+            On("DoozyAdaptor", MethodInfoPtr + "LoadSceneWithBlackScreen_Public_Void_String_0", (o, a) => { scene = Native.Str(a[0]); return IntPtr.Zero; });
 
             esc.OnLoadClick(slot);
             Assert.Null(loaded);

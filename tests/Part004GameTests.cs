@@ -80,7 +80,7 @@ namespace Tests
             SaveObjectGame save = Obj<SaveObjectGame>();
             save.miscIntDict = new Il2Generic.Dictionary<string, int>();
             GameManager.dataContainer = Obj<SaveObjectContainer<SaveObjectGame>>();
-            On("SaveObjectContainer`1", P + "get_SaveData", (o, a) => save.Pointer);
+            On("SaveObjectContainer`1", MethodInfoPtr + "get_SaveData", (o, a) => save.Pointer);
             new GameObject("[GameManager]").AddComponent<GameManager>();
             StaticData.diffDatas.Clear();
             StaticData.diffDatas.AddRange(new[] { Obj<DiffData>(), Obj<DiffData>(), Obj<DiffData>() });
@@ -163,8 +163,8 @@ namespace Tests
             go.SetActive(false);
             UINews news = go.AddComponent<UINews>();
             // The panel base's native Show(isShow) and Hide(destroy), on the panel's own object.
-            On("UiSingletonPrefab`1", P + "Show_Public_Virtual_Void_Boolean_0", (o, a) => { ((Component)NativeRuntime.Managed(o)).gameObject.SetActive(*(bool*)a[0]); return IntPtr.Zero; });
-            On("UiSingletonPrefab`1", P + "Hide_Public_Virtual_Void_Boolean_0", (o, a) => { if (*(bool*)a[0]) UnityEngine.Object.DestroyImmediate(((Component)NativeRuntime.Managed(o)).gameObject); return IntPtr.Zero; });
+            On("UiSingletonPrefab`1", MethodInfoPtr + "Show_Public_Virtual_Void_Boolean_0", (o, a) => { ((Component)NativeRuntime.Managed(o)).gameObject.SetActive(*(bool*)a[0]); return IntPtr.Zero; });
+            On("UiSingletonPrefab`1", MethodInfoPtr + "Hide_Public_Virtual_Void_Boolean_0", (o, a) => { if (*(bool*)a[0]) UnityEngine.Object.DestroyImmediate(((Component)NativeRuntime.Managed(o)).gameObject); return IntPtr.Zero; });
 
             news.Show();
             Assert.True(go.activeSelf);
@@ -260,7 +260,7 @@ namespace Tests
             Assert.Equal(new[] { "fire", "slash" }, skills.Dic.Keys.OrderBy(k => k).ToArray());
             Assert.Equal(("hit2", false, 0f), (skills.Dic["slash"].Audio1, skills.Dic["slash"].longTime, skills.Dic["slash"].time));
             Assert.Equal(("burn", true, 2f), (skills.Dic["fire"].Audio1, skills.Dic["fire"].longTime, skills.Dic["fire"].time));
-            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == P + "get_Instance_Public_Static_T_0");
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == MethodInfoPtr + "get_Instance_Public_Static_T_0");
             Assert.Empty(sfx.playingAudio);
 
             skills.Play("slash");
@@ -441,7 +441,7 @@ namespace Tests
             Assert.Equal(new[] { 0x1234, 7 }, bits.mBitData);
         }
 
-        private const string AiCheck = P + "Check_Public_Virtual_New_Boolean_ActiveActorStateMachineData_byref_Vector3Int_byref_KungfuActionCastData_0";
+        private const string AiCheck = MethodInfoPtr + "Check_Public_Virtual_New_Boolean_ActiveActorStateMachineData_byref_Vector3Int_byref_KungfuActionCastData_0";
 
         /// <summary>The game's AI behaviours; their native Check records which was asked, accepts unless it is <paramref name="refusing"/> and picks the cell (n, 0, 0) for the n-th asked.</summary>
         private List<IntPtr> AiBehaviours(IntPtr refusing, KungfuActionCastData cast)
@@ -496,7 +496,7 @@ namespace Tests
             Assert.Equal(new[] { no.Pointer, yes.Pointer }, asked);
             Assert.Equal(data.Pointer, Native.Last(AiCheck).Args[0]);
 
-            On("BattleActor", P + "get_IsDeadOnBattle_Public_Boolean_0", (o, a) => NativeRuntime.Box(false));
+            On("BattleActor", MethodInfoPtr + "get_IsDeadOnBattle_Public_Boolean_0", (o, a) => NativeRuntime.Box(false));
             BattleActor near = Actor(1), far = Actor(3);
             Repel(new DrawBack { IsRepel = true, RolePosList = Cells(2, 5) }, Actor(0), far, near);
             Assert.Equal((new Vector3Int(2, 0, 0), new Vector3Int(5, 0, 0)), (near.actorPositionInt, far.actorPositionInt));
@@ -581,7 +581,7 @@ namespace Tests
         public void A_repel_moves_nobody_when_turned_off_or_the_dealer_is_dead()
         {
             bool dead = false;
-            On("BattleActor", P + "get_IsDeadOnBattle_Public_Boolean_0", (o, a) => NativeRuntime.Box(dead));
+            On("BattleActor", MethodInfoPtr + "get_IsDeadOnBattle_Public_Boolean_0", (o, a) => NativeRuntime.Box(dead));
             BattleActor dealer = Actor(0), target = Actor(1);
             var repel = new DrawBack { IsRepel = false, RolePosList = Cells(4) };
 

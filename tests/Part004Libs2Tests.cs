@@ -46,7 +46,7 @@ namespace Tests
 
         private static T Asset<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());
 
-        private static NativeCall Last(string cls, string method) => NativeRuntime.Calls.FindLast(c => c.Class == cls && c.Name == P + method);
+        private static NativeCall Last(string cls, string method) => NativeRuntime.Calls.FindLast(c => c.Class == cls && c.Name == MethodInfoPtr + method);
 
         /// <summary>Values as text, two decimals (tweens reach them up to float steps).</summary>
         private static string Format(params object[] values) => string.Join(" ", values.Select(v => v is float f ? f.ToString("F2") : v.ToString()));
@@ -252,8 +252,8 @@ namespace Tests
         /// <summary>A table generated from a data set holding the given rows (a faction's name is its file name).</summary>
         private T Table<T>(T table, params BaseDataStorageClass[] of) where T : BaseDataClass
         {
-            On("BaseDataClass", P + "GetAllDataAsBaseDataStorage_Public_Virtual_New_HashSet_1_BaseDataStorageClass_0", (o, a) => rows[o]);
-            On("FactionData", P + "GetName_Public_String_0", (o, a) => IL2CPP.ManagedStringToIl2Cpp(new FactionData(o).fileName));
+            On("BaseDataClass", MethodInfoPtr + "GetAllDataAsBaseDataStorage_Public_Virtual_New_HashSet_1_BaseDataStorageClass_0", (o, a) => rows[o]);
+            On("FactionData", MethodInfoPtr + "GetName_Public_String_0", (o, a) => IL2CPP.ManagedStringToIl2Cpp(new FactionData(o).fileName));
             var set = new Il2CppSystem.Collections.Generic.HashSet<BaseDataStorageClass>();
             foreach (BaseDataStorageClass row in of) set.Add(row);
             rows[table.Pointer] = set.Pointer;
@@ -305,7 +305,7 @@ namespace Tests
         {
             var items = new ItemDataScriptObject();
             ItemData sword = Asset<ItemData>();
-            On("ItemDataScriptObject", P + "TryGetData_Public_ItemData_String_0", (o, a) => Native.Str(a[0]) == "1001" ? sword.Pointer : IntPtr.Zero);
+            On("ItemDataScriptObject", MethodInfoPtr + "TryGetData_Public_ItemData_String_0", (o, a) => Native.Str(a[0]) == "1001" ? sword.Pointer : IntPtr.Zero);
 
             items.GenerateData();
 
@@ -345,7 +345,7 @@ namespace Tests
             var listener = new GameObject("events").AddComponent<GameEventListener>();
             GameEventMessage message = Asset<GameEventMessage>();
             SoundGroupData click = Asset<SoundGroupData>();
-            On("SoundDatabase", P + "GetData_Public_SoundGroupData_String_0", (o, a) => Native.Str(a[0]) == "click" ? click.Pointer : IntPtr.Zero);
+            On("SoundDatabase", MethodInfoPtr + "GetData_Public_SoundGroupData_String_0", (o, a) => Native.Str(a[0]) == "click" ? click.Pointer : IntPtr.Zero);
             var bar = new GameObject("bar").AddComponent<ProgressTargetImage>();
             var progressor = new GameObject("progress").AddComponent<Progressor>();
 

@@ -56,7 +56,7 @@ namespace Tests
             base.Dispose();
         }
 
-        private new void On(string cls, string method, NativeBody body) => base.On(cls, P + method, body);
+        private new void On(string cls, string method, NativeBody body) => base.On(cls, MethodInfoPtr + method, body);
 
         private GameCharacterInstance Character(string name)
         {
@@ -67,7 +67,7 @@ namespace Tests
 
         private static T Node<T>() where T : XNode.Node => (T)new StoryGraph().AddNode(typeof(T));
 
-        private static bool BaseResultRan() => NativeRuntime.Calls.Any(c => c.Name == P + "OnResult_Public_Virtual_New_Void_0");
+        private static bool BaseResultRan() => NativeRuntime.Calls.Any(c => c.Name == MethodInfoPtr + "OnResult_Public_Virtual_New_Void_0");
 
         private RoamingUI Ui() => RoamingUI.instance = NativeRuntime.Wrap<RoamingUI>(NativeRuntime.NewObject<RoamingUI>());
 
@@ -89,7 +89,7 @@ namespace Tests
 
             Assert.Equal(-5, relation[zhao.Pointer]);
             Assert.False(relation.ContainsKey(lin.Pointer));
-            Assert.Equal(ui.Pointer, Native.Last(P + "RefreshMemberState_Public_Void_0").Object);
+            Assert.Equal(ui.Pointer, Native.Last(MethodInfoPtr + "RefreshMemberState_Public_Void_0").Object);
             Assert.True(BaseResultRan());
         }
 
@@ -219,7 +219,7 @@ namespace Tests
             node.OnResult();
             Assert.False(BaseResultRan());
 
-            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == P + "SetLeaveMapPos_Public_Void_Int32_Vector3Int_TileDirection_0");
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == MethodInfoPtr + "SetLeaveMapPos_Public_Void_Int32_Vector3Int_TileDirection_0");
         }
 
         [Fact]
@@ -289,8 +289,8 @@ namespace Tests
 
             node.OnActive();
 
-            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == P + "AddNewsItem_Public_EventNewsItem_NewsType_String_0");
-            Assert.Contains(NativeRuntime.Calls, c => c.Name == P + "OnActive_Public_Virtual_Node_0");
+            Assert.DoesNotContain(NativeRuntime.Calls, c => c.Name == MethodInfoPtr + "AddNewsItem_Public_EventNewsItem_NewsType_String_0");
+            Assert.Contains(NativeRuntime.Calls, c => c.Name == MethodInfoPtr + "OnActive_Public_Virtual_Node_0");
         }
     }
 }

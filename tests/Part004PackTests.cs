@@ -45,13 +45,13 @@ namespace Tests
         private void Team(GameCharacterInstance player, GameItemPack pack)
         {
             PlayerTeamManager team = Obj<PlayerTeamManager>();
-            OnHandle(typeof(AssemblyCSharp::MonoSingleton<PlayerTeamManager>), P + "get_Instance_Public_Static_T_0", (o, a) => team.Pointer);
-            On("PlayerTeamManager", P + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (o, a) => player?.Pointer ?? IntPtr.Zero);
-            On("PlayerTeamManager", P + "get_TeamInventory_Public_GameItemPack_0", (o, a) => pack?.Pointer ?? IntPtr.Zero);
+            OnHandle(typeof(AssemblyCSharp::MonoSingleton<PlayerTeamManager>), MethodInfoPtr + "get_Instance_Public_Static_T_0", (o, a) => team.Pointer);
+            On("PlayerTeamManager", MethodInfoPtr + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (o, a) => player?.Pointer ?? IntPtr.Zero);
+            On("PlayerTeamManager", MethodInfoPtr + "get_TeamInventory_Public_GameItemPack_0", (o, a) => pack?.Pointer ?? IntPtr.Zero);
         }
 
         /// <summary>BaseDataClass.GetGameData&lt;K&gt;() gives <paramref name="table"/> (one table a test).</summary>
-        private void GameData(Il2CppObjectBase table) => OnHandle(typeof(BaseDataClass), P + "GetGameData_Public_Static_K_0", (o, a) => table.Pointer);
+        private void GameData(Il2CppObjectBase table) => OnHandle(typeof(BaseDataClass), MethodInfoPtr + "GetGameData_Public_Static_K_0", (o, a) => table.Pointer);
 
         // ---- the pack ----
 
@@ -70,17 +70,17 @@ namespace Tests
                 catalogue[id] = (data, name);
             }
             GameData(table);
-            On("GameItemInstance", P + "_ctor_Public_Void_ItemData_Int32_Int32_0", (o, a) =>
+            On("GameItemInstance", MethodInfoPtr + "_ctor_Public_Void_ItemData_Int32_Int32_0", (o, a) =>
             {
                 var instance = new GameItemInstance(o);
                 (instance.m_templeteId, instance.m_stack) = (new ItemData(a[0]).id, *(int*)a[1]);
                 return IntPtr.Zero;
             });
-            On("GameItemInstance", P + "get_TempleteId_Public_Int32_0", (o, a) => NativeRuntime.Box(new GameItemInstance(o).m_templeteId));
-            On("GameItemInstance", P + "get_Templete_Public_ItemData_0", (o, a) => catalogue[new GameItemInstance(o).m_templeteId].data.Pointer);
-            On("GameItemInstance", P + "get_ItemName_Public_String_0", (o, a) => NativeRuntime.NewString(catalogue[new GameItemInstance(o).m_templeteId].name));
-            On("GameItemInstance", P + "get_IsValid_Public_Boolean_0", (o, a) => NativeRuntime.Box(true));
-            On("GameItemInstance", P + "get_Stack_Public_Int32_0", (o, a) => NativeRuntime.Box(new GameItemInstance(o).m_stack));
+            On("GameItemInstance", MethodInfoPtr + "get_TempleteId_Public_Int32_0", (o, a) => NativeRuntime.Box(new GameItemInstance(o).m_templeteId));
+            On("GameItemInstance", MethodInfoPtr + "get_Templete_Public_ItemData_0", (o, a) => catalogue[new GameItemInstance(o).m_templeteId].data.Pointer);
+            On("GameItemInstance", MethodInfoPtr + "get_ItemName_Public_String_0", (o, a) => NativeRuntime.NewString(catalogue[new GameItemInstance(o).m_templeteId].name));
+            On("GameItemInstance", MethodInfoPtr + "get_IsValid_Public_Boolean_0", (o, a) => NativeRuntime.Box(true));
+            On("GameItemInstance", MethodInfoPtr + "get_Stack_Public_Int32_0", (o, a) => NativeRuntime.Box(new GameItemInstance(o).m_stack));
         }
 
         /// <summary>The team's inventory holds one instance of each id given.</summary>
@@ -94,7 +94,7 @@ namespace Tests
                 (instance.m_templeteId, instance.m_stack) = (id, 1);
                 contents.Add(instance);
             }
-            On("GameItemPack", P + "get_Contents_Public_List_1_GameItemInstance_0", (o, a) => contents.Pointer);
+            On("GameItemPack", MethodInfoPtr + "get_Contents_Public_List_1_GameItemInstance_0", (o, a) => contents.Pointer);
             Team(Obj<GameCharacterInstance>(), pack);
         }
 
@@ -197,9 +197,9 @@ namespace Tests
             var player = Obj<GameCharacterInstance>();
             var template = Obj<CharacterPoolData>();
             template.RepLevel = startLevel;
-            On("GameCharacterInstance", P + "get_RepExp_Public_Int32_0", (o, a) => NativeRuntime.Box(repExp));
-            On("GameCharacterInstance", P + "get_RepLevel_Public_Int32_0", (o, a) => NativeRuntime.Box(repLevel));
-            On("GameCharacterInstance", P + "get_Templete_Public_CharacterPoolData_0", (o, a) => template.Pointer);
+            On("GameCharacterInstance", MethodInfoPtr + "get_RepExp_Public_Int32_0", (o, a) => NativeRuntime.Box(repExp));
+            On("GameCharacterInstance", MethodInfoPtr + "get_RepLevel_Public_Int32_0", (o, a) => NativeRuntime.Box(repLevel));
+            On("GameCharacterInstance", MethodInfoPtr + "get_Templete_Public_CharacterPoolData_0", (o, a) => template.Pointer);
             var table = Obj<RepExpDataScriptObject>();
             table.data = new Il2Generic.Dictionary<int, RepExpData>();
             foreach (var (level, expToNext) in levels)
@@ -217,7 +217,7 @@ namespace Tests
             var rep = Script<PlayerRepDisplayer>();
             rep.bar = new GameObject("bar").AddComponent<Image>();
             rep.repText = new GameObject("text").AddComponent<TextMeshProUGUI>();
-            On("NumberAnimDisplayer", P + "SetCount_Public_Void_Int64_0", (o, a) => { counts.Add(*(long*)a[0]); return IntPtr.Zero; });
+            On("NumberAnimDisplayer", MethodInfoPtr + "SetCount_Public_Void_Int64_0", (o, a) => { counts.Add(*(long*)a[0]); return IntPtr.Zero; });
             return rep;
         }
 

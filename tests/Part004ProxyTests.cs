@@ -18,11 +18,11 @@ namespace Tests
     /// <summary>Part 004's own proxies (native namespace WuLin, declared as SolriDor): one test a job group, then the rules they rest on.</summary>
     public unsafe class Part004ProxyTests : NativeTest
     {
-        private new void On(string cls, string method, NativeBody body) => base.On(cls, P + method, body);
+        private new void On(string cls, string method, NativeBody body) => base.On(cls, MethodInfoPtr + method, body);
 
-        private static NativeCall Last(string method) => Native.Last(P + method);
+        private static NativeCall Last(string method) => Native.Last(MethodInfoPtr + method);
 
-        private static IntPtr LastObject(string cls, string method) => NativeRuntime.Calls.Last(c => c.Class == cls && c.Name == P + method).Object;
+        private static IntPtr LastObject(string cls, string method) => NativeRuntime.Calls.Last(c => c.Class == cls && c.Name == MethodInfoPtr + method).Object;
 
         /// <summary>A native object of the game's class <typeparamref name="T"/>, as the runtime would hand it over.</summary>
         private static T Obj<T>() => NativeRuntime.Wrap<T>(NativeRuntime.NewObject<T>());

@@ -27,7 +27,7 @@ namespace Tests
         {
             Singleton<PlayerTeamManager>();
             var character = NativeRuntime.Wrap<GameCharacterInstance>(NativeRuntime.NewObject<GameCharacterInstance>());
-            On("PlayerTeamManager", P + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (obj, args) => character.Pointer);
+            On("PlayerTeamManager", MethodInfoPtr + "get_PlayerDataInstance_Public_GameCharacterInstance_0", (obj, args) => character.Pointer);
             GameStart.NativeStart.Install();
             return character;
         }
@@ -170,9 +170,9 @@ namespace Tests
 
         private ChangeHpNode Hp(GameCharacterInstance player, int hp)
         {
-            On("GameCharacterInstance", P + "get_CurHp_Public_Int32_0", (obj, args) => NativeRuntime.Box(hp));
-            On("GameCharacterInstance", P + "ModifyHp_Public_Void_Int32_Int32_0", (obj, args) => { if (obj == player.Pointer) hp += *(int*)args[0]; return IntPtr.Zero; });
-            On("GameCharacterInstance", P + "GetFinalProp_Public_Int32_String_FinalPropSource_0", (obj, args) => NativeRuntime.Box(200));
+            On("GameCharacterInstance", MethodInfoPtr + "get_CurHp_Public_Int32_0", (obj, args) => NativeRuntime.Box(hp));
+            On("GameCharacterInstance", MethodInfoPtr + "ModifyHp_Public_Void_Int32_Int32_0", (obj, args) => { if (obj == player.Pointer) hp += *(int*)args[0]; return IntPtr.Zero; });
+            On("GameCharacterInstance", MethodInfoPtr + "GetFinalProp_Public_Int32_String_FinalPropSource_0", (obj, args) => NativeRuntime.Box(200));
             var graph = new StoryGraph();
             var node = (ChangeHpNode)graph.AddNode(typeof(ChangeHpNode));
             new InstanceExecuter(new StateMachineInstance(), graph);
@@ -214,7 +214,7 @@ namespace Tests
         private ChangeFactionNode Faction(ChangeFactionNode.mode mode, string name, List<string> joined)
         {
             Singleton<FactionManager>();
-            On("FactionManager", P + "PlayerJoin_Public_Void_String_0", (obj, args) => { joined.Add(Native.Str(args[0])); return IntPtr.Zero; });
+            On("FactionManager", MethodInfoPtr + "PlayerJoin_Public_Void_String_0", (obj, args) => { joined.Add(Native.Str(args[0])); return IntPtr.Zero; });
             var node = (ChangeFactionNode)new StoryGraph().AddNode(typeof(ChangeFactionNode));
             (node.changedMode, node.factionName, node.quitType) = (mode, name, (QuitType)2);
             return node;

@@ -29,12 +29,12 @@ namespace Tests
             props["money"] = money;
             var pack = Obj<GameItemPack>();
             Singleton(Obj<PlayerTeamManager>());
-            On("PlayerTeamManager", P + "get_TeamInventory_Public_GameItemPack_0", (o, a) => pack.Pointer);
-            On("PlayerTeamManager", P + "GetProp_Public_Int32_String_0", (o, a) => NativeRuntime.Box((int)props[Native.Str(a[0])]));
-            On("PlayerTeamManager", P + "GetPropAsDecimal_Public_Decimal_String_0", (o, a) => NativeRuntime.Box((Il2CppSystem.Decimal)props[Native.Str(a[0])]));
-            On("PlayerTeamManager", P + "ModifyProp_Public_Decimal_String_Decimal_Boolean_Boolean_0", (o, a) =>
+            On("PlayerTeamManager", MethodInfoPtr + "get_TeamInventory_Public_GameItemPack_0", (o, a) => pack.Pointer);
+            On("PlayerTeamManager", MethodInfoPtr + "GetProp_Public_Int32_String_0", (o, a) => NativeRuntime.Box((int)props[Native.Str(a[0])]));
+            On("PlayerTeamManager", MethodInfoPtr + "GetPropAsDecimal_Public_Decimal_String_0", (o, a) => NativeRuntime.Box((Il2CppSystem.Decimal)props[Native.Str(a[0])]));
+            On("PlayerTeamManager", MethodInfoPtr + "ModifyProp_Public_Decimal_String_Decimal_Boolean_Boolean_0", (o, a) =>
                 NativeRuntime.Box((Il2CppSystem.Decimal)(props[Native.Str(a[0])] += *(Il2CppSystem.Decimal*)a[1])));
-            On("GameItemPack", P + "AddItem_Public_Boolean_Int32_Int32_Boolean_0", (o, a) =>
+            On("GameItemPack", MethodInfoPtr + "AddItem_Public_Boolean_Int32_Int32_Boolean_0", (o, a) =>
             {
                 packs[(o, *(int*)a[0])] = packs.GetValueOrDefault((o, *(int*)a[0])) + *(int*)a[1];
                 return NativeRuntime.Box(true);
@@ -59,7 +59,7 @@ namespace Tests
             Singleton(manager);
             IntPtr save = NativeRuntime.NewObject<SaveObjectStory>();
             manager.dataContainer = Obj<SaveObjectContainer<SaveObjectStory>>();
-            On("SaveObjectContainer`1", P + "get_SaveData", (o, a) => save);
+            On("SaveObjectContainer`1", MethodInfoPtr + "get_SaveData", (o, a) => save);
             return save;
         }
 

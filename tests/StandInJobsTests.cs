@@ -30,7 +30,7 @@ namespace Tests
             var bounty = new BountyHunterManager();
 
             Assert.Null(bounty.GetNoteListByTimeSort());
-            Assert.Equal(bounty.Pointer, Native.Last(P + "GetNoteListByTimeSort_Public_List_1_SortNote_0").Object);
+            Assert.Equal(bounty.Pointer, Native.Last(MethodInfoPtr + "GetNoteListByTimeSort_Public_List_1_SortNote_0").Object);
             var note = new StoryManager.SortNote(NativeRuntime.NewObject<StoryManager.SortNote>()) { title = "wanted", limitTime = 7, showLimitTime = true };
             Assert.Equal(("wanted", 7, true), (note.title, note.limitTime, note.showLimitTime));
         }
