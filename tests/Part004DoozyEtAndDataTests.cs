@@ -32,11 +32,11 @@ using LoopVerticalScrollRectMulti = AssemblyCSharp::UnityEngine.UI.LoopVerticalS
 namespace Tests
 {
     /// <summary>Part 004's third-party folders: Doozy, ET, EvneTia, ES3Types, GameData, UnityEngine (loop scroll lists).</summary>
-    public unsafe class Part004Libs2Tests : NativeTest
+    public unsafe class Part004DoozyEtAndDataTests : NativeTest
     {
         private readonly Dictionary<IntPtr, IntPtr> rows = new Dictionary<IntPtr, IntPtr>();
 
-        public Part004Libs2Tests() => DOTween.KillAll();
+        public Part004DoozyEtAndDataTests() => DOTween.KillAll();
 
         public override void Dispose()
         {
