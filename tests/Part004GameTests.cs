@@ -18,7 +18,7 @@ using Il2Generic = Il2CppSystem.Collections.Generic;
 using GTDefine = AssemblyCSharp::SolriDor.Defines.GTDefine;
 using MonoSingletonOf = AssemblyCSharp::MonoSingleton<AssemblyCSharp::SolriDor.UIRoot>;
 using Player = AssemblyCSharp::Player;
-using ShitimuManager = AssemblyCSharp::ShitimuManager;
+using SteamManager = AssemblyCSharp::SteamManager;
 using SkillAudioManager = AssemblyCSharp::SkillAudioManager;
 using UIRolePanel = AssemblyCSharp::UIRolePanel;
 
@@ -529,16 +529,16 @@ namespace Tests
         [Fact]
         public void Steam_reporting_is_refused_without_a_client()
         {
-            ShitimuManager steam = new GameObject("steam").AddComponent<ShitimuManager>();
+            SteamManager steam = new GameObject("steam").AddComponent<SteamManager>();
 
-            ShitimuManager.ReportAchievementComplete("FIRST_WIN");
-            ShitimuManager.ReportAchievementProgress("KILLS", 5);
+            SteamManager.ReportAchievementComplete("FIRST_WIN");
+            SteamManager.ReportAchievementProgress("KILLS", 5);
 
-            Assert.Equal(steam.Pointer, ShitimuManager.Instance.Pointer);
-            Assert.False(ShitimuManager.Initialized);
+            Assert.Equal(steam.Pointer, SteamManager.Instance.Pointer);
+            Assert.False(SteamManager.Initialized);
             Assert.Contains(Engine.Log, l => l.Contains("SteamAPI_Init() failed"));
             Assert.DoesNotContain(Engine.Log, l => l.Contains("Achievement progress updated"));
-            Assert.Equal(SystemLanguage.English, ShitimuManager.GetSteamCurrentGameLanguage());
+            Assert.Equal(SystemLanguage.English, SteamManager.GetSteamCurrentGameLanguage());
             UnityEngine.Object.DestroyImmediate(steam);
         }
 

@@ -1,4 +1,4 @@
-// The components ShitimuManager brings up once Steam is initialised and updates every frame after
+// The components SteamManager brings up once Steam is initialised and updates every frame after
 // Steam's callbacks: the ones the scene holds (static) and the ones added at run time (injected).
 public class Registry
 {

@@ -35,7 +35,7 @@ namespace GameStart
 
             Root(roots, "TargetFrameRate").AddComponent<TargetFrameRate>().targetFrameRate = 60;
             Root(roots, "SplashImageLoadingProgress").AddComponent<SolriDor.Test.SplashImageLoadingProgress>();
-            Root(roots, "ShitimuManager").AddComponent<ShitimuManager>();
+            Root(roots, "SteamManager").AddComponent<SteamManager>();
             Root(roots, "StoryManager").AddComponent<StoryManager>();
             Root(roots, "DoozyAdaptor").AddComponent<DoozyAdaptor>();
             GameObject uiManager = Root(roots, "UIManager");

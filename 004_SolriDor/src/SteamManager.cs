@@ -2,17 +2,17 @@ using System.Text;
 using Steamworks;
 using UnityEngine;
 
-public class ShitimuManager : MonoBehaviour
+public class SteamManager : MonoBehaviour
 {
     private bool m_bInitialized = false;
-    public static ShitimuManager Instance => s_instance;
+    public static SteamManager Instance => s_instance;
     /// <summary>
     /// True only while an instance exists and its SteamAPI.Init succeeded; every static reporter
     /// checks this and silently does nothing otherwise.
     /// </summary>
     public static bool Initialized => s_instance != null && s_instance.m_bInitialized == true;
     private static bool s_EverInitialized = false;
-    private static ShitimuManager s_instance;
+    private static SteamManager s_instance;
 
     public static void ReportAchievementProgress(string key, int progress)
     {
@@ -168,7 +168,7 @@ public class ShitimuManager : MonoBehaviour
 		}
 		
 		//////////////////////////////////////////////////////////////////////////////////////////////////////////////
-		// Initialize the Shitimu Manager
+		// Initialize the Steam Manager
 		if (Registry.Initialized && Initialized)
 		{
 			var components = Registry.s_instance.m_StaticComponents;
