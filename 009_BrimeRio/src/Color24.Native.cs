@@ -1,6 +1,6 @@
 // The piece of Color24 that the other pieces read and no file held: its three channels, the
-// constructor Color24.11.cs calls, and the native class, field and method handles, resolved in
-// the static constructor in the style of the part's other proxies.
+// constructor Color24.Colors.Prune-SafetyYellow.cs calls, and the native class, field and
+// method handles, resolved in the static constructor in the style of the part's other proxies.
 using System;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
@@ -1275,7 +1275,7 @@ namespace BrimeRio
             NativeFieldInfoPtr_Zaffre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Color24>.NativeClassPtr, "Zaffre");
             NativeFieldInfoPtr_ZinnwalditeBrown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Color24>.NativeClassPtr, "ZinnwalditeBrown");
             NativeFieldInfoPtr_Zomp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Color24>.NativeClassPtr, "Zomp");
-            // The get-only auto-properties of Color24.10.cs hold the values of their native backing fields.
+            // The get-only auto-properties of Color24.Colors.OuterSpaceCrayola-ProcessYellow.cs hold the values of their native backing fields.
             OuterSpaceCrayola = GetStaticColor(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Color24>.NativeClassPtr, "<OuterSpaceCrayola>k__BackingField"));
             OutrageousOrange = GetStaticColor(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Color24>.NativeClassPtr, "<OutrageousOrange>k__BackingField"));
             Oxblood = GetStaticColor(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Color24>.NativeClassPtr, "<Oxblood>k__BackingField"));

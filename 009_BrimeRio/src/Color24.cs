@@ -9,7 +9,7 @@ namespace BrimeRio
     /// <summary>
     /// Represents a structure for specifying a single 24-bit color within Unity.
     /// </summary>
-#if REPEATED_ELSEWHERE // the built copy of these attributes is on Color24 in Color24.4.cs
+#if REPEATED_ELSEWHERE // the built copy of these attributes is on Color24 in Color24.Colors.Celeste-DarkBlueGray.cs
     [System.Serializable]
     [StructLayout(LayoutKind.Explicit)]
 #endif
