@@ -1,5 +1,5 @@
 // Stand-in for xNode (outside code, not rebuilt): the members part 004's StoryManager calls beyond
-// Part004.cs: a port's connections as a list, a node's output ports, and a node making the
+// NodeGraph.cs: a port's connections as a list, a node's output ports, and a node making the
 // ports of its fields.
 using System.Collections.Generic;
 using System.Linq;
