@@ -1,5 +1,5 @@
-// Stand-in for Unity members that part 004's battle and buff code calls (helper "battle"):
-// Debug.LogErrorFormat formats its message as Unity does and logs it as an error.
+// Stand-in for Unity (host engine, not rebuilt): Debug.LogErrorFormat, which part 004's battle and
+// buff code calls, formats its message as Unity does and logs it as an error.
 namespace UnityEngine
 {
     public static partial class Debug

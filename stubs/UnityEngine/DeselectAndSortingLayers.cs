@@ -1,6 +1,7 @@
-// Stand-in members part 004 calls that the Unity stand-in lacked: the UI interface OutOrIn (a game UI click helper) implements,
-// which the event system calls on the object that loses the selection, and Component.GetComponentInChildren by type
-// and TryGetComponent, and the sorting layer list.
+// Stand-in for Unity (host engine, not rebuilt): members part 004 calls. The UI interface that
+// OutOrIn (a game UI click helper) implements, which the event system calls on the object that
+// loses the selection; Component.GetComponentInChildren by type and TryGetComponent; and the
+// sorting layer list.
 namespace UnityEngine.EventSystems
 {
     public interface IDeselectHandler : IEventSystemHandler
