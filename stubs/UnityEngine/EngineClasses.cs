@@ -9,7 +9,7 @@ using UnhollowerBaseLib;
 namespace UnityEngine
 {
     /// <summary>The values an engine-only object keeps (and does nothing else with), by name.</summary>
-    internal sealed class Part004Values : ICopiedState
+    internal sealed class NamedValues : ICopiedState
     {
         private Dictionary<string, object> values = new Dictionary<string, object>();
 
@@ -17,7 +17,7 @@ namespace UnityEngine
 
         public void Set(string name, object value) => values[name] = value;
 
-        public object Copy() => new Part004Values { values = new Dictionary<string, object>(values) };
+        public object Copy() => new NamedValues { values = new Dictionary<string, object>(values) };
     }
 
     public sealed partial class Sprite : Object
@@ -38,7 +38,7 @@ namespace UnityEngine
             TextureState s = St.Of<TextureState>(Pointer);
             s.width = width;
             s.height = height;
-            St.Of<Part004Values>(Pointer).Set("depth", depth);
+            St.Of<NamedValues>(Pointer).Set("depth", depth);
         }
     }
 
@@ -76,7 +76,7 @@ namespace UnityEngine
         {
         }
 
-        private Part004Values V => St.Of<Part004Values>(Pointer);
+        private NamedValues V => St.Of<NamedValues>(Pointer);
 
         public float speed { get => V.Get("speed", 1f); set => V.Set("speed", value); }
 
@@ -227,7 +227,7 @@ namespace UnityEngine
         }
     }
 
-    internal sealed class Part004RendererState : ICopiedState
+    internal sealed class SortingLayerState : ICopiedState
     {
         public string sortingLayerName = "Default";
         public object Copy() => MemberwiseClone();
@@ -235,7 +235,7 @@ namespace UnityEngine
 
     public partial class Renderer
     {
-        public string sortingLayerName { get => St.Of<Part004RendererState>(Pointer).sortingLayerName; set => St.Of<Part004RendererState>(Pointer).sortingLayerName = value ?? "Default"; }
+        public string sortingLayerName { get => St.Of<SortingLayerState>(Pointer).sortingLayerName; set => St.Of<SortingLayerState>(Pointer).sortingLayerName = value ?? "Default"; }
     }
 
     public partial class MeshRenderer : Renderer

@@ -47,7 +47,7 @@ namespace UnityEngine
             GameObject go = target is Component c ? c.gameObject : target as GameObject;
             if (go == null) return;
             while (go.transform.parent != null) go = go.transform.parent.gameObject;
-            St.Of<Part004Values>(go.Pointer).Set("dontDestroyOnLoad", true);
+            St.Of<NamedValues>(go.Pointer).Set("dontDestroyOnLoad", true);
         }
 
         /// <summary>The first live object of type T on an active GameObject.</summary>
@@ -123,7 +123,7 @@ namespace UnityEngine
     public sealed partial class AudioClip
     {
         /// <summary>Seconds of sound the clip holds, kept per clip; a blank clip holds no samples, so 0.</summary>
-        public float length => St.Of<Part004Values>(Pointer).Get<float>("length");
+        public float length => St.Of<NamedValues>(Pointer).Get<float>("length");
     }
 
     public sealed partial class Shader
@@ -148,7 +148,7 @@ namespace UnityEngine
         }
     }
 
-    internal sealed class Part004MaterialState
+    internal sealed class MaterialShaderState
     {
         public readonly Dictionary<string, Matrix4x4> matrices = new Dictionary<string, Matrix4x4>();
         public readonly HashSet<string> keywords = new HashSet<string>();
@@ -163,7 +163,7 @@ namespace UnityEngine
             this.shader = shader;
         }
 
-        private Part004MaterialState M4 => St.Of<Part004MaterialState>(Pointer);
+        private MaterialShaderState Shading => St.Of<MaterialShaderState>(Pointer);
 
         /// <summary>The "_Color" color.</summary>
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
@@ -180,11 +180,11 @@ namespace UnityEngine
 
         public void SetTexture(int nameID, Texture value) => SetTexture(Shader.NameOf(nameID), value);
 
-        public void SetMatrix(int nameID, Matrix4x4 value) => M4.matrices[Shader.NameOf(nameID)] = value;
+        public void SetMatrix(int nameID, Matrix4x4 value) => Shading.matrices[Shader.NameOf(nameID)] = value;
 
-        public void EnableKeyword(string keyword) => M4.keywords.Add(keyword);
+        public void EnableKeyword(string keyword) => Shading.keywords.Add(keyword);
 
-        public void DisableKeyword(string keyword) => M4.keywords.Remove(keyword);
+        public void DisableKeyword(string keyword) => Shading.keywords.Remove(keyword);
     }
 
     public static partial class Input

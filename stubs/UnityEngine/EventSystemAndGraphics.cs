@@ -80,7 +80,7 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.UI
 {
-    internal sealed class Part004GraphicState : ICopiedState
+    internal sealed class GraphicImageState : ICopiedState
     {
         public IntPtr material, sprite, texture;
         public bool raycastTarget = true;
@@ -91,7 +91,7 @@ namespace UnityEngine.UI
 
     public partial class Graphic
     {
-        internal Part004GraphicState Look4 => St.Of<Part004GraphicState>(Pointer);
+        internal GraphicImageState ImageLook => St.Of<GraphicImageState>(Pointer);
 
         private static Material defaultMaterial;
 
@@ -100,15 +100,15 @@ namespace UnityEngine.UI
         {
             get
             {
-                if (Look4.material != IntPtr.Zero) return St.Wrap<Material>(Look4.material);
+                if (ImageLook.material != IntPtr.Zero) return St.Wrap<Material>(ImageLook.material);
                 if (!Object.Alive(defaultMaterial))
                     defaultMaterial = new Material(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Material>.NativeClassPtr)) { name = "Default UI Material" };
                 return defaultMaterial;
             }
-            set => Look4.material = value?.Pointer ?? IntPtr.Zero;
+            set => ImageLook.material = value?.Pointer ?? IntPtr.Zero;
         }
 
-        public virtual bool raycastTarget { get => Look4.raycastTarget; set => Look4.raycastTarget = value; }
+        public virtual bool raycastTarget { get => ImageLook.raycastTarget; set => ImageLook.raycastTarget = value; }
 
         /// <summary>Fills the mesh the graphic draws; nothing draws it here.</summary>
         public virtual void OnPopulateMesh(VertexHelper vh)
@@ -131,12 +131,12 @@ namespace UnityEngine.UI
             Tiled = 2,
         }
 
-        public Sprite sprite { get => St.Wrap<Sprite>(Look4.sprite); set => Look4.sprite = value?.Pointer ?? IntPtr.Zero; }
+        public Sprite sprite { get => St.Wrap<Sprite>(ImageLook.sprite); set => ImageLook.sprite = value?.Pointer ?? IntPtr.Zero; }
 
-        public Type type { get => Look4.type; set => Look4.type = value; }
+        public Type type { get => ImageLook.type; set => ImageLook.type = value; }
 
         /// <summary>Kept between 0 and 1.</summary>
-        public float fillAmount { get => Look4.fillAmount; set => Look4.fillAmount = Mathf.Clamp01(value); }
+        public float fillAmount { get => ImageLook.fillAmount; set => ImageLook.fillAmount = Mathf.Clamp01(value); }
 
         /// <summary>Sizes the rect to the sprite's size in pixels.</summary>
         public void SetNativeSize()
@@ -193,7 +193,7 @@ namespace UnityEngine.UI
         {
         }
 
-        public Texture texture { get => St.Wrap<Texture>(Look4.texture); set => Look4.texture = value?.Pointer ?? IntPtr.Zero; }
+        public Texture texture { get => St.Wrap<Texture>(ImageLook.texture); set => ImageLook.texture = value?.Pointer ?? IntPtr.Zero; }
     }
 
     public partial class CanvasScaler : EventSystems.UIBehaviour
@@ -202,7 +202,7 @@ namespace UnityEngine.UI
         {
         }
 
-        public Vector2 referenceResolution { get => St.Of<Part004Values>(Pointer).Get("referenceResolution", new Vector2(800, 600)); set => St.Of<Part004Values>(Pointer).Set("referenceResolution", value); }
+        public Vector2 referenceResolution { get => St.Of<NamedValues>(Pointer).Get("referenceResolution", new Vector2(800, 600)); set => St.Of<NamedValues>(Pointer).Set("referenceResolution", value); }
     }
 
     public partial class ToggleGroup : EventSystems.UIBehaviour

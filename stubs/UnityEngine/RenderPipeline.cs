@@ -159,7 +159,7 @@ namespace UnityEngine.Experimental.Rendering.Universal
         {
         }
 
-        public float intensity { get => St.Of<Part004Values>(Pointer).Get("intensity", 1f); set => St.Of<Part004Values>(Pointer).Set("intensity", value); }
+        public float intensity { get => St.Of<NamedValues>(Pointer).Get("intensity", 1f); set => St.Of<NamedValues>(Pointer).Set("intensity", value); }
     }
 
     internal sealed class PixelPerfectState : ICopiedState

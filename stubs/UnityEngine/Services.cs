@@ -111,7 +111,7 @@ namespace UnityEngine
 
     public sealed partial class GUIStyle
     {
-        public int fontSize { get => St.Of<Part004Values>(Pointer).Get<int>("fontSize"); set => St.Of<Part004Values>(Pointer).Set("fontSize", value); }
+        public int fontSize { get => St.Of<NamedValues>(Pointer).Get<int>("fontSize"); set => St.Of<NamedValues>(Pointer).Set("fontSize", value); }
     }
 
     public sealed partial class GUISkin : Object
@@ -124,7 +124,7 @@ namespace UnityEngine
         {
             get
             {
-                Part004Values v = St.Of<Part004Values>(Pointer);
+                NamedValues v = St.Of<NamedValues>(Pointer);
                 if (v.Get<IntPtr>("label") == IntPtr.Zero) v.Set("label", IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GUIStyle>.NativeClassPtr));
                 return St.Wrap<GUIStyle>(v.Get<IntPtr>("label"));
             }
@@ -280,7 +280,7 @@ namespace UnityEngine.Networking
 
         /// <summary>A download that fails leaves no file behind when this is set (one that fails
         /// here never wrote one).</summary>
-        public bool removeFileOnAbort { get => St.Of<Part004Values>(Pointer).Get<bool>("removeFileOnAbort"); set => St.Of<Part004Values>(Pointer).Set("removeFileOnAbort", value); }
+        public bool removeFileOnAbort { get => St.Of<NamedValues>(Pointer).Get<bool>("removeFileOnAbort"); set => St.Of<NamedValues>(Pointer).Set("removeFileOnAbort", value); }
     }
 }
 

@@ -13,13 +13,13 @@ namespace XNode
 {
     public abstract partial class Node
     {
-        private sealed class Part004State
+        private sealed class GraphState
         {
             public NodeGraph graph;
             public bool inited;
         }
 
-        private Part004State S => NativeRuntime.State(Pointer, () => new Part004State());
+        private GraphState S => NativeRuntime.State(Pointer, () => new GraphState());
 
         public NodeGraph graph { get => S.graph; set => S.graph = value; }
 
