@@ -90,12 +90,6 @@ namespace UnhollowerBaseLib
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
             => NativeRuntime.Invoke(method, obj, param, ref exc);
 
-        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc, int _ = 0)
-        {
-            exc = IntPtr.Zero;
-            return NativeRuntime.Invoke(method, obj, param, ref exc);
-        }
-
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
         {
             if (isFieldPointer)
