@@ -68,7 +68,7 @@ namespace SolriDor
             // it goes in, and past the word the next one's low offset bits (where there is a next word).
             int below = (1 << offset) - 1;
             mBitData[num] = (mBitData[num] & below) | (data << offset);
-            if (Remainder < 32 && num + 1 < mArraySize)
+            if (Remainder < mintBitNum && num + 1 < mArraySize)
                 mBitData[num + 1] = (mBitData[num + 1] & ~below) | (data >>> Remainder);
 
             return mBitData[num];
@@ -84,7 +84,7 @@ namespace SolriDor
             // A value longer than what is left of its word takes its high bits from the next word.
             if (len > shiftLeak)
                 val = val | (mBitData[num + 1] << shiftLeak);
-            return len >= 32 ? val : val & ((1 << len) - 1);
+            return len >= mintBitNum ? val : val & ((1 << len) - 1);
         }
 
 

@@ -259,7 +259,7 @@ namespace SolriDor
 				// Draws until the value is not int.MaxValue, not the -1 "unset" sentinel, not the
 				// value already stored for this key, and not a perfect square; num starts at
 				// int.MaxValue so the loop always runs at least once.
-				while (num == 2147483647 || num == -1 || num == inGameInt || MathHelper.IsIntegerSquare(num))
+				while (num == int.MaxValue || num == -1 || num == inGameInt || MathHelper.IsIntegerSquare(num))
 				{
 					// The draw stays below int.MaxValue - 738, so adding 738 cannot overflow.
 					num = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
@@ -287,7 +287,7 @@ namespace SolriDor
 				// Same draw as the branch above, but without excluding the previously stored
 				// value, so the new value may repeat it.
 				int num2 = int.MaxValue;
-				while (num2 == 2147483647 || num2 == -1 || MathHelper.IsIntegerSquare(num2))
+				while (num2 == int.MaxValue || num2 == -1 || MathHelper.IsIntegerSquare(num2))
 				{
 					num2 = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
 				}
