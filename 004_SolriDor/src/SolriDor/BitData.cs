@@ -46,7 +46,7 @@ namespace SolriDor
         {
             // num is the word holding bit len and over its offset there; len 40 gives num 1, over
             // 8.
-            int num = (int)(len / this.DataBitNum);
+            int num = len / this.DataBitNum;
             int over = len - num * this.DataBitNum;
             // The num bound matters when len is an exact multiple: len 64 gives num 2, past a
             // 2-word array.
@@ -60,7 +60,7 @@ namespace SolriDor
         }
         public int SetBitData(int index, int data)
         {
-            int num = (int)(index / this.DataBitNum);
+            int num = index / this.DataBitNum;
             // index 40 with 32-bit words gives word 1, offset 8, Remainder 24.
             int offset = index % this.DataBitNum;
             int Remainder = this.DataBitNum - offset;
@@ -76,7 +76,7 @@ namespace SolriDor
 
         public int GetBitData(int index, int len)
         {
-            int num = (int)(index / this.DataBitNum);
+            int num = index / this.DataBitNum;
             // For non-negative index this is DataBitNum minus the in-word offset; index 40 gives
             // 24.
             int shiftLeak = this.DataBitNum - index + num * this.DataBitNum;

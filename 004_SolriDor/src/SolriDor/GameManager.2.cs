@@ -355,9 +355,9 @@ namespace SolriDor
 			if (MapBase.CurrentMap.MapDatas.Count <= 0)
 			{
 				ZLog.LogWarning("在大地图上开始的特殊作战，玩家未建立");
-				if (!Constants.Player.exploredMapIds.Contains((int)Constants.Player.Hour))
+				if (!Constants.Player.exploredMapIds.Contains(Constants.Player.Hour))
 				{
-					Constants.Player.exploredMapIds.Add((int)Constants.Player.Hour);
+					Constants.Player.exploredMapIds.Add(Constants.Player.Hour);
 				}
 				RoamingManager.Instance.CreatePlayer();
 			}

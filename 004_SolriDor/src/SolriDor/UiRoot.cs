@@ -104,7 +104,7 @@ public class UIRoot : MonoSingleton<UIRoot>
         }
 
         // 全屏情况缩放UI
-        float fullScreenWidth = (float)Screen.currentResolution.width;
+        float fullScreenWidth = Screen.currentResolution.width;
         // When the window is smaller than the monitor, the canvas is sized to the monitor and
         // shrunk by window/monitor height, e.g. 1080/2160 = 0.5.
         if (fullScreenHeight != currentScreenHeight)

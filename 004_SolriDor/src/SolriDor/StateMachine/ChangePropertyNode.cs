@@ -150,12 +150,12 @@ namespace SolriDor.StateMachine
 		/// </summary>
 		private void ChangeValue(CharacterAttribute attribute, string propertyType, int value, ChangePropertyNode.ValueMode valueMode, bool usePercent = false, float percent = 0f)
 		{
-			double num = (double)value;
+			double num = value;
 			// With percentage on, Num is scaled by Per first, so Num 50 with Per 0.2 gives 10.
 			// This is computed in float before widening to double.
 			if (usePercent)
 			{
-				num = (double)(percent * (float)value);
+				num = percent * value;
 			}
 			switch (valueMode)
 			{
@@ -273,7 +273,7 @@ namespace SolriDor.StateMachine
 				double num = attribute.GetBaseValue();
 				if (usePercent)
 				{
-					num *= (double)percent;
+					num *= percent;
 				}
 				base.Write(block, Mathf.CeilToInt((float)num));
 				return;
@@ -283,7 +283,7 @@ namespace SolriDor.StateMachine
 				double num = attribute.GetBaseValue();
 				if (usePercent)
 				{
-					num /= (double)percent;
+					num /= percent;
 				}
 				base.Write(block, Mathf.CeilToInt((float)num));
 				return;
@@ -293,7 +293,7 @@ namespace SolriDor.StateMachine
 				double num = attribute.GetBonusValue();
 				if (usePercent)
 				{
-					num *= (double)percent;
+					num *= percent;
 				}
 				base.Write(block, Mathf.CeilToInt((float)num));
 				return;
@@ -303,7 +303,7 @@ namespace SolriDor.StateMachine
 				double num = attribute.GetModifyValue();
 				if (usePercent)
 				{
-					num *= (double)percent;
+					num *= percent;
 				}
 				base.Write(block, Mathf.CeilToInt((float)num));
 				return;
@@ -319,7 +319,7 @@ namespace SolriDor.StateMachine
 				}
 				if (usePercent)
 				{
-					num *= (double)percent;
+					num *= percent;
 				}
 				base.Write(block, Mathf.CeilToInt((float)num));
 				return;
