@@ -28,8 +28,7 @@ public partial class UIXw : MonoBehaviour
 		this.btn.onClick.AddListener(new UnityAction(this.OnBtnClick));
 		this.Dxuewei.SetActive(!this.IsComplete);
 		this.Dxuewei.GetComponentsInChildren<Text>(true)[0].text = this.Data.jieshuo;
-		bool flag = this.Jihuo != null;
-		if (flag)
+		if (this.Jihuo != null)
 		{
 			this.Jihuo.SetActive(this.IsComplete);
 			this.DJihuo.SetActive(!this.IsComplete);
@@ -42,16 +41,13 @@ public partial class UIXw : MonoBehaviour
 
 	public void OnBtnClick()
 	{
-		bool isComplete = this.IsComplete;
-		if (!isComplete)
+		if (!this.IsComplete)
 		{
 			// A non-null Jihuo marks the normal meridian view, and a null one marks the combat
 			// view. The same test picks which view shows the tip and which objects get toggled.
-			bool flag = this.c_xw != null && !this.c_xw.IsComplete;
-			if (flag)
+			if (this.c_xw != null && !this.c_xw.IsComplete)
 			{
-				bool flag2 = this.Jihuo != null;
-				if (flag2)
+				if (this.Jihuo != null)
 				{
 					UIComponent<AcupointView>.Instance.ShowTip("请先完成当前经络的前置经络!");
 				}
@@ -63,13 +59,11 @@ public partial class UIXw : MonoBehaviour
 			else
 			{
 				// A node with no prerequisites draws nothing and shows no selection.
-				bool flag3 = this.LastXw.Count <= 0;
-				if (!flag3)
+				if (!(this.LastXw.Count <= 0))
 				{
 					// The lines are built only once. Later clicks just show the existing LineObj
 					// or effect again.
-					bool flag4 = this.LineObj == null;
-					if (flag4)
+					if (this.LineObj == null)
 					{
 						for (int i = 0; i < this.LastXw.Count; i++)
 						{
@@ -87,15 +81,13 @@ public partial class UIXw : MonoBehaviour
 						// as the deepest-created line, and Line is then attached to it.
 						for (int j = 0; j < this.c_lineList.Count; j++)
 						{
-							bool flag5 = j == 0;
-							if (flag5)
+							if (j == 0)
 							{
 								this.c_lineList[j].transform.SetParent(this.LineObj.transform);
 							}
 							else
 							{
-								bool flag6 = this.LastLine != null;
-								if (flag6)
+								if (this.LastLine != null)
 								{
 									this.LastLine.transform.SetParent(this.c_lineList[j].transform);
 								}
@@ -107,8 +99,7 @@ public partial class UIXw : MonoBehaviour
 						this.Line.localScale = Vector3.one;
 						// An angle of 0 resets Line to no rotation.
 						this.Line.localRotation = Quaternion.AngleAxis(0f, new Vector3(0f, 0f, 1f));
-						bool flag7 = this.Jihuo != null;
-						if (flag7)
+						if (this.Jihuo != null)
 						{
 							this.LineObj.SetActive(true);
 							this.Select.SetActive(!this.IsComplete);
@@ -122,8 +113,7 @@ public partial class UIXw : MonoBehaviour
 					}
 					else
 					{
-						bool flag8 = this.Jihuo != null;
-						if (flag8)
+						if (this.Jihuo != null)
 						{
 							this.LineObj.SetActive(true);
 							this.Select.SetActive(!this.IsComplete);
@@ -146,8 +136,7 @@ public partial class UIXw : MonoBehaviour
 	/// </summary>
 	public void OnOtherBtnClick(object[] arg)
 	{
-		bool flag = this.Select.activeSelf || this.BSelect.activeSelf;
-		if (flag)
+		if (this.Select.activeSelf || this.BSelect.activeSelf)
 		{
 			this.Select.SetActive(false);
 			this.BSelect.SetActive(false);
@@ -155,8 +144,7 @@ public partial class UIXw : MonoBehaviour
 		for (int i = 0; i < this.LastXw.Count; i++)
 		{
 			UIXw uixw = this.LastXw[i];
-			bool flag2 = uixw == null;
-			if (!flag2)
+			if (!(uixw == null))
 			{
 				uixw.OnOtherBtnClick(null);
 			}
@@ -171,8 +159,7 @@ public partial class UIXw : MonoBehaviour
 	public GameObject CreateLine(UIXw LastXw)
 	{
 		GameObject gameObject = null;
-		bool flag = !this.IsComplete;
-		if (flag)
+		if (!this.IsComplete)
 		{
 			GameObject gameObject2 = new GameObject();
 			gameObject2.AddComponent<RectTransform>();
@@ -183,8 +170,7 @@ public partial class UIXw : MonoBehaviour
 			image.type = Image.Type.Tiled;
 			image.raycastTarget = false;
 			float num = this.GetLong(base.transform, LastXw.transform);
-			bool flag2 = num <= 7f;
-			if (flag2)
+			if (num <= 7f)
 			{
 				// Up to 7 units the line is stretched to the exact distance times 100. For
 				// example, 3.5 units gives a height of 350.
@@ -201,8 +187,7 @@ public partial class UIXw : MonoBehaviour
 			}
 			// This branch runs only when the distance is NaN. It builds a holder object and moves
 			// both the line and this node under it.
-			bool flag3 = float.IsNaN(num);
-			if (flag3)
+			if (float.IsNaN(num))
 			{
 				this.LineObj.SetActive(false);
 				GameObject gameObject3 = new GameObject();
@@ -211,13 +196,11 @@ public partial class UIXw : MonoBehaviour
 				RectTransform component2 = gameObject3.GetComponent<RectTransform>();
 				component2.SetParent(base.transform.parent);
 				image2.sprite = LastXw.Small_Effect.sprite_list[0];
-				bool flag4 = LastXw.Data.layer == this.Data.layer;
-				if (flag4)
+				if (LastXw.Data.layer == this.Data.layer)
 				{
 					// On the same layer, the holder is mirrored on X when the previous node's move
 					// start comes before this node's move end.
-					bool flag5 = AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid);
-					if (flag5)
+					if (AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid))
 					{
 						component2.localScale = new Vector3(-1f, 1f, 1f);
 					}
@@ -232,8 +215,7 @@ public partial class UIXw : MonoBehaviour
 				component2.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
 				RectTransform component3 = base.transform.GetComponent<RectTransform>();
 				component3.SetParent(gameObject3.transform);
-				bool flag6 = LastXw.Data.layer == this.Data.layer;
-				if (flag6)
+				if (LastXw.Data.layer == this.Data.layer)
 				{
 					// The previous node must have at least two children, each holding a UIEffect.
 					// Otherwise GetChild or the enabled check throws.
@@ -241,13 +223,11 @@ public partial class UIXw : MonoBehaviour
 					Transform child2 = LastXw.transform.GetChild(1);
 					UIEffect componentInChildren = child.GetComponentInChildren<UIEffect>();
 					UIEffect componentInChildren2 = child2.GetComponentInChildren<UIEffect>();
-					bool flag7 = componentInChildren.enabled && component3.localPosition.x > LastXw.transform.localPosition.x;
-					if (flag7)
+					if (componentInChildren.enabled && component3.localPosition.x > LastXw.transform.localPosition.x)
 					{
 						component3.localScale = new Vector3(-1f, 1f, 1f);
 					}
-					bool flag8 = componentInChildren2.enabled && component3.localPosition.x < LastXw.transform.localPosition.x;
-					if (flag8)
+					if (componentInChildren2.enabled && component3.localPosition.x < LastXw.transform.localPosition.x)
 					{
 						component3.localScale = new Vector3(-1f, 1f, 1f);
 					}
@@ -257,8 +237,7 @@ public partial class UIXw : MonoBehaviour
 		}
 		else
 		{
-			bool flag9 = LastXw != null;
-			if (flag9)
+			if (LastXw != null)
 			{
 				GameObject gameObject4 = new GameObject();
 				gameObject4.AddComponent<RectTransform>();
@@ -269,8 +248,7 @@ public partial class UIXw : MonoBehaviour
 				image3.type = Image.Type.Tiled;
 				image3.raycastTarget = false;
 				float num3 = this.GetLong(base.transform, LastXw.transform);
-				bool flag10 = num3 <= 7f;
-				if (flag10)
+				if (num3 <= 7f)
 				{
 					component4.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, num3 * 100f);
 				}
@@ -279,8 +257,7 @@ public partial class UIXw : MonoBehaviour
 					float num2 = Mathf.Ceil(num3 / 7f);
 					component4.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
 				}
-				bool flag11 = float.IsNaN(num3);
-				if (flag11)
+				if (float.IsNaN(num3))
 				{
 					this.LineObj.SetActive(false);
 					GameObject gameObject5 = new GameObject();
@@ -289,11 +266,9 @@ public partial class UIXw : MonoBehaviour
 					RectTransform component5 = gameObject5.GetComponent<RectTransform>();
 					component5.SetParent(base.transform.parent);
 					image4.sprite = LastXw.Big_Effect.sprite_list[0];
-					bool flag12 = LastXw.Data.layer == this.Data.layer;
-					if (flag12)
+					if (LastXw.Data.layer == this.Data.layer)
 					{
-						bool flag13 = AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid);
-						if (flag13)
+						if (AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid))
 						{
 							component5.localScale = new Vector3(-1f, 1f, 1f);
 						}
@@ -308,20 +283,17 @@ public partial class UIXw : MonoBehaviour
 					component5.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
 					RectTransform component6 = base.transform.GetComponent<RectTransform>();
 					component6.SetParent(gameObject5.transform);
-					bool flag14 = LastXw.Data.layer == this.Data.layer;
-					if (flag14)
+					if (LastXw.Data.layer == this.Data.layer)
 					{
 						Transform child3 = LastXw.transform.GetChild(0);
 						Transform child4 = LastXw.transform.GetChild(1);
 						UIEffect componentInChildren3 = child3.GetComponentInChildren<UIEffect>();
 						UIEffect componentInChildren4 = child4.GetComponentInChildren<UIEffect>();
-						bool flag15 = componentInChildren3.enabled && component6.localPosition.x > LastXw.transform.localPosition.x;
-						if (flag15)
+						if (componentInChildren3.enabled && component6.localPosition.x > LastXw.transform.localPosition.x)
 						{
 							component6.localScale = new Vector3(-1f, 1f, 1f);
 						}
-						bool flag16 = componentInChildren4.enabled && component6.localPosition.x < LastXw.transform.localPosition.x;
-						if (flag16)
+						if (componentInChildren4.enabled && component6.localPosition.x < LastXw.transform.localPosition.x)
 						{
 							component6.localScale = new Vector3(-1f, 1f, 1f);
 						}

@@ -13,8 +13,7 @@ namespace SolriDor
         {
             {
                 // Falls back to an Image on the same object when none is assigned.
-                bool flag = this.img == null;
-                if (flag)
+                if (this.img == null)
                 {
                     this.img = base.GetComponent<Image>();
                 }
@@ -22,23 +21,19 @@ namespace SolriDor
         }
         public void Init()
         {
-            bool flag = this.img != null && this.sprite_list != null;
-            if (flag)
+            if (this.img != null && this.sprite_list != null)
             {
                 // An empty list leaves the image and timer untouched.
-                bool flag2 = this.sprite_list.Count <= 0;
-                if (!flag2)
+                if (!(this.sprite_list.Count <= 0))
                 {
-                    bool flag3 = this.needCacheLastSprite;
-                    if (flag3)
+                    if (this.needCacheLastSprite)
                     {
                         // Must be read before frame 0 overwrites it, so that OnDisable can put it
                         // back.
                         this.lastSprite = this.img.sprite;
                     }
                     this.time = this.speed;
-                    bool flag4 = this.needNativeSize;
-                    if (flag4)
+                    if (this.needNativeSize)
                     {
                         // This runs before frame 0 is assigned, so the size follows the sprite
                         // already on the image.
@@ -55,28 +50,23 @@ namespace SolriDor
         }
         public void Update()
         {
-            bool flag = this.img == null || this.sprite_list == null;
-            if (!flag)
+            if (!(this.img == null || this.sprite_list == null))
             {
                 // speed is seconds per frame; the default 30 gives 30 s per frame. Zero pauses
                 // playback.
-                bool flag2 = this.speed == 0 || !this.gameObject.active;
-                if (!flag2)
+                if (!(this.speed == 0 || !this.gameObject.active))
                 {
                     this.time -= Time.deltaTime;
-                    bool flag3 = this.time > 0f;
-                    if (!flag3)
+                    if (!(this.time > 0f))
                     {
                         this.time = this.speed;
                         // Past the last frame, after one more interval of its own. While OnEnd is
                         // set, index is never reset, so OnEnd fires again every interval until
                         // something calls Init. An empty list reaches this branch on every
                         // interval.
-                        bool flag4 = this.index > this.sprite_list.Count - 1;
-                        if (flag4)
+                        if (this.index > this.sprite_list.Count - 1)
                         {
-                            bool flag5 = this.OnEnd != null;
-                            if (flag5)
+                            if (this.OnEnd != null)
                             {
                                 this.OnEnd.Invoke();
                             }
@@ -98,8 +88,7 @@ namespace SolriDor
         }
         public void OnDisable()
         {
-            bool flag = this.needCacheLastSprite && this.img != null && this.lastSprite != null;
-            if (flag)
+            if (this.needCacheLastSprite && this.img != null && this.lastSprite != null)
             {
                 this.img.sprite = this.lastSprite;
             }
