@@ -120,8 +120,7 @@ public class SkillAudioManager : GTSingleton<SkillAudioManager>
     public void Play(string name)
     {
         // Unknown skill names play nothing.
-        bool flag = this.Dic.ContainsKey(name);
-        if (flag)
+        if (this.Dic.ContainsKey(name))
         {
             SkillTxt skillTxt = this.Dic[name];
        

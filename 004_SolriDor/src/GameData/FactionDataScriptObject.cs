@@ -94,14 +94,12 @@ namespace GameData
         {
             // Only the first character is tested, and an empty string throws here. Text like "12a"
             // fails the parse and is then looked up as a name.
-            bool flag = char.IsNumber(idOrName[0]);
             FactionData result;
             FactionData data;
             int id;
-            if (flag && int.TryParse(idOrName, out id))
+            if (char.IsNumber(idOrName[0]) && int.TryParse(idOrName, out id))
             {
-                bool flag2 = this.data.TryGetValue(id, out data);
-                if (flag2)
+                if (this.data.TryGetValue(id, out data))
                 {
                     result = data;
                     return result;
@@ -109,8 +107,7 @@ namespace GameData
             }
             // Also reached when a numeric id is absent, so a faction whose name is all digits can
             // still be found.
-            bool flag3 = this.nameDict.TryGetValue(idOrName, out data);
-            if (flag3)
+            if (this.nameDict.TryGetValue(idOrName, out data))
             {
                 result = data;
             }

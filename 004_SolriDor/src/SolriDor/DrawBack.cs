@@ -24,8 +24,7 @@ namespace SolriDor
 			// The dealer is held by the action event the effect runs in.
 			dealerComparer.dealerActor = evt.Cast<ActorActionBattleFieldEvent>().dealerActor;
 			// Nothing moves when there is no dealer, the dealer is dead, or IsRepel is false.
-			bool flag = dealerComparer.dealerActor == null || dealerComparer.dealerActor.IsDeadOnBattle || !this.IsRepel;
-			if (!flag)
+			if (!(dealerComparer.dealerActor == null || dealerComparer.dealerActor.IsDeadOnBattle || !this.IsRepel))
 			{
 				// A local managed list: it is only sorted and read here.
 				System.Collections.Generic.List<BattleActor> list = new System.Collections.Generic.List<BattleActor>(eftList.Keys);

@@ -96,8 +96,7 @@ namespace SolriDor
 					confirmTcs.SetResult(false);
 				};
 				instance.Init(EUIModalTipButtonNb.TwoButtons, context, ok, cancel);
-				bool flag = await confirmTcs;
-				if (flag)
+				if (await confirmTcs)
 				{
 					// The other action is left unbound (None), so after confirming, two actions
 					// never hold the same key.

@@ -29,9 +29,8 @@ namespace SolriDor
             BaseBuildingKit baseBuildingKit = BuildingManager.Instance.BuildingKitList.Find((BaseBuildingKit kit) => kit.Index == 2);
             // A missing kit with Index 2, a null interaction list or an empty one all give a null
             // seat, so callers must handle null.
-            bool flag = baseBuildingKit == null || baseBuildingKit.InteractionList == null || baseBuildingKit.InteractionList.Count == 0;
             InteractiveObject result;
-            if (flag)
+            if (baseBuildingKit == null || baseBuildingKit.InteractionList == null || baseBuildingKit.InteractionList.Count == 0)
             {
                 result = null;
             }
@@ -75,12 +74,10 @@ namespace SolriDor
         /// </summary>
         public void RemoveNpcObj(GameObject role)
         {
-            bool flag = role == null;
-            if (!flag)
+            if (!(role == null))
             {
                 Role component = role.GetComponent<Role>();
-                bool flag2 = component != null;
-                if (flag2)
+                if (component != null)
                 {
                     component.ClearPath();
                 }

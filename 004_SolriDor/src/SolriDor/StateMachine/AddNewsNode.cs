@@ -15,8 +15,7 @@ namespace SolriDor.StateMachine
 			string tip = this.Tip;
 			// Tip is refreshed only when it already holds text, so a node with an empty Tip stays
 			// empty until Key is edited.
-			bool flag = !string.IsNullOrWhiteSpace(tip);
-			if (flag)
+			if (!string.IsNullOrWhiteSpace(tip))
 			{
 				this.OnChangeKey();
 			}
@@ -28,8 +27,7 @@ namespace SolriDor.StateMachine
 			// the type or the key changes which text is shown.
 			string text = this.newsType.GetStrByInt() + this.Key;
 			GameLoc textMgr = GameLoc.Instance;
-			bool flag = textMgr != null;
-			if (flag)
+			if (textMgr != null)
 			{
 				this.Tip = textMgr.GetLocString(text);
 			}
@@ -48,8 +46,7 @@ namespace SolriDor.StateMachine
 
 		public override Node OnActive()
 		{
-			bool flag = NewsManager.Instance != null;
-			if (flag)
+			if (NewsManager.Instance != null)
 			{
 				switch (this.newsType)
 				{

@@ -24,8 +24,7 @@ namespace SolriDor.StateMachine
         public override void Init()
         {
             // The inited guard keeps repeated Init calls from counting the same activation twice.
-            bool flag = !this.inited;
-            if (flag)
+            if (!this.inited)
             {
                 base.Init();
                 this.addTimes();
@@ -37,8 +36,7 @@ namespace SolriDor.StateMachine
             // Counts at most once per play-through: it increments only while the shared enterTimes
             // exceeds this node's count, so with enterTimes 3 and getTimes 2 it rises to 3, then
             // stops until enterTimes grows.
-            bool flag = StoryStateMachine.enterTimes > this.getTimes();
-            if (flag)
+            if (StoryStateMachine.enterTimes > this.getTimes())
             {
                 this.ActiveTimes = this.ActiveTimes + 1;
                 StateMachineData.AddSave(StateMachineData.GetStateMachineData(base.graph.name), this);
@@ -60,9 +58,8 @@ namespace SolriDor.StateMachine
             // A missing port or a linked value that is not a StoryDataNode will throw here; a null
             // input returns null.
             StoryDataNode storyDataNode = (StoryDataNode)base.GetInputPort(key).GetInputValue();
-            bool flag = storyDataNode != null;
             string result;
-            if (flag)
+            if (storyDataNode != null)
             {
                 result = (string)storyDataNode.GetValue(base.GetInputPort(key));
             }
