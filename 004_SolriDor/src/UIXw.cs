@@ -68,8 +68,8 @@ public partial class UIXw : MonoBehaviour
 						for (int i = 0; i < this.LastXw.Count; i++)
 						{
 							UIXw lastXw = this.LastXw[i];
-							GameObject value = this.CreateLine(lastXw);
-							this.c_lineList.Add(value);
+							GameObject line = this.CreateLine(lastXw);
+							this.c_lineList.Add(line);
 						}
 						this.LineObj = new GameObject();
 						this.LineObj.AddComponent<RectTransform>();
@@ -158,23 +158,23 @@ public partial class UIXw : MonoBehaviour
 	/// </summary>
 	public GameObject CreateLine(UIXw LastXw)
 	{
-		GameObject gameObject = null;
+		GameObject result = null;
 		if (!this.IsComplete)
 		{
-			GameObject gameObject2 = new GameObject();
-			gameObject2.AddComponent<RectTransform>();
-			Image image = gameObject2.AddComponent<Image>();
-			RectTransform component = gameObject2.GetComponent<RectTransform>();
-			component.SetParent(base.transform.parent);
-			image.sprite = LastXw.Small_Effect.sprite_list[0];
-			image.type = Image.Type.Tiled;
-			image.raycastTarget = false;
-			float num = this.GetLong(base.transform, LastXw.transform);
-			if (num <= 7f)
+			GameObject line = new GameObject();
+			line.AddComponent<RectTransform>();
+			Image lineImage = line.AddComponent<Image>();
+			RectTransform lineRect = line.GetComponent<RectTransform>();
+			lineRect.SetParent(base.transform.parent);
+			lineImage.sprite = LastXw.Small_Effect.sprite_list[0];
+			lineImage.type = Image.Type.Tiled;
+			lineImage.raycastTarget = false;
+			float distance = this.GetLong(base.transform, LastXw.transform);
+			if (distance <= 7f)
 			{
 				// Up to 7 units the line is stretched to the exact distance times 100. For
 				// example, 3.5 units gives a height of 350.
-				component.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, num * 100f);
+				lineRect.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, distance * 100f);
 			}
 			else
 			{
@@ -182,127 +182,127 @@ public partial class UIXw : MonoBehaviour
 				// any larger even n gives 600, and odd n gives 0 because Convert.ToInt32(false) is
 				// 0. For example, 10 gives n = 2 and 280, 15 gives n = 3 and 0, and 22 gives n = 4
 				// and 600.
-				float num2 = Mathf.Ceil(num / 7f);
-				component.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
+				float segmentCount = Mathf.Ceil(distance / 7f);
+				lineRect.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, ((segmentCount == 2f) ? 280f : 600f) * (float)Convert.ToInt32(segmentCount % 2f == 0f));
 			}
 			// This branch runs only when the distance is NaN. It builds a holder object and moves
 			// both the line and this node under it.
-			if (float.IsNaN(num))
+			if (float.IsNaN(distance))
 			{
 				this.LineObj.SetActive(false);
-				GameObject gameObject3 = new GameObject();
-				gameObject3.AddComponent<RectTransform>();
-				Image image2 = gameObject3.AddComponent<Image>();
-				RectTransform component2 = gameObject3.GetComponent<RectTransform>();
-				component2.SetParent(base.transform.parent);
-				image2.sprite = LastXw.Small_Effect.sprite_list[0];
+				GameObject holder = new GameObject();
+				holder.AddComponent<RectTransform>();
+				Image holderImage = holder.AddComponent<Image>();
+				RectTransform holderRect = holder.GetComponent<RectTransform>();
+				holderRect.SetParent(base.transform.parent);
+				holderImage.sprite = LastXw.Small_Effect.sprite_list[0];
 				if (LastXw.Data.layer == this.Data.layer)
 				{
 					// On the same layer, the holder is mirrored on X when the previous node's move
 					// start comes before this node's move end.
 					if (AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid))
 					{
-						component2.localScale = new Vector3(-1f, 1f, 1f);
+						holderRect.localScale = new Vector3(-1f, 1f, 1f);
 					}
 				}
-				image2.type = Image.Type.Tiled;
-				image2.raycastTarget = false;
-				component2.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
-				component2.position = base.transform.position;
-				component2.localPosition = new Vector3(component2.localPosition.x, component2.localPosition.y, 0f);
-				component2.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
-				gameObject2.transform.SetParent(gameObject3.transform);
-				component2.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
-				RectTransform component3 = base.transform.GetComponent<RectTransform>();
-				component3.SetParent(gameObject3.transform);
+				holderImage.type = Image.Type.Tiled;
+				holderImage.raycastTarget = false;
+				holderRect.sizeDelta = new Vector2(LastXw.Small_Effect.sprite_list[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
+				holderRect.position = base.transform.position;
+				holderRect.localPosition = new Vector3(holderRect.localPosition.x, holderRect.localPosition.y, 0f);
+				holderRect.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+				line.transform.SetParent(holder.transform);
+				holderRect.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+				RectTransform nodeRect = base.transform.GetComponent<RectTransform>();
+				nodeRect.SetParent(holder.transform);
 				if (LastXw.Data.layer == this.Data.layer)
 				{
 					// The previous node must have at least two children, each holding a UIEffect.
 					// Otherwise GetChild or the enabled check throws.
-					Transform child = LastXw.transform.GetChild(0);
-					Transform child2 = LastXw.transform.GetChild(1);
-					UIEffect componentInChildren = child.GetComponentInChildren<UIEffect>();
-					UIEffect componentInChildren2 = child2.GetComponentInChildren<UIEffect>();
-					if (componentInChildren.enabled && component3.localPosition.x > LastXw.transform.localPosition.x)
+					Transform firstChild = LastXw.transform.GetChild(0);
+					Transform secondChild = LastXw.transform.GetChild(1);
+					UIEffect firstEffect = firstChild.GetComponentInChildren<UIEffect>();
+					UIEffect secondEffect = secondChild.GetComponentInChildren<UIEffect>();
+					if (firstEffect.enabled && nodeRect.localPosition.x > LastXw.transform.localPosition.x)
 					{
-						component3.localScale = new Vector3(-1f, 1f, 1f);
+						nodeRect.localScale = new Vector3(-1f, 1f, 1f);
 					}
-					if (componentInChildren2.enabled && component3.localPosition.x < LastXw.transform.localPosition.x)
+					if (secondEffect.enabled && nodeRect.localPosition.x < LastXw.transform.localPosition.x)
 					{
-						component3.localScale = new Vector3(-1f, 1f, 1f);
+						nodeRect.localScale = new Vector3(-1f, 1f, 1f);
 					}
 				}
 			}
-			gameObject = gameObject2;
+			result = line;
 		}
 		else
 		{
 			if (LastXw != null)
 			{
-				GameObject gameObject4 = new GameObject();
-				gameObject4.AddComponent<RectTransform>();
-				Image image3 = gameObject4.AddComponent<Image>();
-				RectTransform component4 = gameObject4.GetComponent<RectTransform>();
-				component4.SetParent(base.transform.parent);
-				image3.sprite = LastXw.Big_Effect.sprite_list[0];
-				image3.type = Image.Type.Tiled;
-				image3.raycastTarget = false;
-				float num3 = this.GetLong(base.transform, LastXw.transform);
-				if (num3 <= 7f)
+				GameObject line = new GameObject();
+				line.AddComponent<RectTransform>();
+				Image lineImage = line.AddComponent<Image>();
+				RectTransform lineRect = line.GetComponent<RectTransform>();
+				lineRect.SetParent(base.transform.parent);
+				lineImage.sprite = LastXw.Big_Effect.sprite_list[0];
+				lineImage.type = Image.Type.Tiled;
+				lineImage.raycastTarget = false;
+				float distance = this.GetLong(base.transform, LastXw.transform);
+				if (distance <= 7f)
 				{
-					component4.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, num3 * 100f);
+					lineRect.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, distance * 100f);
 				}
 				else
 				{
-					float num2 = Mathf.Ceil(num3 / 7f);
-					component4.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, ((num2 == 2f) ? 280f : 600f) * (float)Convert.ToInt32(num2 % 2f == 0f));
+					float segmentCount = Mathf.Ceil(distance / 7f);
+					lineRect.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, ((segmentCount == 2f) ? 280f : 600f) * (float)Convert.ToInt32(segmentCount % 2f == 0f));
 				}
-				if (float.IsNaN(num3))
+				if (float.IsNaN(distance))
 				{
 					this.LineObj.SetActive(false);
-					GameObject gameObject5 = new GameObject();
-					gameObject5.AddComponent<RectTransform>();
-					Image image4 = gameObject5.AddComponent<Image>();
-					RectTransform component5 = gameObject5.GetComponent<RectTransform>();
-					component5.SetParent(base.transform.parent);
-					image4.sprite = LastXw.Big_Effect.sprite_list[0];
+					GameObject holder = new GameObject();
+					holder.AddComponent<RectTransform>();
+					Image holderImage = holder.AddComponent<Image>();
+					RectTransform holderRect = holder.GetComponent<RectTransform>();
+					holderRect.SetParent(base.transform.parent);
+					holderImage.sprite = LastXw.Big_Effect.sprite_list[0];
 					if (LastXw.Data.layer == this.Data.layer)
 					{
 						if (AcupointModel.GetXWMoveStart(LastXw.Data.pointid) < AcupointModel.GetXWMoveEnd(this.Data.pointid))
 						{
-							component5.localScale = new Vector3(-1f, 1f, 1f);
+							holderRect.localScale = new Vector3(-1f, 1f, 1f);
 						}
 					}
-					image4.type = Image.Type.Tiled;
-					image4.raycastTarget = false;
-					component5.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
-					component5.position = base.transform.position;
-					component5.localPosition = new Vector3(component5.localPosition.x, component5.localPosition.y, 0f);
-					component5.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
-					gameObject4.transform.SetParent(gameObject5.transform);
-					component5.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
-					RectTransform component6 = base.transform.GetComponent<RectTransform>();
-					component6.SetParent(gameObject5.transform);
+					holderImage.type = Image.Type.Tiled;
+					holderImage.raycastTarget = false;
+					holderRect.sizeDelta = new Vector2(LastXw.Big_Effect.sprite_list[0].bounds.size.x * 100f, Mathf.Abs(LastXw.transform.localPosition.x - base.transform.localPosition.x));
+					holderRect.position = base.transform.position;
+					holderRect.localPosition = new Vector3(holderRect.localPosition.x, holderRect.localPosition.y, 0f);
+					holderRect.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+					line.transform.SetParent(holder.transform);
+					holderRect.rotation = Quaternion.AngleAxis(this.GetBetweenPoint(base.transform.position, LastXw.transform.position, 0f).z, new Vector3(0f, 0f, 1f));
+					RectTransform nodeRect = base.transform.GetComponent<RectTransform>();
+					nodeRect.SetParent(holder.transform);
 					if (LastXw.Data.layer == this.Data.layer)
 					{
-						Transform child3 = LastXw.transform.GetChild(0);
-						Transform child4 = LastXw.transform.GetChild(1);
-						UIEffect componentInChildren3 = child3.GetComponentInChildren<UIEffect>();
-						UIEffect componentInChildren4 = child4.GetComponentInChildren<UIEffect>();
-						if (componentInChildren3.enabled && component6.localPosition.x > LastXw.transform.localPosition.x)
+						Transform firstChild = LastXw.transform.GetChild(0);
+						Transform secondChild = LastXw.transform.GetChild(1);
+						UIEffect firstEffect = firstChild.GetComponentInChildren<UIEffect>();
+						UIEffect secondEffect = secondChild.GetComponentInChildren<UIEffect>();
+						if (firstEffect.enabled && nodeRect.localPosition.x > LastXw.transform.localPosition.x)
 						{
-							component6.localScale = new Vector3(-1f, 1f, 1f);
+							nodeRect.localScale = new Vector3(-1f, 1f, 1f);
 						}
-						if (componentInChildren4.enabled && component6.localPosition.x < LastXw.transform.localPosition.x)
+						if (secondEffect.enabled && nodeRect.localPosition.x < LastXw.transform.localPosition.x)
 						{
-							component6.localScale = new Vector3(-1f, 1f, 1f);
+							nodeRect.localScale = new Vector3(-1f, 1f, 1f);
 						}
 					}
 				}
-				gameObject = gameObject4;
+				result = line;
 			}
 		}
-		return gameObject;
+		return result;
 	}
 
 	/// <summary>
