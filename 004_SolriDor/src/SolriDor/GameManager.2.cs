@@ -173,21 +173,21 @@ namespace SolriDor
 					// Only preset index 0 is handled: it sets the Berserk branch and difficulty 0.
 					// Any other index returns without storing a difficulty, and -1 (preset not in
 					// the list) does nothing.
-					int num = Constants.Config.presetGameDifficulties.IndexOf(Constants.Config.presetGameDifficulty);
-					if (num != -1)
+					int presetIndex = Constants.Config.presetGameDifficulties.IndexOf(Constants.Config.presetGameDifficulty);
+					if (presetIndex != -1)
 					{
-						int num2;
-						switch (num)
+						int gameDiff;
+						switch (presetIndex)
 						{
 						case 0:
 							Constants.Player.BranchType = EquipBranchType.Berserk;
-							num2 = 0;
+							gameDiff = 0;
 							break;
 						default:
 							return;
 						}
-						GameManager.Instance.SetInGameInt("SaveData.gameDiff", num2);
-						GameManager.Instance.SetInGameInt("SaveData.gameDiff", num2);
+						GameManager.Instance.SetInGameInt("SaveData.gameDiff", gameDiff);
+						GameManager.Instance.SetInGameInt("SaveData.gameDiff", gameDiff);
 					}
 				}
 			}
@@ -251,53 +251,53 @@ namespace SolriDor
 
 		public static int GenerateUniqueInteger(string key)
 		{
-			string text = "GenerateUniqueInteger:" + key;
+			string saveKey = "GenerateUniqueInteger:" + key;
 			if (Constants.Game.TargetLoadPhase >= 15)
 			{
-				int inGameInt = GameManager.Instance.GetInGameInt(text, -1);
-				int num = int.MaxValue;
+				int inGameInt = GameManager.Instance.GetInGameInt(saveKey, -1);
+				int newValue = int.MaxValue;
 				// Draws until the value is not int.MaxValue, not the -1 "unset" sentinel, not the
-				// value already stored for this key, and not a perfect square; num starts at
+				// value already stored for this key, and not a perfect square; newValue starts at
 				// int.MaxValue so the loop always runs at least once.
-				while (num == int.MaxValue || num == -1 || num == inGameInt || MathHelper.IsIntegerSquare(num))
+				while (newValue == int.MaxValue || newValue == -1 || newValue == inGameInt || MathHelper.IsIntegerSquare(newValue))
 				{
 					// The draw stays below int.MaxValue - 738, so adding 738 cannot overflow.
-					num = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
+					newValue = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
 				}
 				ZLog.Log(string.Concat(new string[]
 				{
 					"用旧随机值 旧随机值:",
 					inGameInt.ToString(),
 					"新随机值:",
-					num.ToString(),
+					newValue.ToString(),
 					"key:",
 					key,
 					"GenerateUniqueInteger:",
 					key
 				}));
-				if (text != null)
+				if (saveKey != null)
 				{
-					GameManager.Instance.SetInGameInt(text, num);
-					return num;
+					GameManager.Instance.SetInGameInt(saveKey, newValue);
+					return newValue;
 				}
-				return num;
+				return newValue;
 			}
 			else
 			{
 				// Same draw as the branch above, but without excluding the previously stored
 				// value, so the new value may repeat it.
-				int num2 = int.MaxValue;
-				while (num2 == int.MaxValue || num2 == -1 || MathHelper.IsIntegerSquare(num2))
+				int newValue = int.MaxValue;
+				while (newValue == int.MaxValue || newValue == -1 || MathHelper.IsIntegerSquare(newValue))
 				{
-					num2 = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
+					newValue = 738 + UnityEngine.Random.Range(0, int.MaxValue - 738);
 				}
-				ZLog.Log("用新随机值 新随机值:" + num2.ToString() + "key:" + key + "GenerateUniqueInteger:" + key);
-				if (text != null)
+				ZLog.Log("用新随机值 新随机值:" + newValue.ToString() + "key:" + key + "GenerateUniqueInteger:" + key);
+				if (saveKey != null)
 				{
-					GameManager.Instance.SetInGameInt(text, num2);
-					return num2;
+					GameManager.Instance.SetInGameInt(saveKey, newValue);
+					return newValue;
 				}
-				return num2;
+				return newValue;
 			}
 		}
 
