@@ -150,38 +150,38 @@ namespace SolriDor.StateMachine
 		/// </summary>
 		private void ChangeValue(CharacterAttribute attribute, string propertyType, int value, ChangePropertyNode.ValueMode valueMode, bool usePercent = false, float percent = 0f)
 		{
-			double num = value;
+			double amount = value;
 			// With percentage on, Num is scaled by Per first, so Num 50 with Per 0.2 gives 10.
 			// This is computed in float before widening to double.
 			if (usePercent)
 			{
-				num = percent * value;
+				amount = percent * value;
 			}
 			switch (valueMode)
 			{
 			case ChangePropertyNode.ValueMode.独立:
 			case ChangePropertyNode.ValueMode.基础:
-				attribute.SetBaseValue(num);
+				attribute.SetBaseValue(amount);
 				return;
-			// The amount works as a multiplier on the base value. With base 200 and num 0.1, 20 is
-			// added, and with num -0.1, 20 is subtracted.
+			// The amount works as a multiplier on the base value. With base 200 and amount 0.1, 20 is
+			// added, and with amount -0.1, 20 is subtracted.
 			case ChangePropertyNode.ValueMode.增益:
-				if (num < 0.0)
+				if (amount < 0.0)
 				{
-					attribute.SubModifyValue(attribute.GetBaseValue() * -num);
+					attribute.SubModifyValue(attribute.GetBaseValue() * -amount);
 					return;
 				}
-				attribute.AddModifyValue(attribute.GetBaseValue() * num);
+				attribute.AddModifyValue(attribute.GetBaseValue() * amount);
 				return;
 			// This mode is the same as bonus mode but scales the current modify value instead of
 			// the base.
 			case ChangePropertyNode.ValueMode.当前:
-				if (num < 0.0)
+				if (amount < 0.0)
 				{
-					attribute.SubModifyValue(attribute.ModifyValue * -num);
+					attribute.SubModifyValue(attribute.ModifyValue * -amount);
 					return;
 				}
-				attribute.AddModifyValue(attribute.ModifyValue * num);
+				attribute.AddModifyValue(attribute.ModifyValue * amount);
 				return;
 			case ChangePropertyNode.ValueMode.最大:
 				// Health and energy keep their bonus on the owner's hp group under the matching
@@ -194,9 +194,9 @@ namespace SolriDor.StateMachine
 						// A zero amount clears the bonus rather than adding nothing. For other
 						// stats it also resets the modified value and the value to the modify
 						// value.
-						if (num != 0.0)
+						if (amount != 0.0)
 						{
-							attribute.AddBonusValue(num);
+							attribute.AddBonusValue(amount);
 							return;
 						}
 						attribute.SetBonusValue(0.0);
@@ -207,9 +207,9 @@ namespace SolriDor.StateMachine
 					else
 					{
 						AttributeGroup hpgroup = base.GetOwner().character.GetHpgroup();
-						if (num != 0.0)
+						if (amount != 0.0)
 						{
-							hpgroup["最大能量值"].AddBonusValue(num);
+							hpgroup["最大能量值"].AddBonusValue(amount);
 							attribute.SetBonusValue(hpgroup["最大能量值"].GetModifyValue());
 							attribute.SetModifiedValue(attribute.GetModifyValue());
 							return;
@@ -222,16 +222,16 @@ namespace SolriDor.StateMachine
 				}
 				else
 				{
-					AttributeGroup hpgroup2 = base.GetOwner().character.GetHpgroup();
-					if (num != 0.0)
+					AttributeGroup hpgroup = base.GetOwner().character.GetHpgroup();
+					if (amount != 0.0)
 					{
-						hpgroup2["最大生命值"].AddBonusValue(num);
-						attribute.SetBonusValue(hpgroup2["最大生命值"].GetModifyValue());
+						hpgroup["最大生命值"].AddBonusValue(amount);
+						attribute.SetBonusValue(hpgroup["最大生命值"].GetModifyValue());
 						attribute.SetModifiedValue(attribute.GetModifyValue());
 						return;
 					}
-					hpgroup2["最大生命值"].SetBonusValue(0.0);
-					attribute.SetBonusValue(hpgroup2["最大生命值"].GetModifyValue());
+					hpgroup["最大生命值"].SetBonusValue(0.0);
+					attribute.SetBonusValue(hpgroup["最大生命值"].GetModifyValue());
 					attribute.SetModifiedValue(attribute.GetModifyValue());
 					return;
 				}
@@ -270,58 +270,58 @@ namespace SolriDor.StateMachine
 			{
 			case ChangePropertyNode.ValueMode.独立:
 			{
-				double num = attribute.GetBaseValue();
+				double statValue = attribute.GetBaseValue();
 				if (usePercent)
 				{
-					num *= percent;
+					statValue *= percent;
 				}
-				base.Write(block, Mathf.CeilToInt((float)num));
+				base.Write(block, Mathf.CeilToInt((float)statValue));
 				return;
 			}
 			case ChangePropertyNode.ValueMode.基础:
 			{
-				double num = attribute.GetBaseValue();
+				double statValue = attribute.GetBaseValue();
 				if (usePercent)
 				{
-					num /= percent;
+					statValue /= percent;
 				}
-				base.Write(block, Mathf.CeilToInt((float)num));
+				base.Write(block, Mathf.CeilToInt((float)statValue));
 				return;
 			}
 			case ChangePropertyNode.ValueMode.增益:
 			{
-				double num = attribute.GetBonusValue();
+				double statValue = attribute.GetBonusValue();
 				if (usePercent)
 				{
-					num *= percent;
+					statValue *= percent;
 				}
-				base.Write(block, Mathf.CeilToInt((float)num));
+				base.Write(block, Mathf.CeilToInt((float)statValue));
 				return;
 			}
 			case ChangePropertyNode.ValueMode.当前:
 			{
-				double num = attribute.GetModifyValue();
+				double statValue = attribute.GetModifyValue();
 				if (usePercent)
 				{
-					num *= percent;
+					statValue *= percent;
 				}
-				base.Write(block, Mathf.CeilToInt((float)num));
+				base.Write(block, Mathf.CeilToInt((float)statValue));
 				return;
 			}
 			// A stored value of -1 is treated as unset, and the maximum is then rebuilt as base
 			// plus bonus. For example, base 80 and bonus 20 gives 100.
 			case ChangePropertyNode.ValueMode.最大:
 			{
-				double num = attribute.GetValue();
-				if (num == -1.0)
+				double statValue = attribute.GetValue();
+				if (statValue == -1.0)
 				{
-					num = attribute.GetBaseValue() + attribute.GetBonusValue();
+					statValue = attribute.GetBaseValue() + attribute.GetBonusValue();
 				}
 				if (usePercent)
 				{
-					num *= percent;
+					statValue *= percent;
 				}
-				base.Write(block, Mathf.CeilToInt((float)num));
+				base.Write(block, Mathf.CeilToInt((float)statValue));
 				return;
 			}
 			default:
