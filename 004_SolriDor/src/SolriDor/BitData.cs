@@ -44,15 +44,15 @@ namespace SolriDor
         }
         void fixSize(int len)
         {
-            // num is the word holding bit len and over its offset there; len 40 gives num 1, over
-            // 8.
-            int num = len / this.DataBitNum;
-            int over = len - num * this.DataBitNum;
-            // The num bound matters when len is an exact multiple: len 64 gives num 2, past a
-            // 2-word array.
-            if (over < this.DataBitNum && num < mArraySize)
-                mBitData[num] = 0;
-            for (int i = num + 1; i < mArraySize - 1; i++)
+            // wordIndex is the word holding bit len and over its offset there; len 40 gives
+            // wordIndex 1, over 8.
+            int wordIndex = len / this.DataBitNum;
+            int over = len - wordIndex * this.DataBitNum;
+            // The wordIndex bound matters when len is an exact multiple: len 64 gives wordIndex
+            // 2, past a 2-word array.
+            if (over < this.DataBitNum && wordIndex < mArraySize)
+                mBitData[wordIndex] = 0;
+            for (int i = wordIndex + 1; i < mArraySize - 1; i++)
             {
                 mBitData[i] = 0;
             }
@@ -60,30 +60,30 @@ namespace SolriDor
         }
         public int SetBitData(int index, int data)
         {
-            int num = index / this.DataBitNum;
+            int wordIndex = index / this.DataBitNum;
             // index 40 with 32-bit words gives word 1, offset 8, Remainder 24.
             int offset = index % this.DataBitNum;
             int Remainder = this.DataBitNum - offset;
             // data replaces the 32 bits from index: the word's bits from offset up are cleared before
             // it goes in, and past the word the next one's low offset bits (where there is a next word).
             int below = (1 << offset) - 1;
-            mBitData[num] = (mBitData[num] & below) | (data << offset);
-            if (Remainder < mintBitNum && num + 1 < mArraySize)
-                mBitData[num + 1] = (mBitData[num + 1] & ~below) | (data >>> Remainder);
+            mBitData[wordIndex] = (mBitData[wordIndex] & below) | (data << offset);
+            if (Remainder < mintBitNum && wordIndex + 1 < mArraySize)
+                mBitData[wordIndex + 1] = (mBitData[wordIndex + 1] & ~below) | (data >>> Remainder);
 
-            return mBitData[num];
+            return mBitData[wordIndex];
         }
 
         public int GetBitData(int index, int len)
         {
-            int num = index / this.DataBitNum;
+            int wordIndex = index / this.DataBitNum;
             // For non-negative index this is DataBitNum minus the in-word offset; index 40 gives
             // 24.
-            int shiftLeak = this.DataBitNum - index + num * this.DataBitNum;
-            int val = mBitData[num] >>> (this.DataBitNum - shiftLeak);
+            int shiftLeak = this.DataBitNum - index + wordIndex * this.DataBitNum;
+            int val = mBitData[wordIndex] >>> (this.DataBitNum - shiftLeak);
             // A value longer than what is left of its word takes its high bits from the next word.
             if (len > shiftLeak)
-                val = val | (mBitData[num + 1] << shiftLeak);
+                val = val | (mBitData[wordIndex + 1] << shiftLeak);
             return len >= mintBitNum ? val : val & ((1 << len) - 1);
         }
 

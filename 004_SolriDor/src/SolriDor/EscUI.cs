@@ -172,21 +172,21 @@ namespace SolriDor
 
 		public void OnSaveWithAskClick(SaveManager.SaveDataInfo saveDataInfo)
 		{
-			bool data = SaveManager.Instance.m_saveFile.Load("EntityCache", false);
-			string orAddEntityCacheName = LevelManager.GetOrAddEntityCacheName(MonoSingleton<LevelManager>.Instance?.sceneStatus?.CurrentLevelData);
-			bool flag = data;
-			if (flag)
+			bool hasEntityCache = SaveManager.Instance.m_saveFile.Load("EntityCache", false);
+			string entityCacheName = LevelManager.GetOrAddEntityCacheName(MonoSingleton<LevelManager>.Instance?.sceneStatus?.CurrentLevelData);
+			bool cacheMatches = hasEntityCache;
+			if (cacheMatches)
 			{
 				// The cached entity state is only reused when its stored name matches the current
 				// level's cache name; otherwise the save goes under a "_1" slot name.
-				flag = flag && orAddEntityCacheName == SaveManager.Instance.m_saveFile.Load<string>("EntityCacheName", null);
+				cacheMatches = cacheMatches && entityCacheName == SaveManager.Instance.m_saveFile.Load<string>("EntityCacheName", null);
 			}
-			if (flag)
+			if (cacheMatches)
 			{
-				this.OnSaveInternal(saveDataInfo, orAddEntityCacheName);
+				this.OnSaveInternal(saveDataInfo, entityCacheName);
 				return;
 			}
-			string saveName = orAddEntityCacheName + "_1";
+			string saveName = entityCacheName + "_1";
 			// Writing to a "_1" slot that already exists asks before overwriting; the confirm
 			// callback rebuilds the same name, so confirming writes to the slot that was found.
 			if (SaveManager.Instance.manualSaveDataInfos.Any((SaveManager.SaveDataInfo x) => x.overrideName == saveName))
@@ -194,7 +194,7 @@ namespace SolriDor
 				string text = GameLoc.Instance.GetLocString("UI_Dialog_DevelopOverWarning");
 				GameManager.Instance.OnDangerActionConfirm(text, delegate
 				{
-					this.OnSaveInternal(saveDataInfo, orAddEntityCacheName + "_1");
+					this.OnSaveInternal(saveDataInfo, entityCacheName + "_1");
 				});
 				return;
 			}

@@ -122,9 +122,9 @@ namespace SolriDor
             // This resets any press in progress, so a long press started before the refresh cannot
             // fire onHolding against the new content.
             this.OnPointerUp();
-            // The flag marks an item that exists but is not valid. A null item (for example a
+            // invalidItem marks an item that exists but is not valid. A null item (for example a
             // kungfu-only Info) is not treated as empty here.
-            bool flag = this.Info.GameItemInstance != null && !this.Info.GameItemInstance.IsValid;
+            bool invalidItem = this.Info.GameItemInstance != null && !this.Info.GameItemInstance.IsValid;
             if (this.rarity != null)
             {
                 this.rarity.enabled = true;
@@ -133,12 +133,12 @@ namespace SolriDor
             this.icon.enabled = true;
             // The icon sprite is only replaced for a real, non-empty item with a nonzero id.
             // Otherwise the previous sprite stays, even though the icon is enabled.
-            if (this.Info.GameItemInstance != null && this.Info.GameItemInstance.TempleteId != 0 && !flag)
+            if (this.Info.GameItemInstance != null && this.Info.GameItemInstance.TempleteId != 0 && !invalidItem)
             {
                 this.icon.sprite = this.Info.GameItemInstance.GetIcon();
             }
             this.SetIconGray(this.Info.GameItemInstance != null && this.Info.GameItemInstance.IsForbidden);
-            if (flag)
+            if (invalidItem)
             {
                 this.amount.text = "";
                 this.SetStar(false);

@@ -125,21 +125,21 @@ namespace SolriDor
 			{
 				await TimerComponent.Instance.WaitFrameAsync();
 			}
-			int num = 0;
+			int keyIndex = 0;
 			// The scan has no upper bound. It stops only at an entry of KeyCodeHelper.Keys that
 			// went down this frame.
 			for (;;)
 			{
-				if (KeyCodeHelper.Keys[num] >= KeyCode.Mouse0 || KeyCodeHelper.Keys[num] <= KeyCode.JoystickButton0)
+				if (KeyCodeHelper.Keys[keyIndex] >= KeyCode.Mouse0 || KeyCodeHelper.Keys[keyIndex] <= KeyCode.JoystickButton0)
 				{
-					if (!Input.GetKeyDown(KeyCodeHelper.Keys[num]))
+					if (!Input.GetKeyDown(KeyCodeHelper.Keys[keyIndex]))
 					{
-						num++;
+						keyIndex++;
 						continue;
 					}
 					break;
 				}
-				num++;
+				keyIndex++;
 			}
 			// Escape wins over whatever key the scan found, whether it was pressed this frame or
 			// is being held.
@@ -149,11 +149,11 @@ namespace SolriDor
 			}
 			else if (Input.GetKey(KeyCode.Backspace))
 			{
-				tcs.SetResult(KeyCodeHelper.Keys[num]);
+				tcs.SetResult(KeyCodeHelper.Keys[keyIndex]);
 			}
 			else
 			{
-				KeyCode keyCode = KeyCodeHelper.Keys[num];
+				KeyCode keyCode = KeyCodeHelper.Keys[keyIndex];
 				if (!Input.GetKey(KeyCode.Escape))
 				{
 					tcs.SetResult(keyCode);

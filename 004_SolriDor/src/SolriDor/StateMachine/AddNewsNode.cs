@@ -25,11 +25,11 @@ namespace SolriDor.StateMachine
 		{
 			// The lookup key is the news type's string form followed by Key, so changing either
 			// the type or the key changes which text is shown.
-			string text = this.newsType.GetStrByInt() + this.Key;
+			string locKey = this.newsType.GetStrByInt() + this.Key;
 			GameLoc textMgr = GameLoc.Instance;
 			if (textMgr != null)
 			{
-				this.Tip = textMgr.GetLocString(text);
+				this.Tip = textMgr.GetLocString(locKey);
 			}
 		}
 
