@@ -87,8 +87,7 @@ namespace SolriDor
         public void StopAutoMoveTimer(GameObject role)
         {
             // Removing a role with no timer entry does nothing.
-            bool flag = !this.s_AutoMoveTimerList.ContainsKey(role);
-            if (!flag)
+            if (this.s_AutoMoveTimerList.ContainsKey(role))
             {
                 this.s_AutoMoveTimerList.Remove(role);
             }
