@@ -5,8 +5,8 @@ using UnhollowerBaseLib;
 namespace SolriDor
 {
 	/// <summary>
-	/// SetFactory of the save container's proxy piece (SaveManager.SaveObjectContainerT.2.cs), which
-	/// GameManager.Start calls; no token is known, so the handle is looked up by name.
+	/// SetFactory of the save container's proxy piece (SaveManager.SaveObjectContainerT.Native.cs),
+	/// which GameManager.Start calls; no token is known, so the handle is looked up by name.
 	/// </summary>
 	public partial class SaveObjectContainer<T>
 	{
