@@ -129,7 +129,7 @@ namespace SolriDor
         private static readonly System.IntPtr NativeMethodInfoPtr_set_hasDualStrike_Private_Void_Boolean_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_set_triggeredDualStrike_Private_Void_Boolean_0;
     
-        /// <summary>Whether the actor died in this battle (native getter; its handle is looked up in BattleActor.3.cs).</summary>
+        /// <summary>Whether the actor died in this battle (native getter; its handle is looked up in BattleActor.TypeInit.cs).</summary>
         public unsafe bool IsDeadOnBattle
         {
             get

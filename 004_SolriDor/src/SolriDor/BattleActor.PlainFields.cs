@@ -5,7 +5,7 @@ namespace SolriDor
 {
 	public partial class BattleActor
 	{
-#if REPEATED_ELSEWHERE // built copy: [Serializable] on BattleActorProp in BattleActor.5.cs
+#if REPEATED_ELSEWHERE // built copy: [Serializable] on BattleActorProp in BattleActor.BattleActorProp.cs
 		[Serializable]
 #endif
 		public partial class BattleActorProp
