@@ -2,8 +2,9 @@ using UnhollowerBaseLib;
 
 namespace SolriDor
 {
-    // Handles that the native accessors of BattleManager.3.cs to BattleManager.5.cs read; no piece
-    // of the class declared them or looked them up, so they are looked up here by name.
+    // Handles that the native accessors of BattleManager.Methods.cs, BattleManager.Fields.Setup.cs
+    // and BattleManager.Fields.TurnState.cs read; no piece of the class declared them or looked them
+    // up, so they are looked up here by name.
     public partial class BattleManager
     {
         private static readonly System.IntPtr NativeFieldInfoPtr__actorNotHaveImportantAction_k__BackingField;

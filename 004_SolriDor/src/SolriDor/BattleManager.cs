@@ -20,7 +20,7 @@ namespace SolriDor
 
         public static unsafe string specialBattleBgm { get; private set; }
 
-#if REPEATED_ELSEWHERE // built copy: the native wrappers and fields of BattleManager.2.cs to BattleManager.5.cs
+#if REPEATED_ELSEWHERE // built copy: the native wrappers and fields of BattleManager.ManagedState.cs, BattleManager.Methods.cs, BattleManager.Fields.Setup.cs and BattleManager.Fields.TurnState.cs
         public static unsafe List<GameObject> cachedActorGoNeedDestroy { get; private set; }
 
         public bool actorNotHaveImportantAction { get; private set; }
