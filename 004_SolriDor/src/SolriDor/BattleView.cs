@@ -21,7 +21,7 @@ namespace SolriDor
 		/// Wraps an existing native object; no native construction happens here, so the pointer
 		/// must already refer to a live object of this type.
 		/// </summary>
-#if REPEATED_ELSEWHERE // built copy: BattleView(IntPtr) in BattleView.2.cs, beside its static constructor
+#if REPEATED_ELSEWHERE // built copy: BattleView(IntPtr) in BattleView.MethodsAndTypeInit.cs, beside its static constructor
 		public BattleView(IntPtr ptr) : base(ptr)
 		{
 		}
