@@ -1,7 +1,0 @@
-using Sirenix.OdinInspector;
-
-namespace SolriDor;
-
-public partial class BattleView : SerializedMonoBehaviour
-{
-}
