@@ -8,7 +8,7 @@ namespace SolriDor;
 [System.Serializable]
 public partial class GameCharacterInstance : Il2CppSystem.Object
 {
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.2.cs, GameCharacterInstance.3.cs, GameCharacterInstance.4.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Properties.IdentityAndProps.cs, GameCharacterInstance.Properties.KungfuPlaceAndFaction.cs, GameCharacterInstance.BuffsPetsAndInit.cs
 	public int hash => default;
 
 	public int InstanceId => default;
@@ -208,7 +208,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.4.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.BuffsPetsAndInit.cs
 	public void InitCharacterFromLoadedData()
 	{
 	}
@@ -229,7 +229,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.4.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.BuffsPetsAndInit.cs
 	public void SetFactionJob(string task)
 	{
 	}
@@ -248,7 +248,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	public void SetSurName(string name)
 	{
 	}
@@ -283,7 +283,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	/// <summary>
 	/// Static, so it can be called without a character instance.
 	/// </summary>
@@ -334,7 +334,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	public void OnKungfuLevelup(KungfuInstance kungfuInstance)
 	{
 	}
@@ -393,7 +393,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	public void ApplyOriginPropsFromTemplete()
 	{
 	}
@@ -441,7 +441,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	}
 #endif
 
-#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.11.cs
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.Health.cs
 	/// <summary>
 	/// The default for source is the enum's zero value, whichever member that is.
 	/// </summary>
@@ -511,7 +511,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	public void CheckMainPropExp(string key)
 	{
 	}
@@ -533,7 +533,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	public void SetActiveInternalKungfu(KungfuInstance kungfu)
 	{
 	}
@@ -584,7 +584,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	public ItemType GetEquipingWeaponType()
 	{
 		return default;
@@ -605,7 +605,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.5.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.KungfuAndProps.cs
 	public GameItemPack CreateDeathLoot(GameCharacterInstance killer)
 	{
 		return default;
@@ -617,7 +617,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public void PutTeammateBonusIntoPack(GameItemPack pack)
 	{
 	}
@@ -649,7 +649,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public bool InitTeamMemberState()
 	{
 		return default;
@@ -660,7 +660,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	}
 #endif
 
-#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.11.cs
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.Health.cs
 	public void ModifyHp(int delta, int attackerInstanceId)
 	{
 	}
@@ -687,7 +687,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public bool CouldAutoRespawn => default;
 #endif
 
@@ -695,7 +695,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public bool IsNewlyRespawn()
 	{
 		return default;
@@ -707,7 +707,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public bool CheckCompare(CompareData c)
 	{
 		return default;
@@ -757,7 +757,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	/// <summary>
 	/// friendlinessModifyString defaults to null, while onlyLog and roundUp default to false.
 	/// </summary>
@@ -770,7 +770,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 	{
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public KeyWithValues GetNextRelationTheshold()
 	{
 		return default;
@@ -786,7 +786,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public string GetTalkingByTemplete(string key)
 	{
 		return default;
@@ -855,7 +855,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copies: the native wrappers in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public void RefreshBuffRedDots()
 	{
 	}
@@ -1040,7 +1040,7 @@ public partial class GameCharacterInstance : Il2CppSystem.Object
 		return default;
 	}
 
-#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.6.cs
+#if REPEATED_ELSEWHERE // built copy: the native wrapper in GameCharacterInstance.Methods.BuffsAndRelations.cs
 	public void SetLeaveMapPos(int targetMapId, Vector3Int targetPos, TileDirection targetDir)
 	{
 	}
