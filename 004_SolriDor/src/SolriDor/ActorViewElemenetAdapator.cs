@@ -12,7 +12,7 @@ namespace SolriDor;
 
 public partial class ActorViewElemenetAdapator : ViewElemenetAdapator
 {
-#if REPEATED_ELSEWHERE // built copy: the same handles in ActorViewElemenetAdapator.3.cs, beside the static constructor that assigns them
+#if REPEATED_ELSEWHERE // built copy: the same handles in ActorViewElemenetAdapator.TypeInitAndFields.cs, beside the static constructor that assigns them
 	private static readonly IntPtr NativeFieldInfoPtr_role;
 
 	private static readonly IntPtr NativeFieldInfoPtr_cachedActor;
