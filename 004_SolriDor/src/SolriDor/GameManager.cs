@@ -20,7 +20,7 @@ public partial class GameManager : UnityEngine.MonoBehaviour
         return result == IntPtr.Zero ? null : new ETTask(result);
     }
     
-#if REPEATED_ELSEWHERE // built copy: the managed QuitToMenu in GameManager.2.cs
+#if REPEATED_ELSEWHERE // built copy: the managed QuitToMenu in GameManager.Managed.cs
     public static unsafe void QuitToMenu()
     {
         IntPtr exception = default;
