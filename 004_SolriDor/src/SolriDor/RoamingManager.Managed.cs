@@ -27,7 +27,7 @@ namespace SolriDor;
 
 public partial class RoamingManager : MonoSingleton<RoamingManager> {
     // player, pet and CurrentInteractiveTarget are the native auto-properties whose backing fields
-    // the proxy piece (RoamingManager.3.cs) reads and writes: one value, kept in the runtime.
+    // the proxy piece (RoamingManager.Fields.cs) reads and writes: one value, kept in the runtime.
     public Player player { get => _player_k__BackingField; private set => _player_k__BackingField = value; }
     public Npc? pet { get => _pet_k__BackingField; set => _pet_k__BackingField = value; }
     public ViewElemenetAdapator? CurrentInteractiveTarget { get => _CurrentInteractiveTarget_k__BackingField; private set => _CurrentInteractiveTarget_k__BackingField = value; }

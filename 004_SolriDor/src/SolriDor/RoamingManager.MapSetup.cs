@@ -3,8 +3,8 @@ using UnhollowerBaseLib;
 
 namespace SolriDor
 {
-	// What RoamingManager.2's map set-up uses that no piece declares: the map being roamed, and the
-	// native ResetGraph and CalculatePortalBlocked (no token known: looked up by name).
+	// What the map set-up in RoamingManager.Managed.cs uses that no piece declares: the map being
+	// roamed, and the native ResetGraph and CalculatePortalBlocked (no token known: looked up by name).
 	public partial class RoamingManager
 	{
 		public static RoamingMap CurrentMap;
