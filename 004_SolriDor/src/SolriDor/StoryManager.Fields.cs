@@ -46,7 +46,7 @@ namespace SolriDor {
             UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, FieldAddress(fieldInfo), valuePtr);
         }
 
-#if REPEATED_ELSEWHERE // built copy: the managed StoryConfigData in StoryManager.8.cs
+#if REPEATED_ELSEWHERE // built copy: the managed StoryConfigData in StoryManager.ManagedState.cs
         public unsafe GameData.StoryConfigScriptObject StoryConfigData
         {
             get
@@ -65,7 +65,7 @@ namespace SolriDor {
         }
 #endif
 
-#if REPEATED_ELSEWHERE // built copy: the managed StoryGroupConfigList in StoryManager.8.cs
+#if REPEATED_ELSEWHERE // built copy: the managed StoryGroupConfigList in StoryManager.ManagedState.cs
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, StoryGroup> StoryGroupConfigList
         {
             get
@@ -152,7 +152,7 @@ namespace SolriDor {
             }
         }
 
-#if REPEATED_ELSEWHERE // built copy: the managed HoldNodes in StoryManager.8.cs
+#if REPEATED_ELSEWHERE // built copy: the managed HoldNodes in StoryManager.ManagedState.cs
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppSystem.Type, Il2CppSystem.Collections.Generic.List<XNode.NodePort>> HoldNodes
         {
             get
@@ -227,7 +227,7 @@ namespace SolriDor {
         /// The getter returns null when no delegate is set, so check for null before calling Invoke
         /// on it.
         /// </summary>
-#if REPEATED_ELSEWHERE // built copy: the managed CheckQuarterAtStoryOut in StoryManager.8.cs
+#if REPEATED_ELSEWHERE // built copy: the managed CheckQuarterAtStoryOut in StoryManager.ManagedState.cs
         public unsafe StoryManager.ResultBoolAction CheckQuarterAtStoryOut
         {
             get

@@ -10,9 +10,9 @@ namespace SolriDor
     /// The state and helpers of StoryManager's managed piece (StoryManager.cs) that no piece
     /// declared: the graph indexes it builds, the time-limited stories it records, and the calls it
     /// makes into the native manager (Continue, OnQuarterChanged, OnDayChange, AddNoteTip), whose
-    /// handles StoryManager.7.cs looks up by name. The tables whose managed use differs from the
-    /// native field (StoryConfigData, StoryGroupConfigList, HoldNodes, CheckQuarterAtStoryOut) are
-    /// kept here; their proxy accessors in StoryManager.4.cs are left out of the build.
+    /// handles StoryManager.Handles.cs looks up by name. The tables whose managed use differs from
+    /// the native field (StoryConfigData, StoryGroupConfigList, HoldNodes, CheckQuarterAtStoryOut)
+    /// are kept here; their proxy accessors in StoryManager.Fields.cs are left out of the build.
     /// </summary>
     public partial class StoryManager
     {

@@ -1,6 +1,7 @@
-// The native handles of StoryManager's proxy pieces (StoryManager.2/3/4.cs) and of the native
-// calls of its managed piece (StoryManager.8.cs), looked up by name in the neighbours' style, since
-// no token is known for them.
+// The native handles of StoryManager's proxy pieces (StoryManager.Methods.NotesAndEvents.cs,
+// StoryManager.Methods.NpcsAndLambdas.cs and StoryManager.Fields.cs) and of the native calls of its
+// managed piece (StoryManager.ManagedState.cs), looked up by name in the neighbours' style, since no
+// token is known for them.
 using System;
 using UnhollowerBaseLib;
 

@@ -27,7 +27,7 @@ namespace SolriDor
             public object[] extra;
             public StoryDicType typeDictionary;
         }
-#if REPEATED_ELSEWHERE // built copy: the ResultBoolAction and ActionCheckSuccess proxies in StoryManager.4.cs and StoryManager.6.cs
+#if REPEATED_ELSEWHERE // built copy: the ResultBoolAction and ActionCheckSuccess proxies in StoryManager.Fields.cs and StoryManager.NestedTypes.cs
         public delegate bool ResultBoolAction();
         /// <summary>
         /// Returns a handler taking extra arguments rather than a result; successList defaults to
