@@ -209,7 +209,7 @@ public class SkillTxt : Il2CppSystem.Object
     private static readonly System.IntPtr NativeFieldInfoPtr_Speed;
 
     // longTime and time are the skill sound table's 是否长播/播放时间 columns (SkillAudioManager);
-    // no piece declares them, so they are looked up by name.
+    // they are looked up by name.
     private static readonly System.IntPtr NativeFieldInfoPtr_longTime;
 
     private static readonly System.IntPtr NativeFieldInfoPtr_time;

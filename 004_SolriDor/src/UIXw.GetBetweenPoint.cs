@@ -1,6 +1,6 @@
 using UnityEngine;
 
-// The helper UIXw.CreateLine calls that no piece declares.
+// The helper UIXw.CreateLine calls.
 public partial class UIXw
 {
 	// The point at the given fraction of the way from start to end (0 gives start).

@@ -1,4 +1,4 @@
-// The piece of Color24 that the other pieces read and no file held: its three channels, the
+// The piece of Color24 that the other pieces read: its three channels, the
 // constructor Color24.Colors.Prune-SafetyYellow.cs calls, and the native class, field and
 // method handles, resolved in the static constructor in the style of the part's other proxies.
 using System;

@@ -4,7 +4,7 @@ using Il2CppSystem.Text;
 
 namespace BrimeRio {
     /// <summary>
-    /// The part of StringBuilderExtensions that its other file reads and no file held: the static
+    /// The part of StringBuilderExtensions that its other file reads: the static
     /// constructor that resolves the native handles, and the Il2CppStringArray overloads of
     /// InsertChain and PrependChain that the params adapters forward to.
     /// </summary>

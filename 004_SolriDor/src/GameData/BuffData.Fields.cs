@@ -4,7 +4,7 @@ using UnhollowerBaseLib;
 namespace GameData
 {
     /// <summary>
-    /// The buff fields BuffInstance reads that no other piece declares: native fields looked up by
+    /// The buff fields BuffInstance reads: native fields looked up by
     /// name on first use, since no static constructor of this piece can run.
     /// </summary>
     public partial class BuffData

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace SolriDor
 {
 	/// <summary>
-	/// EscUI's members that its handlers call and no file held: showing one sub-panel, listing the
+	/// EscUI's members that its handlers call: showing one sub-panel, listing the
 	/// manual save slots, and showing a tip page.
 	/// </summary>
 	public partial class EscUI

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace SolriDor
 {
-	// The auto-move timers StopAutoMoveTimer drops, which no piece declares: each touring role's
+	// The auto-move timers StopAutoMoveTimer drops: each touring role's
 	// timer call id.
 	public partial class MapTouristManager
 	{

@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 namespace SolriDor
 {
-	// What the map set-up in RoamingManager.Managed.cs uses that no piece declares: the map being
+	// What the map set-up in RoamingManager.Managed.cs uses: the map being
 	// roamed, and the native ResetGraph and CalculatePortalBlocked (no token known: looked up by name).
 	public partial class RoamingManager
 	{

@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 namespace SolriDor
 {
-	// Role's ClearPath, which MapTouristManager.RemoveNpcObj calls and no piece declares; no token is
+	// Role's ClearPath, which MapTouristManager.RemoveNpcObj calls; no token is
 	// known, so the handle is looked up by name.
 	public partial class Role
 	{
