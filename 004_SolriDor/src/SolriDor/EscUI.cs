@@ -172,9 +172,8 @@ namespace SolriDor
 
 		public void OnSaveWithAskClick(SaveManager.SaveDataInfo saveDataInfo)
 		{
-			bool hasEntityCache = SaveManager.Instance.m_saveFile.Load("EntityCache", false);
+			bool cacheMatches = SaveManager.Instance.m_saveFile.Load("EntityCache", false);
 			string entityCacheName = LevelManager.GetOrAddEntityCacheName(MonoSingleton<LevelManager>.Instance?.sceneStatus?.CurrentLevelData);
-			bool cacheMatches = hasEntityCache;
 			if (cacheMatches)
 			{
 				// The cached entity state is only reused when its stored name matches the current
