@@ -62,7 +62,7 @@ namespace SolriDor
         /// </summary>
         static FixRadarAlpha()
         {
-            Il2CppClassPointerStore<FixRadarAlpha>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SolriDor", "FixRadarAlpha");
+            Il2CppClassPointerStore<FixRadarAlpha>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WuLin", "FixRadarAlpha");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FixRadarAlpha>.NativeClassPtr);
             FixRadarAlpha.NativeFieldInfoPtr_MainCanvasGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FixRadarAlpha>.NativeClassPtr, "MainCanvasGroup");
             FixRadarAlpha.NativeFieldInfoPtr_oldAlpha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FixRadarAlpha>.NativeClassPtr, "oldAlpha");

@@ -67,7 +67,7 @@ namespace SolriDor
         {
             // The class pointer must be set before the token lookups below, because each of them
             // searches this class.
-            Il2CppClassPointerStore<ISwitchObject>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SolriDor", nameof (ISwitchObject));
+            Il2CppClassPointerStore<ISwitchObject>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WuLin", nameof (ISwitchObject));
             // Metadata tokens are tied to the exact native assembly build. If they do not match,
             // the lookup yields method infos for the wrong methods, or none at all.
             ISwitchObject.NativeMethodInfoPtr_LightSwitch_Public_Abstract_Virtual_New_Void_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ISwitchObject>.NativeClassPtr, 100674541);

@@ -28,7 +28,7 @@ namespace SolriDor.StateMachine
         {
             // The class pointer has to be resolved before the field and method lookups that use
             // it.
-            Il2CppClassPointerStore<StartInteractiveWithObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SolriDor.StateMachine", "StartInteractiveWithObject");
+            Il2CppClassPointerStore<StartInteractiveWithObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WuLin.StateMachine", "StartInteractiveWithObject");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StartInteractiveWithObject>.NativeClassPtr);
             // The field is looked up by its native name; a rename in native code leaves the handle
             // unresolved.
