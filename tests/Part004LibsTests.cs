@@ -10,16 +10,18 @@ using AssemblyCSharp::FoW;
 using AssemblyCSharp::Pathfinding;
 using AssemblyCSharp::SoftMasking;
 using AssemblyCSharp::SpriteShadersUltimate;
+using TMPro;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using Xunit;
 using AstarPath = AssemblyCSharp::AstarPath;
+using static AssemblyCSharp::DropdownExt;
 
 namespace Tests
 {
-    /// <summary>Part 004's third-party folders: Pathfinding, FoW, ChartAndGraph, SoftMasking, CielaSpike, SpriteShadersUltimate.</summary>
+    /// <summary>Part 004's third-party folders: Pathfinding, FoW, ChartAndGraph, SoftMasking, CielaSpike, SpriteShadersUltimate, and its dropdown extension.</summary>
     public unsafe class Part004LibsTests : IDisposable
     {
         public Part004LibsTests() => Engine.Reset();
@@ -234,6 +236,18 @@ namespace Tests
                 Assert.Equal(player.Pointer, Last("DemoPlayer", m + "_Private_Void_0").Object);
             NativeCall clicked = Last("DemoTypeButton", "OnPointerClick_Public_Virtual_Final_New_Void_PointerEventData_0");
             Assert.Equal((button.Pointer, click.Pointer), (clicked.Object, clicked.Args[0]));
+        }
+
+        [Fact]
+        public void SetOptions_replaces_the_dropdown_options_and_selects_the_first()
+        {
+            var dropdown = new GameObject("dropdown").AddComponent<TMP_Dropdown>();
+            dropdown.AddOptions(new List<string> { "a", "b", "c" });
+            dropdown.value = 2;
+
+            dropdown.SetOptions(new List<string> { "x", "y" });
+
+            Assert.Equal("x y 0", string.Join(" ", dropdown.options.Select(o => o.text)) + " " + dropdown.value);
         }
 
         // ------------------------------------------------------------ rules and error paths

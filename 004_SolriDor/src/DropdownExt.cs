@@ -6,7 +6,7 @@ public static class DropdownExt
 	/// Replaces all existing options instead of appending to them. An empty list leaves the
 	/// dropdown with no options.
 	/// </summary>
-	public static void AddOptions(this TMP_Dropdown tmp, List<string> list, bool resetValue = true)
+	public static void SetOptions(this TMP_Dropdown tmp, List<string> list, bool resetValue = true)
 	{
 		var arr = new List<TMP_Dropdown.OptionData>();
 		list.ForEach(s => { arr.Add(new TMP_Dropdown.OptionData(s)); });

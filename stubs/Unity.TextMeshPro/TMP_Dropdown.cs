@@ -24,6 +24,9 @@ namespace TMPro
 
         public List<OptionData> options { get => D.options; set => D.options = value; }
 
+        /// <summary>Appends an option for each text; the value stays as it is.</summary>
+        public void AddOptions(List<string> options) => options.ForEach(s => D.options.Add(new OptionData(s)));
+
         /// <summary>The selected option's index, kept within the options; unchanged while there are none.</summary>
         public int value
         {
