@@ -18,10 +18,11 @@ using UnityEngine.Rendering.Universal;
 using Xunit;
 using AstarPath = AssemblyCSharp::AstarPath;
 using static AssemblyCSharp::DropdownExt;
+using static AssemblyCSharp::TransformExt;
 
 namespace Tests
 {
-    /// <summary>Part 004's third-party folders: Pathfinding, FoW, ChartAndGraph, SoftMasking, CielaSpike, SpriteShadersUltimate, and its dropdown extension.</summary>
+    /// <summary>Part 004's third-party folders: Pathfinding, FoW, ChartAndGraph, SoftMasking, CielaSpike, SpriteShadersUltimate; and its dropdown and transform extensions.</summary>
     public unsafe class Part004LibsTests : IDisposable
     {
         public Part004LibsTests() => Engine.Reset();
@@ -248,6 +249,20 @@ namespace Tests
             dropdown.SetOptions(new List<string> { "x", "y" });
 
             Assert.Equal("x y 0", string.Join(" ", dropdown.options.Select(o => o.text)) + " " + dropdown.value);
+        }
+
+        [Fact]
+        public void GetComponentInParent_without_inactive_ones_passes_over_an_inactive_UI_object()
+        {
+            var parent = new GameObject("parent").AddComponent<RectTransform>();
+            CanvasGroup outer = parent.gameObject.AddComponent<CanvasGroup>();
+            var panel = new GameObject("panel").AddComponent<RectTransform>();
+            panel.SetParent(parent);
+            CanvasGroup inner = panel.gameObject.AddComponent<CanvasGroup>();
+            panel.gameObject.SetActive(false);
+
+            Assert.Equal(outer.Pointer, panel.GetComponentInParent<CanvasGroup>(false).Pointer);
+            Assert.Equal(inner.Pointer, panel.GetComponentInParent<CanvasGroup>(true).Pointer);
         }
 
         // ------------------------------------------------------------ rules and error paths

@@ -47,10 +47,9 @@ public static class TransformExt
 			T component = current.GetComponent<T>();
 			if (component != null)
 			{
-				bool isRectTransform = (current as RectTransform) != null;
 				// When inactive objects are excluded, only the object's own activeSelf is checked,
-				// not its parents. A RectTransform is accepted even while inactive.
-				if (includeInactive || (!includeInactive && (isRectTransform || current.gameObject.activeSelf)))
+				// not its parents.
+				if (includeInactive || (!includeInactive && current.gameObject.activeSelf))
 				{
 					return component;
 				}
