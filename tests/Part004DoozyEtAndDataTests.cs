@@ -170,6 +170,22 @@ namespace Tests
         }
 
         [Fact]
+        public void Fade_loops_run_between_the_ends_of_the_loop_range_for_the_animation_loops()
+        {
+            (RectTransform panel, UIAnimation animation) = Panel(0.2f);
+            (animation.FadeLoopRange, animation.NumberOfLoops, animation.LoopType) = (new Vector2(0.2f, 0.8f), 3, LoopType.Yoyo);
+            panel.GetComponent<UIFader>().CanvasGroup.alpha = 1f;
+            int done = 0;
+
+            UIAnimator.FadeLoop(panel, animation, null, (Action)(() => done++));
+            Engine.RunFrames(18);
+            float back = panel.GetComponent<CanvasGroup>().alpha;
+            Engine.RunFrames(20);
+
+            Assert.Equal("0.50 0.80 1", Format(back, panel.GetComponent<CanvasGroup>().alpha, done));
+        }
+
+        [Fact]
         public void From_and_to_values_follow_the_direction_and_a_destination_overrides_them()
         {
             (RectTransform panel, UIAnimation animation) = Panel();

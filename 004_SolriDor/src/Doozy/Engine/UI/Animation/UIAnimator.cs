@@ -539,12 +539,11 @@ namespace Doozy.Engine.UI.Animation
         public static Tween FadeLoopTween(RectTransform target, UIAnimation animation)
         {
             var fader = target.gameObject.GetComponent<UIFader>();
-            // The fade runs from the alpha captured at this moment toward GetAnimationFadeTo of
-            // that alpha. With no destination and direction In, both ends equal the current alpha.
-            var tween = fader.FadeTo(fader.CanvasGroup.alpha, GetAnimationFadeTo(animation, fader.CanvasGroup.alpha), animation.Duration, animation.Ease).SetAutoKill(false).Pause();
+            // The loop always runs between the x and the y of FadeLoopRange, whatever the alpha
+            // is now.
+            var tween = fader.FadeTo(animation.FadeLoopRange.x, animation.FadeLoopRange.y, animation.Duration, animation.Ease).SetAutoKill(false).Pause();
             tween.SetEase(animation.Fade);
-            // Alpha is written after the tween has captured its start value, so this assignment
-            // only moves the visible alpha until the tween first updates.
+            // The visible alpha starts at the loop's first end.
             fader.CanvasGroup.alpha = animation.FadeLoopRange.x;
             return tween;
         }
