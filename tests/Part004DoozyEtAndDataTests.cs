@@ -28,6 +28,7 @@ using ES3Reader = Firstpass::ES3Reader;
 using ES3Writer = Firstpass::ES3Writer;
 using LoopVerticalScrollRect = AssemblyCSharp::UnityEngine.UI.LoopVerticalScrollRect;
 using LoopVerticalScrollRectMulti = AssemblyCSharp::UnityEngine.UI.LoopVerticalScrollRectMulti;
+using MyTweenVisualManager = AssemblyCSharp::MyTweenVisualManager;
 
 namespace Tests
 {
@@ -183,6 +184,28 @@ namespace Tests
             Engine.RunFrames(20);
 
             Assert.Equal("0.50 0.80 1", Format(back, panel.GetComponent<CanvasGroup>().alpha, done));
+        }
+
+        [Fact]
+        public void MyTweenVisualManager_Goto_sends_every_tween_to_its_start_when_enabled_and_when_disabled()
+        {
+            float value = 0;
+            DOTween.To(() => value, v => value = v, 1f, 0.5f);
+            var go = new GameObject("tweens");
+            go.SetActive(false);
+            var manager = go.AddComponent<MyTweenVisualManager>();
+            (manager.EnableOperation, manager.Disableperation) = (MyTweenVisualManager.OperationType.Goto, MyTweenVisualManager.OperationType.Goto);
+            Engine.RunFrames(15);
+
+            go.SetActive(true);
+            Engine.RunFrames(3);
+            float enabled = value;
+            DOTween.RestartAll();
+            Engine.RunFrames(15);
+            go.SetActive(false);
+            Engine.RunFrames(3);
+
+            Assert.Equal("0.00 0.00", Format(enabled, value));
         }
 
         [Fact]

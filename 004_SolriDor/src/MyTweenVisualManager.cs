@@ -19,15 +19,16 @@ public partial class MyTweenVisualManager : UnityEngine.MonoBehaviour
 		switch (this.EnableOperation)
 		{
 		case MyTweenVisualManager.OperationType.Complete:
-			// The "All" calls that take a bool are passed false. Each call's return value goes to
-			// Handle together with the operation that was run.
+			// The "All" calls that take a bool are passed false; Goto sends the tweens to their
+			// start (position 0). Each call's return value goes to Handle together with the
+			// operation that was run.
 			this.Handle(DOTween.CompleteAll(false), MyTweenVisualManager.OperationType.Complete);
 			break;
 		case MyTweenVisualManager.OperationType.Flip:
 			this.Handle(DOTween.FlipAll(false), MyTweenVisualManager.OperationType.Flip);
 			break;
 		case MyTweenVisualManager.OperationType.Goto:
-			this.Handle(DOTween.FlipAll(false), MyTweenVisualManager.OperationType.Goto);
+			this.Handle(DOTween.GotoAll(0f, false), MyTweenVisualManager.OperationType.Goto);
 			break;
 		case MyTweenVisualManager.OperationType.Kill:
 			this.Handle(DOTween.KillAll(false), MyTweenVisualManager.OperationType.Kill);
@@ -70,7 +71,7 @@ public partial class MyTweenVisualManager : UnityEngine.MonoBehaviour
 			this.Handle(DOTween.FlipAll(false), MyTweenVisualManager.OperationType.Flip);
 			break;
 		case MyTweenVisualManager.OperationType.Goto:
-			this.Handle(DOTween.FlipAll(false), MyTweenVisualManager.OperationType.Goto);
+			this.Handle(DOTween.GotoAll(0f, false), MyTweenVisualManager.OperationType.Goto);
 			break;
 		case MyTweenVisualManager.OperationType.Kill:
 			this.Handle(DOTween.KillAll(false), MyTweenVisualManager.OperationType.Kill);

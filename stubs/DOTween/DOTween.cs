@@ -51,6 +51,9 @@ namespace DG.Tweening
         /// <summary>Callers pass a bool; flipping takes no option, so it is not read.</summary>
         public static int FlipAll(bool unused = false) => TweenManager.ForAll(t => { t.S.isBackwards = !t.S.isBackwards; return true; });
 
+        /// <summary>Sends the tweens to <paramref name="to"/> seconds in (loops counted), playing them on from there if andPlay, else paused.</summary>
+        public static int GotoAll(float to, bool andPlay = false) => TweenManager.ForAll(t => TweenManager.Goto(t, to, andPlay));
+
         public static int KillAll(bool complete = false) => TweenManager.ForAll(t => { t.Kill(complete); return true; });
 
         public static int PauseAll() => TweenManager.ForAll(t => TweenManager.SetPlaying(t, false));
@@ -171,6 +174,19 @@ namespace DG.Tweening
             if (!s.startupDone) return false;
             s.position = 0;
             s.completedLoops = 0;
+            Apply(s);
+            return true;
+        }
+
+        public static bool Goto(Tween t, float to, bool andPlay)
+        {
+            TweenState s = t.S;
+            if (!s.startupDone) Startup(s);
+            int loops = s.duration > 0 ? (int)(Math.Max(0, to) / s.duration) : 0;
+            s.completedLoops = s.loops < 0 ? loops : Math.Min(loops, Math.Max(0, s.loops - 1));
+            s.position = Math.Clamp(to - s.completedLoops * s.duration, 0, s.duration);
+            s.isComplete = false;
+            s.isPlaying = andPlay;
             Apply(s);
             return true;
         }
