@@ -8,10 +8,11 @@ using UnhollowerBaseLib;
 using UnityEngine;
 using Xunit;
 using CharacterPoolData = AssemblyCSharp::GameData.CharacterPoolData;
+using ParalyzeManager = AssemblyCSharp::ParalyzeManager;
 
 namespace Tests
 {
-    /// <summary>The actor's roaming mumbles and HUD text (ActorViewElemenetAdapator's managed piece).</summary>
+    /// <summary>The actor's roaming mumbles and HUD text (ActorViewElemenetAdapator's managed piece), and the paralyze confirm's result.</summary>
     public unsafe class Part004ActorTests : NativeTest
     {
         public override void Dispose()
@@ -148,6 +149,19 @@ namespace Tests
             view.spriteRenderers = new[] { sprite };
 
             Assert.Equal((true, false), (view.isPosOnSprite(new Vector3(5.8f, 3.5f, -10f)), view.isPosOnSprite(Vector3.zero)));
+        }
+
+        [Fact]
+        public void The_paralyze_confirm_callback_hands_the_runtime_its_result()
+        {
+            var confirm = new ParalyzeManager.__c__DisplayClass11_0();
+            var seen = new System.Collections.Generic.List<bool>();
+            OnHandle(typeof(ParalyzeManager.__c__DisplayClass11_0), MethodInfoPtr + "_ParalyzeConfirm_b__0_Internal_Void_Boolean_0", (o, a) => { seen.Add(*(bool*)a[0]); return IntPtr.Zero; });
+
+            confirm._ParalyzeConfirm_b__0(true);
+            confirm._ParalyzeConfirm_b__0(false);
+
+            Assert.Equal(new[] { true, false }, seen);
         }
     }
 }

@@ -348,10 +348,10 @@ public class ParalyzeManager : MonoSingleton<ParalyzeManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			// A value-type argument goes straight into the slot. Reference arguments go in as
-			// object pointers instead.
+			// A value-type argument goes in as the address of its value. Reference arguments go in
+			// as object pointers instead.
 			void** ptr = stackalloc void*[1];
-			*(bool*)ptr = result;
+			*ptr = &result;
 			IL2CPP.il2cpp_runtime_invoke(ParalyzeManager.__c__DisplayClass11_0.NativeMethodInfoPtr__ParalyzeConfirm_b__0_Internal_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
