@@ -1,5 +1,6 @@
 extern alias AssemblyCSharp;
 
+using System.IO;
 using System.Linq;
 using AssemblyCSharp::SolriDor;
 using AssemblyCSharp::SolriDor.Defines;
@@ -8,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Part 004's managed data: bit-packed values and the colour and relation defines.</summary>
+    /// <summary>Part 004's managed data: bit-packed values, the colour and relation defines, and LZMA files unpacked.</summary>
     public class Part004DataTests : NativeTest
     {
         [Fact]
@@ -56,6 +57,28 @@ namespace Tests
 
             Assert.Equal((1f, tier5), (tier5.a, GTDefine.GetIconColor(5)));
             Assert.DoesNotContain(tier5, Enumerable.Range(0, 5).Select(GTDefine.GetItemColor));
+        }
+
+        [Fact]
+        public void SevenZipTest_unpacks_an_lzma_file_with_its_size_or_its_end_marker()
+        {
+            // "abcabcabcabcabcabcabcabc" as 7-Zip's LZMA format lays it out: 5 property bytes, the
+            // 8-byte size (-1 for the second, which ends with an end marker), the data.
+            byte[] sized = { 0x5D, 0x00, 0x00, 0x01, 0x00, 0x18, 0, 0, 0, 0, 0, 0, 0, 0x00, 0x30, 0x98, 0x88, 0xAA, 0xED, 0x9B, 0x69, 0x80, 0x00 };
+            byte[] marked = { 0x5D, 0x00, 0x00, 0x01, 0x00, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0x00, 0x30, 0x98, 0x88, 0xAA, 0xED, 0xA0, 0x5D, 0x1E, 0xFF, 0xFF, 0xFD, 0xAC, 0x10, 0x00 };
+            string dir = Directory.CreateTempSubdirectory().FullName;
+            foreach ((string name, byte[] file) in new[] { ("sized", sized), ("marked", marked) })
+            {
+                File.WriteAllBytes(Path.Combine(dir, name + ".7z"), file);
+                var go = new GameObject(name);
+                go.SetActive(false);
+                go.AddComponent<AssemblyCSharp::SevenZipTest>().uri = Path.Combine(dir, name + ".7z");
+                go.SetActive(true);
+                Engine.RunFrames(2);
+
+                Assert.Empty(Engine.Exceptions);
+                Assert.Equal("abcabcabcabcabcabcabcabc", File.ReadAllText(Application.persistentDataPath + "7z/" + name));
+            }
         }
 
         [Fact]

@@ -181,8 +181,8 @@ public class SevenZipTest : MonoBehaviour
             {
                 buff = h.data;
                 MemoryStream inStream = new MemoryStream(buff);
-                byte[] outBytes = new byte[4];
-                inStream.Read(outBytes, 0, 4);
+                byte[] outBytes = new byte[5];
+                inStream.Read(outBytes, 0, 5);
                 int checkfourtytwo = BitConverter.ToInt32(outBytes, 0);
                 if (checkfourtytwo == 42)
                 {
@@ -192,14 +192,18 @@ public class SevenZipTest : MonoBehaviour
 
                 inStream.Seek(0, SeekOrigin.Begin);
                     SevenZip.Compression.LZMA.Decoder decoder = new SevenZip.Compression.LZMA.Decoder();
-                    inStream.Seek(0, SeekOrigin.Begin);
+                    // The 5 property bytes are followed by the 8-byte uncompressed size (-1 when the
+                    // data ends with an end marker), then the compressed data.
+                    inStream.Seek(5, SeekOrigin.Begin);
+                    byte[] sizeBytes = new byte[8];
+                    inStream.Read(sizeBytes, 0, 8);
                     var props = (byte[])outBytes.Clone();
                     SevenZip.Buffer.DecompressStream inStream2 = new SevenZip.Buffer.DecompressStream(inStream);
                     using (SevenZip.Buffer.DecompressStream outStream = new SevenZip.Buffer.DecompressStream(
                         ppath + "7z" + "/" + myFile.Replace(".7z", "")))
                     {
                         decoder.SetDecoderProperties(props);
-                        decoder.Code(inStream2, outStream); 
+                        decoder.Code(inStream2, outStream, -1, BitConverter.ToInt64(sizeBytes, 0), null);
                     }
                 t = Time.time;
 
