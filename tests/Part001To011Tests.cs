@@ -60,6 +60,19 @@ namespace Tests
         }
 
         [Fact]
+        public void TMP_Text_restores_a_word_wrapping_state_the_runtime_writes_into()
+        {
+            Native.On("TMP_Text", "NativeMethodInfoPtr_RestoreWordWrappingState_Protected_Int32_byref_WordWrapState_0", (obj, args) => { *(int*)args[0] = 12; return NativeRuntime.Box(3); });
+            var text = new TMPro.TMP_Text(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TMPro.TMP_Text>.NativeClassPtr));
+            var state = new TMPro.WordWrapState(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TMPro.WordWrapState>.NativeClassPtr));
+            TMPro.WordWrapState held = state;
+
+            Assert.Equal(3, text.RestoreWordWrappingState(ref state));
+            Assert.Equal(12, *(int*)IL2CPP.il2cpp_object_unbox(held.Pointer));
+            Assert.Equal(held.Pointer, state.Pointer);
+        }
+
+        [Fact]
         public void SliderChangeOnStart_fires_onValueChanged_on_first_frame()
         {
             var go = new GameObject("slider");

@@ -172,10 +172,11 @@ namespace TMPro
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			// The state is passed as an object pointer through the NotNull conversion. A null
-			// state therefore throws before the native method runs.
+			// The state is passed as the address of its data inside the boxed object, so what the
+			// native method writes there is what the caller's state holds. A null state throws
+			// before the native method runs.
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestoreWordWrappingState_Protected_Int32_byref_WordWrapState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result is boxed like the other value-type results.
