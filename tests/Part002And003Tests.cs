@@ -159,6 +159,21 @@ namespace Tests
         }
 
         [Fact]
+        public void A_pulse_signals_the_nodes_on_its_output_as_it_flips()
+        {
+            var pulse = new PulseNode { interval = 1f, timer = 0.5f };
+            var toggle = new ToggleNode();
+            pulse.AddDynamicOutput(typeof(bool), "output").Connect(toggle.AddDynamicInput(typeof(bool), "input"));
+
+            pulse.Tick(0.6f);
+            Assert.Equal((true, true), (toggle.input, toggle.output));
+            pulse.Tick(1f);
+            Assert.Equal((false, true), (toggle.input, toggle.output));
+            pulse.Tick(1f);
+            Assert.Equal((true, false), (toggle.input, toggle.output));
+        }
+
+        [Fact]
         public void Unconnected_logic_nodes_fall_back_to_their_own_input()
         {
             var not = new NotNode { input = true };

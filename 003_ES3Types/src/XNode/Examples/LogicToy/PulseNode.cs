@@ -27,7 +27,8 @@ namespace XNode.Examples.LogicToy
                 timer = interval;
                 output = !output;
             }
-            OnInputChanged();
+            NodePort port = GetOutputPort("output");
+            for (int i = 0; port != null && i < port.ConnectionCount; i++) (port.GetConnection(i).node as LogicNode)?.OnInputChanged();
         }
     }
 }
