@@ -12,9 +12,6 @@ namespace SevenZip.Compression.LZMA
         /// <summary>Takes the 5 property bytes: lc/lp/pb, then the dictionary size.</summary>
         public void SetDecoderProperties(byte[] properties) => decoder.SetDecoderProperties(properties);
 
-        /// <summary>Decodes inStream up to its end marker (or its end) into outStream.</summary>
-        public void Code(Stream inStream, Stream outStream) => decoder.Code(inStream, outStream, -1, -1, null);
-
         /// <summary>Decodes outSize bytes from inStream into outStream; an outSize of -1 decodes up to the
         /// end marker. Progress is not reported.</summary>
         public void Code(Stream inStream, Stream outStream, long inSize, long outSize, ICodeProgress progress) => decoder.Code(inStream, outStream, inSize, outSize, null);
