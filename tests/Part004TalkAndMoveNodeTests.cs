@@ -245,6 +245,17 @@ namespace Tests
         }
 
         [Fact]
+        public void BuildingMove_ShowsTheBuildingAgainWhenTheTweenEnds()
+        {
+            var (ctrl, node) = Building(12, new Vector2Int { x = 3, y = 4 });
+
+            node.OnPlay();
+            Engine.RunFrames(40);
+
+            Assert.Equal((true, true), (ctrl.gameObject.activeSelf, CompletedOn(node.Pointer)));
+        }
+
+        [Fact]
         public void BuildingMove_Init_PutsTheBuildingOnItsCellAtOnce()
         {
             var (ctrl, node) = Building(12, new Vector2Int { x = -2, y = 5 });

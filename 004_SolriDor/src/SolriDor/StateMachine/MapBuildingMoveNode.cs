@@ -76,7 +76,7 @@ namespace SolriDor.StateMachine
             ctrl.Logic.IsMoveByMap = true;
             Tween tween = DOTween.To(() => (kit.Ctrl as BuildBaseCtrl).transform.localPosition,
                 x => (kit.Ctrl as BuildBaseCtrl).transform.localPosition = x,
-                Util.IntToLogicPosition(targetCell), useTime).SetEase(animCurve).OnComplete(() => OnComplated());
+                Util.IntToLogicPosition(targetCell), useTime).SetEase(animCurve).OnComplete(() => { ctrl.gameObject.SetActive(true); OnComplated(); });
             tween.Play();
             this.tagTween = tween;
         }
