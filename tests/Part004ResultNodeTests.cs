@@ -76,6 +76,18 @@ namespace Tests
             Assert.Equal(150, player.GetHpgroup()["最大生命值"].GetBaseValue());
         }
 
+        [Fact]
+        public void ChangeProperty_MaximumModeHealthOfPartner_AddsToTheOwnersMaximumOnce()
+        {
+            GameCharacterInstance player = Player();
+            player.GetHpgroup().Add(new CharacterAttribute("最大生命值", 100));
+            AttributeGroup group = Partner(5, ("生命值", 100));
+
+            Property(Selection.代入成员, "生命值", PropMode.最大, 30).OnResult();
+
+            Assert.Equal((30d, 130d), (player.GetHpgroup()["最大生命值"].GetBonusValue(), group["生命值"].GetBonusValue()));
+        }
+
         [Theory]
         [InlineData(PropMode.基础, 50, 0.2f, 10, 10)]
         [InlineData(PropMode.增益, -1, 0.1f, 200, 180)]

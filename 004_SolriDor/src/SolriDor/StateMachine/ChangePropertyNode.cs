@@ -62,17 +62,18 @@ namespace SolriDor.StateMachine
 					return;
 				}
 				// An Index of -1 means the whole group, matched by name. For health or energy, the
-				// owner's matching maximum is also processed. Any other Index picks one attribute
-				// from CharacterAttributes.
+				// owner's matching maximum is also processed, except in maximum mode, whose change
+				// of the stat already moves it. Any other Index picks one attribute from
+				// CharacterAttributes.
 				if (this.Index == -1)
 				{
 					this.ChangeValue(attributeGroupById, this.propertyType, this.Num, this.valueMode, this.usePercent, this.Per);
-					if (this.propertyType == "生命值")
+					if (this.propertyType == "生命值" && this.valueMode != ChangePropertyNode.ValueMode.最大)
 					{
 						this.ChangeValue(hpgroup, "最大生命值", this.Num, this.valueMode, this.usePercent, this.Per);
 						return;
 					}
-					if (this.propertyType == "能量值")
+					if (this.propertyType == "能量值" && this.valueMode != ChangePropertyNode.ValueMode.最大)
 					{
 						this.ChangeValue(hpgroup, "最大能量值", this.Num, this.valueMode, this.usePercent, this.Per);
 						return;
