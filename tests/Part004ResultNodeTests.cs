@@ -169,6 +169,20 @@ namespace Tests
             Assert.Equal(expected, VariableBlocks.TryGetOrCreateBlock("阿青")["read"]);
         }
 
+        [Theory]
+        [InlineData(PropMode.当前, 80)]
+        [InlineData(PropMode.最大, 130)]
+        public void ChangeProperty_ReadMemberHealth_KeepsThePartnersValue_MaximumReadsTheOwnersMaximum(PropMode mode, int expected)
+        {
+            GameCharacterInstance player = Player();
+            player.GetHpgroup().Add(new CharacterAttribute("最大生命值", 130));
+            Partner(5, ("生命值", 80));
+
+            Property(Selection.读取成员, "生命值", mode, 0).OnResult();
+
+            Assert.Equal(expected, VariableBlocks.TryGetOrCreateBlock("阿青")["read"]);
+        }
+
         [Fact]
         public void ChangeProperty_IntoRole_GivesTheOwnerThePartnersGroup()
         {

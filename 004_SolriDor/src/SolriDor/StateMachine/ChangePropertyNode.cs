@@ -100,12 +100,14 @@ namespace SolriDor.StateMachine
 				if (this.Index == -1)
 				{
 					this.ReadValue(attributeGroupById, this.propertyType, this.Num, this.valueMode, this.usePercent, this.Per);
-					if (this.propertyType == "生命值")
+					// Only the maximum of health or energy is read from the owner's matching maximum,
+					// where maximum mode keeps it; every other mode keeps the partner's value.
+					if (this.propertyType == "生命值" && this.valueMode == ChangePropertyNode.ValueMode.最大)
 					{
 						this.ReadValue(hpgroup, "最大生命值", this.Num, this.valueMode, this.usePercent, this.Per);
 						return;
 					}
-					if (this.propertyType == "能量值")
+					if (this.propertyType == "能量值" && this.valueMode == ChangePropertyNode.ValueMode.最大)
 					{
 						this.ReadValue(hpgroup, "最大能量值", this.Num, this.valueMode, this.usePercent, this.Per);
 						return;
