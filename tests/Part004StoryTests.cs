@@ -195,6 +195,21 @@ namespace Tests
         }
 
         [Fact]
+        public void AnalysisGraphConfig_ANoteActiveAtStoryStart_IsActivatedAndTheEventNodesAfterItAreIndexed()
+        {
+            StoryGraph graph = ("{\"name\":\"g0\",\"nodes\":[" +
+                "{\"type\":\"SolriDor.StateMachine.NoteTipNode\",\"fields\":{\"NoteAddType\":1}}," +
+                "{\"type\":\"SolriDor.StateMachine.EventNode\",\"fields\":{\"character\":\"npc1\",\"eventTag\":\"t1\"}}]}").FromJsonTo<StoryGraph>();
+            StoryManager manager = Manager();
+            manager.StoryGroupConfigList = new[] { Group("0", "g0") }.ToIlList();
+
+            Call(manager, "AnalysisGraphConfig", graph);
+
+            Assert.Same(graph.Nodes[0], graph.activeNote);
+            Assert.Equal(new[] { graph.Nodes[1] }, Field<Dictionary<string, List<Node>>>(manager, "eventNodeDic")["npc1"]);
+        }
+
+        [Fact]
         public void StoryGraphFile_UnknownNodeType_Throws()
         {
             Assert.ThrowsAny<TypeLoadException>(() => "{\"nodes\":[{\"type\":\"SolriDor.StateMachine.NoSuchNode\"}]}".FromJsonTo<StoryGraph>());

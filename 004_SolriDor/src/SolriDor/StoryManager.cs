@@ -296,10 +296,9 @@ namespace SolriDor
                     if (noteNode.NoteAddType == NoteAddType.AtStoryActive)
                     {
                         graph.NoteActive(noteNode);
-                        // The first note set to AtStoryActive is activated and the break ends the
-                        // scan of the whole graph, so nodes after it are never indexed or
-                        // unlinked.
-                        break;
+                        // A note set to AtStoryActive is activated and skips the close-link setup;
+                        // the scan goes on to the nodes after it.
+                        continue;
                     }
                 }
 
