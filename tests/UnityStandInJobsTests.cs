@@ -40,6 +40,28 @@ namespace Tests
         }
 
         [Fact]
+        public void ItemButton_hides_the_item_tip_when_the_pointer_leaves_it()
+        {
+            UIItemTIps.instance = new GameObject("tips").AddComponent<UIItemTIps>();
+            var go = new GameObject("button");
+            go.SetActive(false);
+            var button = go.AddComponent<ItemButton>();
+            (button.icon, button.starImg, button.checkMarkRootGameObject) = (go.AddComponent<Image>(), new GameObject("star").AddComponent<Image>(), new GameObject("check"));
+            button.starImg.transform.SetParent(new GameObject("stars").transform, false);
+            go.SetActive(true);
+            (button.Info, button.m_HasTip) = (new ItemButtonInfo { GameItemInstance = Obj<GameItemInstance>() }, true);
+            var hides = new List<bool>();
+            On("UiSingletonPrefab`1", "NativeMethodInfoPtr_Hide_Public_Virtual_Void_Boolean_0", (o, a) => { hides.Add(*(bool*)a[0]); return IntPtr.Zero; });
+
+            ((UnityEngine.EventSystems.IPointerEnterHandler)button).OnPointerEnter(null);
+            ((UnityEngine.EventSystems.IPointerExitHandler)button).OnPointerExit(null);
+
+            Assert.Equal(UIItemTIps.instance.Pointer, Native.Last("NativeMethodInfoPtr_ItemInit_Public_Void_GameItemInstance_Transform_0").Object);
+            Assert.Equal(new[] { false }, hides);
+            Assert.True(go.activeSelf);
+        }
+
+        [Fact]
         public void UIXw_Init_shows_the_point_on_its_inactive_views()
         {
             var data = Obj<AssemblyCSharp::GameData.AcupointData>();

@@ -294,9 +294,10 @@ namespace SolriDor
 
         void IPointerExitHandler.OnPointerExit(PointerEventData eventData)
         {
-            // Leaving the button cancels a pending long press. The tip is not hidden here;
-            // OnDisable closes it.
+            // Leaving the button cancels a pending long press and hides the tip that entering
+            // showed.
             this.OnPointerUp();
+            this.TryHideTip();
         }
 
         private void ShowTip()
