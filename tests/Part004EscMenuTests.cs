@@ -231,5 +231,25 @@ namespace Tests
             esc.OnClickPageRight();
             Assert.Equal("a", tip.text);
         }
+
+        [Fact]
+        public void Sprite_animation_sizes_its_image_to_the_first_frame()
+        {
+            Sprite Frame(float size) => Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, size, size), Vector2.zero);
+            var go = new GameObject("ani");
+            go.SetActive(false);
+            go.AddComponent<RectTransform>();
+            Image image = go.AddComponent<Image>();
+            image.sprite = Frame(10);
+            UISpriteAni ani = go.AddComponent<UISpriteAni>();
+            ani.img = image;
+            ani.sprite_list = new Il2Generic.List<Sprite>();
+            ani.sprite_list.Add(Frame(64));
+            ani.needNativeSize = true;
+
+            go.SetActive(true);
+
+            Assert.Equal(new Vector2(64, 64), go.GetComponent<RectTransform>().sizeDelta);
+        }
     }
 }

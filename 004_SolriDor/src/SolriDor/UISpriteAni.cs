@@ -33,13 +33,12 @@ namespace SolriDor
                         this.lastSprite = this.img.sprite;
                     }
                     this.time = this.speed;
+                    this.img.sprite = this.sprite_list[0];
                     if (this.needNativeSize)
                     {
-                        // This runs before frame 0 is assigned, so the size follows the sprite
-                        // already on the image.
+                        // This runs after frame 0 is assigned, so the size follows the first frame.
                         this.img.SetNativeSize();
                     }
-                    this.img.sprite = this.sprite_list[0];
                     this.index = 0;
                 }
             }
