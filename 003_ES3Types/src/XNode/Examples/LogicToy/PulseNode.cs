@@ -28,7 +28,13 @@ namespace XNode.Examples.LogicToy
                 output = !output;
             }
             NodePort port = GetOutputPort("output");
-            for (int i = 0; port != null && i < port.ConnectionCount; i++) (port.GetConnection(i).node as LogicNode)?.OnInputChanged();
+            if (port != null)
+            {
+                foreach (NodePort connection in port.GetConnections())
+                {
+                    (connection.node as LogicNode)?.OnInputChanged();
+                }
+            }
         }
     }
 }
